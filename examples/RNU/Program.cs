@@ -1,0 +1,21 @@
+using System;
+using System.IO;
+using System.Xml.Serialization;
+
+// Reads an RNU WC12 reply (default: wc12.xml beside this file) and prints the patients it holds.
+class Program
+{
+    static void Main(string[] args)
+    {
+        var serializer = new XmlSerializer(typeof(RNU.Response.Envelope), "http://schemas.xmlsoap.org/soap/envelope/");
+        RNU.Response.Envelope envelope;
+        using (var reader = File.OpenText(args.Length > 0 ? args[0] : "examples/RNU/wc12.xml"))
+            envelope = (RNU.Response.Envelope)serializer.Deserialize(reader);
+        var output = envelope.Body.WC12_Output;
+        Console.WriteLine("Pedido {0}, erro: {1}", output.Header.ChavePedido, output.Erro);
+        foreach (var utente in output.OutputData.Utentes)
+            Console.WriteLine("SNS {0}: {1}, {2} {3}, inscrito em {4}", utente.Identificacao.NumeroSNS,
+                utente.Identificacao.NomeCompleto, utente.Morada.CodigoPostal, utente.Morada.LocalidadePostal,
+                utente.Inscricoes.InscricaoUtente.DescricaoCentroSaude);
+    }
+}
