@@ -110,7 +110,7 @@ namespace Slice.BelneMex
                     {
                         if (digitos[nivel - 2] == 0 && digitos[nivel - 1] == 0)
                         {
-                            if (st1 != "" && nivel == 2)
+                            if (st1 != "" && !st1.EndsWith(" e") && nivel == 2)
                                 st = "e ";
                             else
                                 st = "";

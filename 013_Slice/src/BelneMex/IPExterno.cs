@@ -15,7 +15,7 @@ namespace Slice.BelneMex
         {
             try
             {
-                string URLString = "http://bot.whatismyipaddress.com/";
+                string URLString = global::Slice.BelneMex.Properties.Settings.Default.IPExternoUrl;
                 WebRequest wrGETURL = WebRequest.Create(URLString);
                 Stream objStream = wrGETURL.GetResponse().GetResponseStream();
 
