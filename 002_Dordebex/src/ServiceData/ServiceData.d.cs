@@ -1,9 +1,4 @@
 namespace Dordebex.ServiceData {
-    /// <remarks/>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Web.Services.WebServiceBindingAttribute(Name="ServiceDataSoap", Namespace="http://tempuri.org/")]
     public partial class ServiceData : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>
