@@ -277,7 +277,7 @@ namespace SaftPT20131001
                             if (sourceDocumentsSalesInvoicesInvoiceLine.Tax.ItemElementName == ItemChoiceType1.TaxPercentage)
                                 taxPayable += sourceDocumentsSalesInvoicesInvoiceLine.Item * (sourceDocumentsSalesInvoicesInvoiceLine.Tax.Item / 100);
                             else
-                                taxPayable += sourceDocumentsSalesInvoicesInvoiceLine.Item;
+                                taxPayable += sourceDocumentsSalesInvoicesInvoiceLine.Tax.Item;
                         }
                     }
                     sourceDocumentsSalesInvoicesInvoice.DocumentTotals = new SourceDocumentsSalesInvoicesInvoiceDocumentTotals();
@@ -346,7 +346,7 @@ namespace SaftPT20131001
                             if (sourceDocumentsPaymentsPaymentLine.Tax.ItemElementName == ItemChoiceType.TaxPercentage)
                                 taxPayable += Math.Round(sourceDocumentsPaymentsPaymentLine.Item * (sourceDocumentsPaymentsPaymentLine.Tax.Item / 100), 2);
                             else
-                                taxPayable += sourceDocumentsPaymentsPaymentLine.Item;
+                                taxPayable += sourceDocumentsPaymentsPaymentLine.Tax.Item;
                         }
                     }
                     sourceDocumentsPaymentsPayment.DocumentTotals = new SourceDocumentsPaymentsPaymentDocumentTotals();
