@@ -159,8 +159,8 @@ namespace Dordebex
             DataColumn[] values = columns.Where(c => !c.AutoIncrement).ToArray();
             string where = " WHERE " + string.Join(" AND ", keys.Select(k => "[" + k.ColumnName + "] = @Original_" + k.ColumnName));
 
-            SqliteCommand insert = new SqliteCommand("INSERT INTO [" + TableName + "] (" + string.Join(", ", values.Select(c => "[" + c.ColumnName + "]")) +
-                ") VALUES (" + string.Join(", ", values.Select(c => "@" + c.ColumnName)) + ")", Connection);
+            SqliteCommand insert = new SqliteCommand("INSERT INTO [" + TableName + "]" + (values.Length == 0 ? " DEFAULT VALUES" : " (" + string.Join(", ", values.Select(c => "[" + c.ColumnName + "]")) +
+                ") VALUES (" + string.Join(", ", values.Select(c => "@" + c.ColumnName)) + ")"), Connection);
             if (columns.Any(c => c.AutoIncrement))
             {
                 // The new row reads back its key, as the designer's SELECT after INSERT does.

@@ -1,8 +1,8 @@
 using System;
 using System.Data;
-using dbCyvetro;
-using posObjects;
-using dbTITANIUM;
+using static Dordebex.dbCyvetro;
+using static Dordebex.posObjects;
+using static Dordebex.dbTITANIUM;
 using Dordebex.Analises;
 using Dordebex.Helpers;
 using Dordebex.Processos;
@@ -92,13 +92,13 @@ namespace Dordebex
         /// <summary>
         /// Devolve o estado de um NUP Pendente, Submetido, ou Cancelado
         /// </summary>
-        public static EstadoProcesso GetEstadoProcesso(CyvetroConnectionsRow connectionRowData, long dopID)
+        public static Processos.EstadoProcesso GetEstadoProcesso(CyvetroConnectionsRow connectionRowData, long dopID)
         {
             Processos.SoapHeaderAutenticacao tokenAno = AutenticacaoHeader.InicializaHeaderServicoProcesso(connectionRowData);
             Processos.Processos srvProcessos = new Processos.Processos { SoapHeaderAutenticacaoValue = tokenAno, Url = connectionRowData.Url + "/ProcessosCyvetro.asmx" };
 
             // The two optional filters are passed as null, so only dopID selects the process.
-            EstadoProcesso estado = srvProcessos.ObtemEstadoProcesso(dopID, null, null);
+            Processos.EstadoProcesso estado = srvProcessos.ObtemEstadoProcesso(dopID, null, null);
 
             return estado;
 
