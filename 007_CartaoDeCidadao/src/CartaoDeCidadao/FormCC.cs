@@ -286,12 +286,12 @@ namespace CartaoDeCidadao
         }
 
         /// <summary>
-        /// Re-decodes library strings: the text is encoded with the system ANSI code page and then
-        /// read back as UTF-7. Portuguese accented names depend on this pairing.
+        /// Re-decodes library strings: the text is encoded with the Windows ANSI code page (1252, as on
+        /// Portuguese Windows) and then read back as UTF-7. Portuguese accented names depend on this pairing.
         /// </summary>
         private string fGetString(string str)
         {
-            byte[] bytes = Encoding.Default.GetBytes(str);
+            byte[] bytes = Encoding.GetEncoding(1252).GetBytes(str);
             return Encoding.UTF7.GetString(bytes);
         }
     }

@@ -23,7 +23,8 @@ namespace CartaoDeCidadao
                 // output folder. Unknown arguments start nothing.
                 if (args[0] == "msTITANIUMain") 
                 {
-                    Application.Run(new Slice.Controls.FormDadosCartaoCidadao("MelnoliaMed",Path.GetDirectoryName(Application.ExecutablePath) + Path.DirectorySeparatorChar.ToString() + "cc")); 
+                    Directory.CreateDirectory(Path.GetDirectoryName(Application.ExecutablePath) + Path.DirectorySeparatorChar.ToString() + "cc");
+                    Application.Run(new Slice.Controls.FormDadosCartaoCidadao("MelnoliaMed",Path.GetDirectoryName(Application.ExecutablePath) + Path.DirectorySeparatorChar.ToString() + "cc" + Path.DirectorySeparatorChar.ToString())); 
                 }
                 else if(args[0] == "LAUNCH_KEY_PLACEHOLDER")
                 {
