@@ -203,7 +203,9 @@ CREATE TABLE IF NOT EXISTS LabWorkOrderToDo (
 
 CREATE TABLE IF NOT EXISTS LabWorkOrderToDoInquiry (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
-    LabWorkOrderToDo_ID INTEGER
+    LabWorkOrderToDo_ID INTEGER,
+    Inquiry_ID INTEGER,
+    Answer TEXT
 );
 
 CREATE TABLE IF NOT EXISTS LogTimes (
@@ -635,7 +637,11 @@ CREATE TABLE IF NOT EXISTS PatientTreatmentsInvoice (
     TypeOrigem TEXT,
     SPMS_IdMcdt TEXT,
     Isento BOOLEAN,
-    PNP BOOLEAN
+    PNP BOOLEAN,
+    FactOnlineFtGuID INTEGER,
+    FactOnlineFtSent BOOLEAN,
+    FactOnlineNcGuID INTEGER,
+    FactOnlineNcSent BOOLEAN
 );
 
 CREATE TABLE IF NOT EXISTS TreatmentsPreparation (
@@ -643,3 +649,666 @@ CREATE TABLE IF NOT EXISTS TreatmentsPreparation (
     Preparation_ID INTEGER,
     Treatment_ID TEXT
 );
+
+-- Appointments, staff schedule, patients' clinical records and SPMS requisitions (issue 6).
+
+CREATE TABLE IF NOT EXISTS Appointments (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    AppFindDetail_ID_OLD TEXT,
+    AppFindHeader_ID_OLD TEXT,
+    ClinicsLocations_ID INTEGER,
+    Convention_ID INTEGER,
+    EndTime DATETIME,
+    FindDetails_ID INTEGER,
+    FindHeader_ID INTEGER,
+    MotiveEnum_ID INTEGER,
+    Note TEXT,
+    Notes TEXT,
+    Patient_ID INTEGER,
+    Realized TEXT,
+    RegisterDate DATETIME,
+    ScheduleTime DATETIME,
+    Staff_ID TEXT,
+    StartTime DATETIME,
+    Status BOOLEAN,
+    TreatmentCode TEXT,
+    Treatment_ID TEXT,
+    TreatmentsType_ID INTEGER,
+    TypeOrigem TEXT,
+    Urgent TEXT,
+    WorkFlow_ID_Last TEXT
+);
+
+CREATE TABLE IF NOT EXISTS AppointmentsFindDetails (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Convention_ID INTEGER,
+    Duration TEXT,
+    HeaderID INTEGER,
+    Speciality TEXT,
+    Staff_ID TEXT,
+    TreatmentCode TEXT,
+    Treatment_ID TEXT
+);
+
+CREATE TABLE IF NOT EXISTS AppointmentsFindHeader (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    EndTime DATETIME,
+    Friday TEXT,
+    Monday TEXT,
+    PatientID INTEGER,
+    RegisterDate DATETIME,
+    RegisterStaff TEXT,
+    Saturday TEXT,
+    SinceDate DATETIME,
+    StartTime DATETIME,
+    Sunday TEXT,
+    Thursday TEXT,
+    Tuesday TEXT,
+    Wednesday TEXT
+);
+
+CREATE TABLE IF NOT EXISTS AppointmentsMotives (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT,
+    Active BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS AppointmentsNotes (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Day DATETIME,
+    ClinicsLocations_ID INTEGER,
+    Staff_ID TEXT,
+    Note TEXT
+);
+
+CREATE TABLE IF NOT EXISTS AppointmentsReserves (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Token TEXT,
+    Staff_ID TEXT,
+    StartTime DATETIME,
+    EndTime DATETIME,
+    ClinicsLocations_ID INTEGER,
+    Speciality TEXT,
+    RegisterDate DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS AppointmentsSlotsStaff (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Appointment_ID INTEGER,
+    Staff_ID TEXT,
+    StartTime DATETIME,
+    EndTime DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS AppointmentsWaitingList (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Day DATETIME,
+    ClinicsLocations_ID INTEGER,
+    Speciality TEXT,
+    Staff_ID TEXT,
+    Patient_ID INTEGER,
+    Notes TEXT,
+    RegisterDate DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS AppointmentsWorkFlow (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT,
+    Position INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS AppointmentsWorkFlowLog (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Appointment_ID INTEGER,
+    WorkFlow_ID INTEGER,
+    Staff_ID TEXT,
+    Date DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS Calendar (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    StartTime DATETIME,
+    EndTime DATETIME,
+    ClinicsLocations_ID INTEGER,
+    Staff_ID TEXT,
+    Description TEXT,
+    ShowInAppointments BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS ClinicalReportsDestinations (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT,
+    Active BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS ClinicalReportsFluxogram (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT,
+    Position INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS CodesClinicalReports (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Code TEXT,
+    Name TEXT,
+    Template TEXT,
+    TemplateType TEXT,
+    Type TEXT
+);
+
+CREATE TABLE IF NOT EXISTS Conventions (
+    ID TEXT PRIMARY KEY,
+    CopyNUtente4NBenef BOOLEAN,
+    Definition TEXT,
+    Active BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS DiaryTemplates (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT,
+    Speciality TEXT,
+    Template TEXT
+);
+
+CREATE TABLE IF NOT EXISTS Documents (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    DocumentType TEXT,
+    Ext TEXT,
+    Hash TEXT,
+    LastModified DATETIME,
+    Staff_ID TEXT,
+    Fk_ID INTEGER,
+    Fk_ID2 TEXT,
+    Type_ID INTEGER,
+    DocumentsFolders_ID INTEGER,
+    Name TEXT
+);
+
+CREATE TABLE IF NOT EXISTS DocumentsFolders (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT,
+    Parent_ID INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS HealthCenters (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Code TEXT,
+    Name TEXT
+);
+
+CREATE TABLE IF NOT EXISTS Inquiry (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Type TEXT,
+    Question TEXT,
+    Position INTEGER,
+    Speciality TEXT
+);
+
+CREATE TABLE IF NOT EXISTS PatientConventions (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Patient_ID INTEGER,
+    Convention_ID TEXT,
+    NBenef TEXT,
+    Validade DATETIME,
+    ClinicsLocations_ID INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS PatientDiary (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Access TEXT,
+    CountPrints INTEGER,
+    Date DATETIME,
+    DateReceived DATETIME,
+    DiaryTemplates_ID INTEGER,
+    EventID INTEGER,
+    NameReceived TEXT,
+    Notes TEXT,
+    PatientEpisode_ID INTEGER,
+    Patient_ID INTEGER,
+    Staff_ID TEXT,
+    Staff_ID_Auxiliar TEXT,
+    Staff_ID_Signature BLOB,
+    Staff_ID_Writer TEXT,
+    Status INTEGER,
+    StatusObs TEXT,
+    StatusReason TEXT,
+    LastModifiedStaff_ID TEXT,
+    LastModified DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS PatientDiaryTags (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Patient_ID INTEGER,
+    Tag TEXT
+);
+
+CREATE TABLE IF NOT EXISTS PatientDiaryTemplates (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Content TEXT,
+    IsPDF BOOLEAN,
+    PatientDiary_ID INTEGER,
+    Valorization DECIMAL,
+    Staff_ID TEXT,
+    Date DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS PatientEpisode (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Patient_ID INTEGER,
+    Staff_ID TEXT,
+    StartDate DATETIME,
+    EndDate DATETIME,
+    Active BOOLEAN,
+    Number INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS PatientInquiry (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Patient_ID INTEGER,
+    Inquiry_ID INTEGER,
+    Answer TEXT,
+    Staff_ID TEXT,
+    Date DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS PatientPins (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Patient_ID INTEGER,
+    Staff_ID TEXT,
+    Speciality TEXT,
+    Consentimentos TEXT,
+    Funcionalidades TEXT,
+    Pin INTEGER,
+    Date DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS PatientSPMSRequisicoes (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    NumRequisicao TEXT,
+    Patient_ID INTEGER,
+    Relatorio_ID INTEGER,
+    SentDate DATETIME,
+    ValidadoRNU TEXT,
+    ViewDate DATETIME,
+    Json TEXT,
+    ClinicsLocations_ID INTEGER,
+    RegisterDate DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS PatientTreatments (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Patient_ID INTEGER,
+    PatientTreatmentsPlan_ID INTEGER,
+    Treatment_ID TEXT,
+    TreatmentCode TEXT,
+    Piece TEXT,
+    Staff_ID TEXT,
+    Convencao TEXT,
+    Date DATETIME,
+    Quantity INTEGER,
+    Value DECIMAL
+);
+
+CREATE TABLE IF NOT EXISTS PatientTreatmentsPlan (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Active INTEGER,
+    Patient_ID INTEGER,
+    Definition TEXT,
+    Date DATETIME,
+    Staff_ID TEXT,
+    Treatment_ID TEXT,
+    TreatmentCode TEXT,
+    Piece TEXT,
+    Quantity INTEGER,
+    TotalValue DECIMAL,
+    PatientValue DECIMAL,
+    PatientValueDiscount DECIMAL,
+    PatientTreatmentsInvoice_ID INTEGER,
+    Recibo BOOLEAN,
+    ReciboGuID INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS PerfilPermissions (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Perfil_ID INTEGER,
+    Feature TEXT,
+    Value BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS StaffPermissions (
+    Staff_ID TEXT,
+    Feature TEXT,
+    Value BOOLEAN,
+    PRIMARY KEY (Staff_ID, Feature)
+);
+
+CREATE TABLE IF NOT EXISTS StaffScheduleBlockedTreatments (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Staff_ID TEXT,
+    ClinicsLocations_ID INTEGER,
+    Recurrence_ID INTEGER,
+    Treatment_ID TEXT
+);
+
+CREATE TABLE IF NOT EXISTS StaffSpeciality (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Staff_ID TEXT,
+    Node_ID TEXT,
+    Node_Type TEXT,
+    TypeValue INTEGER,
+    Value TEXT,
+    Speciality TEXT
+);
+
+-- The client's start and its data: licences, locations, staff, settings, programs, notifications and the
+-- tables of the same posAccessBD files.
+CREATE TABLE IF NOT EXISTS ClientsSuppliers (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name TEXT,
+    NIF TEXT,
+    IsClient BOOLEAN,
+    IsSupplier BOOLEAN,
+    Active INTEGER DEFAULT 1
+);
+
+CREATE TABLE IF NOT EXISTS Clinics (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name TEXT,
+    NIF TEXT
+);
+
+CREATE TABLE IF NOT EXISTS ClinicsLicences (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Active BOOLEAN,
+    Bits SMALLINT,
+    ClinicsLocations_ID INTEGER,
+    ExpirationDate DATETIME,
+    Indice TEXT,
+    LastAccess DATETIME,
+    Latency INTEGER,
+    MachineName TEXT,
+    NetFramework TEXT,
+    NotificationSystem TEXT,
+    OperatingSystem TEXT,
+    ServerURLSignalR TEXT,
+    UniqueID TEXT
+);
+
+CREATE TABLE IF NOT EXISTS ClinicsLocations (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Clinic_ID TEXT,
+    Definition TEXT
+);
+
+CREATE TABLE IF NOT EXISTS Contacts (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    FK_ID INTEGER,
+    FK_ID2 TEXT,
+    Type_ID INTEGER,
+    Address TEXT,
+    PostalCode TEXT,
+    Region TEXT,
+    City TEXT,
+    HomePhone TEXT,
+    MobilePhone TEXT,
+    Fax TEXT,
+    Email TEXT
+);
+
+CREATE TABLE IF NOT EXISTS CurrentAccountSeries (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT,
+    DefinitionTo TEXT,
+    Active BOOLEAN,
+    StartDate DATETIME,
+    Clinics_ID TEXT,
+    ClinicsLocations_ID INTEGER,
+    ValidationCode_FT TEXT,
+    ValidationCode_NC TEXT,
+    ValidationCode_ND TEXT,
+    ValidationCode_RB TEXT
+);
+
+CREATE TABLE IF NOT EXISTS Enums (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Type TEXT,
+    Value TEXT
+);
+
+CREATE TABLE IF NOT EXISTS Items (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Description TEXT,
+    ItemsType_ID INTEGER,
+    Active INTEGER DEFAULT 1
+);
+
+CREATE TABLE IF NOT EXISTS ItemsType (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT
+);
+
+CREATE TABLE IF NOT EXISTS LocalSettings (
+    Settings_ID INTEGER NOT NULL,
+    Local_ID TEXT NOT NULL,
+    Value TEXT,
+    PRIMARY KEY (Settings_ID, Local_ID)
+);
+
+CREATE TABLE IF NOT EXISTS Notifications (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Date DATETIME,
+    FromUser TEXT,
+    Msg TEXT,
+    ToUser TEXT,
+    Type SMALLINT
+);
+
+CREATE TABLE IF NOT EXISTS OdontogramFaces (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT
+);
+
+CREATE TABLE IF NOT EXISTS Patient (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Active BOOLEAN DEFAULT 1,
+    Title TEXT,
+    Name TEXT,
+    Sex TEXT,
+    Birthday DATETIME,
+    StandardNotes TEXT,
+    ClinicNotes TEXT,
+    Job TEXT,
+    NIF TEXT,
+    NBenef TEXT,
+    NBenefValidade DATETIME,
+    NUtente TEXT,
+    ContactPhone TEXT,
+    Alerts TEXT,
+    Staff_ID TEXT,
+    Convencao TEXT,
+    CentroSaude TEXT,
+    OtherNotes TEXT,
+    AppointmentMotive TEXT,
+    SendSms BOOLEAN,
+    Afiliate INTEGER,
+    HowMeetUs TEXT,
+    TypeIdentification INTEGER,
+    NumTypeIdentification TEXT,
+    ExpiryTypeIdentification DATETIME,
+    BirthCountry TEXT,
+    NumDriveLicense TEXT,
+    NatCountry TEXT,
+    NatCity TEXT,
+    NatRegion TEXT,
+    NatPrish TEXT
+);
+
+CREATE TABLE IF NOT EXISTS Programs (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Program TEXT,
+    GroupHeader TEXT,
+    File TEXT,
+    ItemPosition INTEGER,
+    MinAccessLevel INTEGER,
+    Staff_ID TEXT
+);
+
+CREATE TABLE IF NOT EXISTS ProgramsFindable (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT
+);
+
+-- Type: 1 general, 2 of a user (StaffSettings), 3 of a workstation (LocalSettings).
+CREATE TABLE IF NOT EXISTS Settings (
+    ID INTEGER PRIMARY KEY,
+    Type INTEGER,
+    Description TEXT,
+    Value TEXT
+);
+
+CREATE TABLE IF NOT EXISTS Sms (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Type TEXT,
+    Appointment_ID INTEGER,
+    MobileNumber TEXT,
+    Status BOOLEAN,
+    SentDate DATETIME,
+    RegisterDate DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS Staff (
+    ID TEXT PRIMARY KEY,
+    Utilizador TEXT,
+    Password TEXT,
+    Name TEXT,
+    Title TEXT,
+    AccessLevel INTEGER,
+    Color TEXT,
+    Photo BLOB,
+    ProfissionalCert TEXT,
+    Speciality TEXT,
+    StaffType TEXT,
+    Active BOOLEAN DEFAULT 1
+);
+
+CREATE TABLE IF NOT EXISTS StaffClinicsLocations (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Staff_ID TEXT,
+    ClinicsLocations_ID INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS StaffConventionsLimit (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    ConventionID INTEGER,
+    StaffID TEXT,
+    "Limit" TEXT
+);
+
+CREATE TABLE IF NOT EXISTS StaffConventionSpeciality (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Staff_ID TEXT,
+    Treatment_ID TEXT,
+    Convention_ID INTEGER,
+    TypeValue SMALLINT,
+    Value TEXT
+);
+
+CREATE TABLE IF NOT EXISTS StaffCurrentAccount (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT
+);
+
+CREATE TABLE IF NOT EXISTS StaffMail (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    FromStaff_ID TEXT,
+    ToStaff_ID TEXT,
+    Date DATETIME,
+    IsRead BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS StaffPrivileges (
+    Staff_ID TEXT NOT NULL,
+    Program_ID INTEGER NOT NULL,
+    Position SMALLINT,
+    PRIMARY KEY (Staff_ID, Program_ID)
+);
+
+CREATE TABLE IF NOT EXISTS StaffSchedule (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Staff_ID TEXT,
+    ClinicsLocations_ID INTEGER,
+    Recurrence_ID INTEGER,
+    StartTime DATETIME,
+    EndTime DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS StaffScheduleRecurrence (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT,
+    XmlData TEXT
+);
+
+CREATE TABLE IF NOT EXISTS StaffSettings (
+    Settings_ID INTEGER NOT NULL,
+    Staff_ID TEXT NOT NULL,
+    Value TEXT,
+    PRIMARY KEY (Settings_ID, Staff_ID)
+);
+
+CREATE TABLE IF NOT EXISTS StaffStickyNotes (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Staff_ID TEXT,
+    Note TEXT,
+    Location TEXT,
+    Size TEXT
+);
+
+CREATE TABLE IF NOT EXISTS StocksLocations (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Definition TEXT,
+    ClinicsLocations_ID INTEGER,
+    Staff_ID TEXT
+);
+
+CREATE TABLE IF NOT EXISTS Tax (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Value DECIMAL
+);
+
+-- The settings the client reads by id at its start (Main, ucSearchPatient, ChangePassword).
+INSERT OR IGNORE INTO Settings (ID, Type, Description, Value) VALUES
+    (999, 1, 'Painel (0 geral, 1 dentária, 2 veterinária)', '0'),
+    (1003, 1, 'Nome da janela', 'Melnolia'),
+    (1004, 1, 'Tabela de preços da clínica', ''),
+    (1005, 1, 'Dias de aviso antes do fim da licença', '30'),
+    (1018, 1, 'Confirmar a saída da aplicação', 'on'),
+    (1020, 1, 'A password deve ter pelo menos 6 caracteres, com letras e algarismos.', '.{6,}|[A-Za-z]|[0-9]'),
+    (1076, 1, 'Nome', 'on'),
+    (1077, 1, 'Data de Nascimento', 'off'),
+    (1078, 1, 'NIF', 'off'),
+    (1079, 1, 'N.Utente', 'off'),
+    (1080, 1, 'Telefone', 'off'),
+    (1081, 1, 'Morada', 'off'),
+    (1082, 1, 'Código Postal', 'off'),
+    (1083, 1, 'Localidade', 'off'),
+    (1084, 1, 'N.Requisição (*)', 'off'),
+    (1085, 1, 'N.Beneficiário (*)', 'off'),
+    (1111, 1, 'Caracteres para começar a pesquisa de utentes', '3'),
+    (1255, 1, 'Agenda geral para quem não tem agenda', 'on'),
+    (3001, 2, 'Pedir o login ao voltar da janela minimizada', 'off'),
+    (4011, 3, 'Tipo de posto', 'Recepção'),
+    (4036, 3, 'Texto enviado ao programa Índice', ''),
+    (4037, 3, 'Espera antes de escrever no programa Índice', '00:00:05'),
+    (1, 1, 'ValidationDate', '');
+
+-- The program menu: the groups (GroupHeader '_GroupHeader') and the programs Main runs by id.
+INSERT OR IGNORE INTO Programs (ID, Program, GroupHeader, File, ItemPosition, MinAccessLevel, Staff_ID) VALUES
+    (1, 'Utilitários', '_GroupHeader', NULL, 1, 0, NULL),
+    (4, 'Módulos', '_GroupHeader', NULL, 2, 0, NULL),
+    (5, 'Externos', '_GroupHeader', NULL, 3, 0, NULL),
+    (6, 'Internet', '_GroupHeader', NULL, 4, 0, NULL),
+    (44, 'Pedir Actualização', 'Utilitários', NULL, 1, 0, NULL),
+    (45, 'Alterar Password', 'Utilitários', NULL, 2, 0, NULL),
+    (46, 'Informação', 'Utilitários', NULL, 3, 0, NULL),
+    (48, 'Mudar de Utilizador', 'Utilitários', NULL, 4, 0, NULL),
+    (49, 'Sair', 'Utilitários', NULL, 5, 0, NULL),
+    (54, 'Ficha do Utente', 'Módulos', 'Utentes.dll', 1, 0, NULL),
+    (93, 'Ficha do Animal', 'Módulos', 'Animais.dll', 2, 0, NULL);

@@ -6,9 +6,11 @@ namespace Dordebex.dbTITANIUMTableAdapters
 
         protected override string[] Queries => new[]
         {
-            // A convention with no location serves every location.
-            @"SELECT * FROM Conventions WHERE (@JustActives = 0 OR Active = 1)
-                AND (@ClinicsLocations_ID IS NULL OR ClinicsLocations_ID IS NULL OR ClinicsLocations_ID = @ClinicsLocations_ID) ORDER BY Definition",
+            // The conventions of the location's clinic; one given to no clinic serves every clinic.
+            @"SELECT * FROM Conventions c WHERE (@JustActives = 0 OR c.Active = 1)
+                AND (@ClinicsLocations_ID IS NULL OR NOT EXISTS (SELECT 1 FROM ConventionsClinics cc WHERE cc.Convencao_ID = c.ID)
+                  OR EXISTS (SELECT 1 FROM ConventionsClinics cc JOIN ClinicsLocations l ON l.Clinic_ID = cc.Clinic_ID WHERE cc.Convencao_ID = c.ID AND l.ID = @ClinicsLocations_ID))
+              ORDER BY c.Definition",
             "SELECT * FROM Conventions ORDER BY Definition",
             "SELECT * FROM Conventions WHERE ID = @ID",
         };
