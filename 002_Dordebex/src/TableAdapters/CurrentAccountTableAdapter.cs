@@ -34,6 +34,7 @@ namespace Dordebex.dbTITANIUMTableAdapters
 
         public virtual dbTITANIUM.CurrentAccountDataTable _GetCurrentAccount_Documents() => GetData<dbTITANIUM.CurrentAccountDataTable>(1);
 
+        // The logged-in staff member (LoginStaff_ID) is not a criterion: Staff_ID is.
         public virtual dbTITANIUM.CurrentAccountDataTable _GetCurrentAccount_DocumentsByFilter(long IdIni, long IdFim, string Serie, string Clinic_ID, string DocumentType, long FK_ID, string FK_ID2, short Type_ID,
             System.DateTime DtIni, System.DateTime DtFim, bool CheckStatus, bool Status, string Staff_ID, bool CheckPayDates, System.DateTime DtPayIni, System.DateTime DtPayFim, string PaymentType,
             bool CheckValidationDates, System.DateTime DtValIni, System.DateTime DtValFim, string LoginStaff_ID) =>
@@ -44,6 +45,7 @@ namespace Dordebex.dbTITANIUMTableAdapters
 
         public virtual dbTITANIUM.CurrentAccountDataTable _GetCurrentAccount_ByRefGuId(long Ref_GuID) => GetData<dbTITANIUM.CurrentAccountDataTable>(4, Ref_GuID);
 
+        // Both staff arguments carry the logged-in staff member; the first is recorded as who cancelled.
         public virtual int _SetStatus(long GuID, string StatusStaff_ID, string StatusReason, string Staff_ID) => NonQuery(5, StatusReason, StatusStaff_ID, GuID);
     }
 }

@@ -21,7 +21,7 @@ namespace Dordebex.dbTITANIUMTableAdapters {
         public virtual int _ClearReciboGuID(System.Nullable<long> ReciboGuID) {
             // Command slots are fixed positions in CommandCollection. Reordering or inserting
             // queries changes which SQL runs here.
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
+            global::Mono.Data.Sqlite.SqliteCommand command = this.CommandCollection[1];
             // Parameter values start at index 1, and slot 0 is never assigned in these methods.
             // Each index must match the parameter order declared on the command.
             if ((ReciboGuID.HasValue == true)) {
@@ -62,7 +62,7 @@ namespace Dordebex.dbTITANIUMTableAdapters {
             // DataExecucao before DataEntrega, and FactConvencaoSequencial before
             // FactConvencaoLote. Each index below follows this command's own list, not the method
             // signature.
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[17];
+            global::Mono.Data.Sqlite.SqliteCommand command = this.CommandCollection[17];
             // Each nullable argument without a value, and each null string, is written as DBNull.
             // The column then stores SQL NULL instead of a default such as 0 or false.
             if ((Patient_ID.HasValue == true)) {
@@ -389,7 +389,7 @@ namespace Dordebex.dbTITANIUMTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int _SetPatientTreatmentsInvoice_SetFactConvencao(System.Nullable<long> ID, System.Nullable<System.DateTime> FactConvencaoDate, string FactConvencaoClinic_ID, System.Nullable<int> FactConvencaoYearMonth, System.Nullable<short> FactConvencaoSequencial, System.Nullable<short> FactConvencaoLote, string FactConvencaoStaff_ID, string FactConvencaoLoteType) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[19];
+            global::Mono.Data.Sqlite.SqliteCommand command = this.CommandCollection[19];
             if ((ID.HasValue == true)) {
                 command.Parameters[1].Value = ((long)(ID.Value));
             }
@@ -462,7 +462,7 @@ namespace Dordebex.dbTITANIUMTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int _SetPatientTreatmentsInvoice_SetFactStaff(System.Nullable<long> ID, System.Nullable<long> FactStaffGuID, System.Nullable<short> ToDo) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[20];
+            global::Mono.Data.Sqlite.SqliteCommand command = this.CommandCollection[20];
             if ((ID.HasValue == true)) {
                 command.Parameters[1].Value = ((long)(ID.Value));
             }
@@ -502,7 +502,7 @@ namespace Dordebex.dbTITANIUMTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int _SetPatientTreatmentsInvoice_SetValuesFromReceipt(System.Nullable<long> InvoiceID, System.Nullable<decimal> PatientValue, System.Nullable<decimal> PatientValueDiscount, System.Nullable<long> ReciboNo) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[21];
+            global::Mono.Data.Sqlite.SqliteCommand command = this.CommandCollection[21];
             if ((InvoiceID.HasValue == true)) {
                 command.Parameters[1].Value = ((long)(InvoiceID.Value));
             }
@@ -548,7 +548,7 @@ namespace Dordebex.dbTITANIUMTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int _SetReportID(System.Nullable<long> ID, System.Nullable<long> PatientDiaryID) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[22];
+            global::Mono.Data.Sqlite.SqliteCommand command = this.CommandCollection[22];
             if ((ID.HasValue == true)) {
                 command.Parameters[1].Value = ((long)(ID.Value));
             }
@@ -582,7 +582,7 @@ namespace Dordebex.dbTITANIUMTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int _SetStaffFromReport(System.Nullable<long> ID, string StaffID, System.Nullable<decimal> StaffValue) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[23];
+            global::Mono.Data.Sqlite.SqliteCommand command = this.CommandCollection[23];
             if ((ID.HasValue == true)) {
                 command.Parameters[1].Value = ((long)(ID.Value));
             }
@@ -622,7 +622,7 @@ namespace Dordebex.dbTITANIUMTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int _updateClinicalReportsDestinationsById(string ID, string Staff_ID, System.Nullable<System.DateTime> DateDelivery) {
-            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[24];
+            global::Mono.Data.Sqlite.SqliteCommand command = this.CommandCollection[24];
             if ((ID == null)) {
                 command.Parameters[1].Value = global::System.DBNull.Value;
             }
