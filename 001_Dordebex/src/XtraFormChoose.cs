@@ -1,7 +1,8 @@
 using System;
 using System.Windows;
 using System.Data;
-using posObjects;
+using static Dordebex.posObjects;
+using posMitavia = Dordebex.posConnsoft;
 
 namespace Dordebex
 {

@@ -498,12 +498,12 @@ namespace Dordebex
         }
 
         /// <summary>
-        /// Returns true only if the connection actually opens. A malformed string throws in the
-        /// constructor, outside the try block, so that exception reaches the caller.
+        /// Returns true only if the connection actually opens. The imaging programs' databases are
+        /// opened as SQLite here, as their table adapters read them.
         /// </summary>
         private static bool testConnectionString(string conn)
         {
-            SqlConnection tst = new SqlConnection(conn);
+            Mono.Data.Sqlite.SqliteConnection tst = new Mono.Data.Sqlite.SqliteConnection(conn);
             try
             {
                 tst.Open();

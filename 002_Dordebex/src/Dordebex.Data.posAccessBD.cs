@@ -5,8 +5,8 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization.Formatters.Binary;
 
 using ServiceData = Dordebex.ServiceData;
-using posObjects = Dordebex.Objects;
-using posUtils = Dordebex.Utils;
+using posObjects = Dordebex.posObjects;
+using posUtils = Dordebex.posUtils;
 
 namespace Dordebex
 {

@@ -1312,3 +1312,88 @@ INSERT OR IGNORE INTO Programs (ID, Program, GroupHeader, File, ItemPosition, Mi
     (49, 'Sair', 'Utilitários', NULL, 5, 0, NULL),
     (54, 'Ficha do Utente', 'Módulos', 'Utentes.dll', 1, 0, NULL),
     (93, 'Ficha do Animal', 'Módulos', 'Animais.dll', 2, 0, NULL);
+
+-- Imaging programs (posConnsoft), odontogram exceptions and faces, invoice observations and SPMS logs (issue 9).
+-- PatientExternSoftware links a patient to their number in an imaging program (Software: the program's name).
+CREATE TABLE IF NOT EXISTS PatientExternSoftware (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Patient_ID INTEGER,
+    Software TEXT,
+    ExternNumber TEXT,
+    ClinicsLocations_ID INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS PatientOdontogramExceptions (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Patient_ID INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS PatientOdontogramFaces (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Patient_ID INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS PatientSPMSLog (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Patient_ID INTEGER,
+    DataPesquisa TEXT,
+    NumRequisicao TEXT,
+    PinAgendamento TEXT,
+    PinPrestacao TEXT,
+    ResPesquisa TEXT,
+    ResEfetivacao TEXT,
+    ResItems TEXT
+);
+
+CREATE TABLE IF NOT EXISTS PatientSPMSLog_PNP (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    NumRequisicao TEXT
+);
+
+CREATE TABLE IF NOT EXISTS PatientTreatmentsInvoiceObservations (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    PatientTreatmentsInvoice_ID INTEGER
+);
+
+-- Where each imaging program is installed on the workstation (empty: not installed).
+INSERT OR IGNORE INTO Settings (ID, Type, Description, Value) VALUES
+    (4022, 3, 'Kodak: programa', ''),
+    (4023, 3, 'Kodak: pasta dos pacientes', ''),
+    (4024, 3, 'Kodak: ficheiro', ''),
+    (4026, 3, 'Owandy: programa (e argumentos)', ''),
+    (4031, 3, 'Mediadent: programa', ''),
+    (4032, 3, 'Mediadent: base de dados', ''),
+    (4033, 3, 'Mediadent: pasta das imagens', ''),
+    (4041, 3, 'Sopro Imaging: programa', ''),
+    (4042, 3, 'Sopro Imaging: pasta dos pacientes', ''),
+    (4046, 3, 'Visiodent: programa', ''),
+    (4047, 3, 'Visiodent: pasta das imagens', ''),
+    (4048, 3, 'Visiodent: ficheiro ini', ''),
+    (4051, 3, 'Sidexis: programa', ''),
+    (4052, 3, 'Sidexis: ficheiro de troca', ''),
+    (4053, 3, 'Sidexis: ligação à base de dados', ''),
+    (4056, 3, 'EasyDent: programa', ''),
+    (4057, 3, 'EasyDent: ligação à base de dados', ''),
+    (4061, 3, 'VixWin: programa', ''),
+    (4062, 3, 'VixWin: ficheiro dos pacientes (DBF)', '');
+
+-- The tables that only the TableAdapterManager writes (issue 12).
+CREATE TABLE IF NOT EXISTS ToDoList (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT
+);
+
+CREATE TABLE IF NOT EXISTS PatientTreatmentsInvoiceReturn (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT
+);
+
+CREATE TABLE IF NOT EXISTS Dba (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT
+);
+
+CREATE TABLE IF NOT EXISTS StaffConventions (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT
+);
+
+CREATE TABLE IF NOT EXISTS GroupSpeciality (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT
+);

@@ -1,6 +1,5 @@
 using Dordebex;
-using posObjects;
-using posUtilsOLE;
+using static Dordebex.posObjects;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,6 +1,6 @@
 using Dordebex.dbTITANIUMTableAdapters;
-using posObjects;
-using posUtils;
+using static Dordebex.posObjects;
+using static Dordebex.posUtils;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -2,8 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using posObjects;
-using Dordebex.ServiceData;
+using static Dordebex.posObjects;
 using Dordebex.dbTITANIUMTableAdapters;
 
 namespace Dordebex

@@ -1,7 +1,7 @@
 namespace Dordebex
 {
     using Dordebex.dbTITANIUMTableAdapters;
-    using posObjects;
+    using static posObjects;
     using System;
     using System.Data;
     using System.Data.SqlClient;

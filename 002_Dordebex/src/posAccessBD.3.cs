@@ -1,19 +1,18 @@
-using Dordebex.ServiceData;
 using System;
 using System.Data;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
-using posObjects;
-using posUtils;
-using dbTITANIUM;
+using static Dordebex.posObjects;
+using static Dordebex.posUtils;
+using static Dordebex.dbTITANIUM;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using static dbTITANIUM.CommunicationListDataTable;
-using static dbTITANIUM.ScheduleDataTable;
-using static dbTITANIUM.StaffScheduleBlockedTreatmentsDataTable;
-using static dbTITANIUM.StaffScheduleDaysOffDataTable;
-using static dbTITANIUM.StaffScheduleRecurrenceDataTable;
-using static dbTITANIUM.TotalsDataTable;
+using static Dordebex.dbTITANIUM.CommunicationListDataTable;
+using static Dordebex.dbTITANIUM.ScheduleDataTable;
+using static Dordebex.dbTITANIUM.StaffScheduleBlockedTreatmentsDataTable;
+using static Dordebex.dbTITANIUM.StaffScheduleDaysOffDataTable;
+using static Dordebex.dbTITANIUM.StaffScheduleRecurrenceDataTable;
+using static Dordebex.dbTITANIUM.TotalsDataTable;
 
 
 
@@ -26,7 +25,7 @@ namespace Dordebex
     /// when false it calls the remote ServiceData with the same arguments and rebuilds the typed
     /// table from the bytes it returns.
     /// </summary>
-    public class posAccessBD
+    public partial class posAccessBD
     {
         #region Type of Access
 
@@ -35,7 +34,6 @@ namespace Dordebex
         /// it at runtime redirects all later calls. True means direct SQL through table adapters;
         /// false means calls over the remote service.
         /// </summary>
-        public static bool IsWebService = false;
 
         #endregion
 

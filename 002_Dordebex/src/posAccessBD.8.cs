@@ -1,8 +1,8 @@
 #region '(01) - Imports'
 using System;
 using Dordebex.ServiceData;
-using posConnsoft = Dordebex.Connsoft;
-using posObjects = Dordebex.Objects;
+using posConnsoft = Dordebex.posConnsoft;
+using posObjects = Dordebex.posObjects;
 #endregion
 
 namespace Dordebex

@@ -1,5 +1,5 @@
 using Dordebex.dbTITANIUMTableAdapters;
-using posObjects;
+using static Dordebex.posObjects;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -219,7 +219,7 @@ namespace Dordebex
         private static ServiceDocuments.ServiceDocuments getServiceDocuments(logInfo logInfo)
         {
             ServiceDocuments.ServiceDocuments ret = new ServiceDocuments.ServiceDocuments();
-            ret.Url = "http://services.example/WebServicesProducao/ServiceDocuments_OBSOLETO.asmx";
+            ret.Url = Properties.Settings.Default.Dordebex_ServiceDocuments_ServiceDocuments;
             ServiceDocuments.AutenticationSoapHeader ash = new ServiceDocuments.AutenticationSoapHeader();
             ash.Token = "<WEBSERVICES_TOKEN>";
             ret.AutenticationSoapHeaderValue = ash;

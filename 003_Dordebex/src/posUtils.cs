@@ -943,7 +943,7 @@ namespace Dordebex
 						case posObjects.accountDocumentType.Recibo:
 						case posObjects.accountDocumentType.Recibo_Caixa:
 						case posObjects.accountDocumentType.Venda_Dinheiro:
-						case posObjects.accountDocumentType.Caucao:
+						case posObjects.accountDocumentType.Caução:
 						{
 							ListaTipo.Add(crTypeID.ToString().Replace("_", " ") + "_numerário");
 							ListaTipo.Add(crTypeID.ToString().Replace("_", " ") + "_multibanco");
@@ -1233,7 +1233,7 @@ namespace Dordebex
 				{
 					foreach (var dr in dtDoc)
 					{
-						if (dr.DocumentType == posObjects.documentType.Foto.ToString())
+						if (dr.DocumentType == posObjects.documentType.Photo.ToString())
 							return getImage(filePatientPath + dr.ID + dr.Ext);
 					}
 					return null;

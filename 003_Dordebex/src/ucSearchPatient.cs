@@ -15,10 +15,9 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList.Columns;
 
-using posAccessBD = posData.Data.DataModule;
-using posObjects;
-using posGer.HISReception;
-using dbTITANIUM = posGer.HISReception.dbTITANIUM;
+using posAccessBD = Dordebex.posAccessBD;
+using static Dordebex.posObjects;
+using dbTITANIUM = Dordebex.dbTITANIUM;
 
 namespace Dordebex
 {

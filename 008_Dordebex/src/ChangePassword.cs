@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using posObjects;
+using static Dordebex.posObjects;
 
 namespace Dordebex
 {
@@ -22,7 +22,7 @@ namespace Dordebex
             DevExpress.XtraEditors.XtraForm frm = (DevExpress.XtraEditors.XtraForm)this.ParentForm;
             frm.Text = "Alterar Password";
 
-            buttonEditHeader.Properties.Buttons[0].Image = posUtils.resizeImage((Image)global::Dordebex.Images.imgToolBar.save, new Size(24, 24));
+            buttonEditHeader.Properties.Buttons[0].Image = posUtils.resizeImage((Image)global::Dordebex.imgToolBar.save, new Size(24, 24));
         }
 
         /// <summary>

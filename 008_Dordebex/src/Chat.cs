@@ -160,7 +160,7 @@ namespace Dordebex
                                 {
                                     // Call alerts only reach machines whose localType is the local
                                     // one.
-                                    if (localType == posObjects.localType.local.ToString())
+                                    if (localType == posObjects.localType.Recepção.ToString())
                                     {
                                         // The key is type plus message text, so a repeat of the
                                         // same call shows only once per session. The sound still

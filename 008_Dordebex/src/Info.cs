@@ -1,8 +1,7 @@
 using System.Net;
 using System.Windows.Forms;
-using Dordebex.Utils;
-using posObjects;
-using Dordebex.Data;
+using static Dordebex.posUtils;
+using static Dordebex.posObjects;
 
 namespace Dordebex
 {

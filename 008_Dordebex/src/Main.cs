@@ -12,8 +12,8 @@ using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Controls;
 using Slusser.Components;
-using posObjects;
-using posUtils;
+using static Dordebex.posObjects;
+using static Dordebex.posUtils;
 using Microsoft.AspNet.SignalR.Client;
 using Ionic.Zip;
 using System.ComponentModel;
@@ -147,7 +147,7 @@ namespace Dordebex
         private void Main_Load(object sender, EventArgs e)
         {
             // Drawing stays suspended through the whole load and is resumed at the end.
-            posUtils.posUtils.suspendDrawing(this);
+            posUtils.suspendDrawing(this);
             if (File.Exists("desenvolvimento.dev") || LogInfo.staffRow[0].ID.ToLower() == "melnolia_assist")
             {
                 toggleSwitch_xml.Visible = true;
@@ -175,7 +175,7 @@ namespace Dordebex
 
             loadClinicsLocations(); // Buscar os locais da clinica
             checkExpirationDate();
-            posUtils.posUtils.resumeDrawing(this);
+            posUtils.resumeDrawing(this);
         }
 
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
@@ -296,7 +296,7 @@ namespace Dordebex
                 sbItemNovoExterno.AllowFocus = false;
                 sbItemNovoExterno.Appearance.Options.UseTextOptions = true;
                 sbItemNovoExterno.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-                sbItemNovoExterno.ImageOptions.Image = posUtils.posUtils.resizeImage(imgToolBar.new2, new Size(32, 32));
+                sbItemNovoExterno.ImageOptions.Image = posUtils.resizeImage(imgToolBar.new2, new Size(32, 32));
                 sbItemNovoExterno.ImageOptions.ImageToTextAlignment = ImageAlignToText.TopCenter;
                 sbItemNovoExterno.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;
                 sbItemNovoExterno.PaintStyle = DevExpress.XtraEditors.Controls.PaintStyles.Light;
@@ -311,7 +311,7 @@ namespace Dordebex
                 sbItemNovoInternet.AllowFocus = false;
                 sbItemNovoInternet.Appearance.Options.UseTextOptions = true;
                 sbItemNovoInternet.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-                sbItemNovoInternet.ImageOptions.Image = posUtils.posUtils.resizeImage(imgToolBar.new2, new Size(32, 32));
+                sbItemNovoInternet.ImageOptions.Image = posUtils.resizeImage(imgToolBar.new2, new Size(32, 32));
                 sbItemNovoInternet.ImageOptions.ImageToTextAlignment = ImageAlignToText.TopCenter;
                 sbItemNovoInternet.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;
                 sbItemNovoInternet.PaintStyle = DevExpress.XtraEditors.Controls.PaintStyles.Light;
@@ -321,7 +321,7 @@ namespace Dordebex
                  
                 // The searchBar permission entry hides the search bar when it is present, not when
                 // it is missing.
-                if (LogInfo.staffPermissions.FindByStaff_IDFeature(LogInfo.staffRow[0].Utilizador, posObjects.staffPermissionsFeatures.searchBar.ToString()) != null)
+                if (LogInfo.staffPermissions.FindByStaff_IDFeature(LogInfo.staffRow[0].Utilizador, posObjects.staffPermissionsFeatures.p00_cannotUseSearchBar.ToString()) != null)
                     panel_smartSearch.Visible = false;
             }
             catch (Exception err)
@@ -374,21 +374,21 @@ namespace Dordebex
                 if (pesq.Length != 0 && !drp.IsFileNull() && pesq[0].ID == 5) // Externos
                 {
                     // A missing external file shows the "forbidden" image instead of failing.
-                    if (File.Exists(drp.File)) img = posUtils.posUtils.getImageFromExtern(drp.File, new Size(32, 32));
-                    else img = posUtils.posUtils.resizeImage(imgToolBar.forbidden, new Size(32, 32));
+                    if (File.Exists(drp.File)) img = posUtils.getImageFromExtern(drp.File, new Size(32, 32));
+                    else img = posUtils.resizeImage(imgToolBar.forbidden, new Size(32, 32));
                 }
                 else
                 {
-                    if (pesq[0].ID == 6) img = posUtils.posUtils.resizeImage(imgPrograms.ie, new Size(32, 32)); // Internet
+                    if (pesq[0].ID == 6) img = posUtils.resizeImage(imgPrograms.ie, new Size(32, 32)); // Internet
                     else
                     {
                         //Calendário
                         if (drp.ID == 56)
-                            img = posUtils.posUtils.resizeImage(
+                            img = posUtils.resizeImage(
                                     ((Image)Dordebex.imgPrograms.ResourceManager.GetObject("id" + drp.ID.ToString() + "_" + DateTime.Now.Day.ToString())),
                                     new Size(32, 32));
                         else
-                            img = posUtils.posUtils.resizeImage(((Image)Dordebex.imgPrograms.ResourceManager.GetObject("id" + drp.ID.ToString())), new Size(32, 32));
+                            img = posUtils.resizeImage(((Image)Dordebex.imgPrograms.ResourceManager.GetObject("id" + drp.ID.ToString())), new Size(32, 32));
                     }
                 }
                 return img;
@@ -515,7 +515,7 @@ namespace Dordebex
                 // The sender text is the program's description, and its id is looked up in
                 // dtPrograms. The ids checked next (49, 48, 46, 45, 44) are handled here and never
                 // launched as files or modules.
-                programId = Convert.ToInt64(posUtils.posUtils.getProgramId(dtPrograms, sender_str));
+                programId = Convert.ToInt64(posUtils.getProgramId(dtPrograms, sender_str));
 
                 // Disposing the main form ends the session in the same way cancelling a re-login
                 // does.
@@ -792,11 +792,11 @@ namespace Dordebex
                     if (relogin)
                     {
                         dtPrograms = posAccessBD.getProgramsStaffAccess( LogInfo );
-                        posUtils.posUtils.suspendDrawing(this);
+                        posUtils.suspendDrawing(this);
                         loadSettings();
                         loadMenu();
                         loadPreferences();
-                        posUtils.posUtils.resumeDrawing(this);
+                        posUtils.resumeDrawing(this);
 
                         // Resetting idNotify makes the new chat take a fresh baseline instead of
                         // the previous user's cursor.
@@ -893,11 +893,11 @@ namespace Dordebex
         }
         public void publicSelectProgram(long programId, object tableId)
         {
-            selectProgram(posUtils.posUtils.getProgramDescription(dtPrograms, programId.ToString()), tableId, false);
+            selectProgram(posUtils.getProgramDescription(dtPrograms, programId.ToString()), tableId, false);
         }
         public void publicSelectProgramHidden(long programId, object tableId)
         {
-            selectProgram(posUtils.posUtils.getProgramDescription(dtPrograms, programId.ToString()), tableId, true);
+            selectProgram(posUtils.getProgramDescription(dtPrograms, programId.ToString()), tableId, true);
         }
         public void setLocalID(string newLocalID)
         {
@@ -1185,7 +1185,7 @@ namespace Dordebex
 
             // Drawing is suspended and resumed in pairs. An exception between the two calls would
             // leave the tab control frozen.
-            posUtils.posUtils.suspendDrawing(xtraTabControl);
+            posUtils.suspendDrawing(xtraTabControl);
             // This only runs in the tab layout. If the visible page shows a vertical scrollbar,
             // the tab control grows 18 px so one row of buttons fits. If it is taller than 115 px
             // and has no horizontal scrollbar, it shrinks back 18 px. The designer height of 113
@@ -1203,7 +1203,7 @@ namespace Dordebex
                         xtraTabControl.SelectedTabPage.Name == "xtraTabPage_internet" && !flowLayoutPanel_internet.HorizontalScroll.Visible ||
                         xtraTabControl.SelectedTabPage.Name == "xtraTabPage_utilitarios" && !flowLayoutPanel_utilitarios.HorizontalScroll.Visible))
                         xtraTabControl.Size = new Size(xtraTabControl.Width, xtraTabControl.Height - 18);
-            posUtils.posUtils.resumeDrawing(xtraTabControl);
+            posUtils.resumeDrawing(xtraTabControl);
         }
 
         private void TimeElapsed(object sender, ElapsedEventArgs e)
@@ -1287,7 +1287,7 @@ namespace Dordebex
                 xFormChat.Show();
                 // Opening the chat resets the button image that the "chat" notification set at
                 // 1607.
-                b.ImageOptions.Image = posUtils.posUtils.resizeImage(imgToolBar.comment_chat, new Size(32, 32));
+                b.ImageOptions.Image = posUtils.resizeImage(imgToolBar.comment_chat, new Size(32, 32));
             }
             catch (Exception err)
             {
@@ -1356,12 +1356,12 @@ namespace Dordebex
                 if (dtStaffPrivileges.FindByStaff_IDProgram_ID(LogInfo.staffRow[0].ID, programId) == null)
                 {
                     marcarFavoritoToolStripMenuItem.Text = "Marcar Favorito";
-                    marcarFavoritoToolStripMenuItem.Image = posUtils.posUtils.resizeImage(((Image)imgToolBar.favourite), new Size(16, 16));
+                    marcarFavoritoToolStripMenuItem.Image = posUtils.resizeImage(((Image)imgToolBar.favourite), new Size(16, 16));
                 }
                 else
                 {
                     marcarFavoritoToolStripMenuItem.Text = "Desmarcar Favorito";
-                    marcarFavoritoToolStripMenuItem.Image = posUtils.posUtils.resizeImage(((Image)imgToolBar.unfavourite), new Size(16, 16));
+                    marcarFavoritoToolStripMenuItem.Image = posUtils.resizeImage(((Image)imgToolBar.unfavourite), new Size(16, 16));
                 }
             }
             catch (Exception err)
@@ -1407,7 +1407,7 @@ namespace Dordebex
                             itemNovo.Dispose();
                         break;
                     case "removerToolStripMenuItem":
-                        if (posUtils.posUtils.msgBoxDelete() == DialogResult.Yes)
+                        if (posUtils.msgBoxDelete() == DialogResult.Yes)
                         {
                             // The favourite row is deleted only when a favourite button exists.
                             // Then the group button is removed and the program row is deleted and
@@ -1722,11 +1722,11 @@ namespace Dordebex
                 {
                     case "calling":
                         if (!hsStaffPictures.ContainsKey(nRow.FromUser.ToString()))
-                            hsStaffPictures.Add(nRow.FromUser.ToString(), posUtils.posUtils.getPicture(LogInfo, contactsType.Staff, 0, nRow.FromUser));
+                            hsStaffPictures.Add(nRow.FromUser.ToString(), posUtils.getPicture(LogInfo, contactsType.Staff, 0, nRow.FromUser));
                         tn = getTaskNotifier(notificationType.calling, (Image)hsStaffPictures[nRow.FromUser.ToString()], nRow.Msg);
                         if (tn == null)
                         {
-                            posUtils.posUtils.msgBoxNotificationsMax(nRow.FromUser + " a chamar às " + nRow.Date.ToString("HH:mm"));
+                            posUtils.msgBoxNotificationsMax(nRow.FromUser + " a chamar às " + nRow.Date.ToString("HH:mm"));
                             
                             // The notifier could not be shown, so its key is dropped from
                             // alLaunched. Otherwise the same call would count as already launched
@@ -1747,10 +1747,10 @@ namespace Dordebex
                         // The id text is trimmed and converted to a number. A message without both
                         // markers, or with a non-numeric id, throws here and ends in the outer
                         // catch.
-                        tn = getTaskNotifier(notificationType.WaitingRoom, posUtils.posUtils.getPicture(LogInfo, contactsType.Patient, Convert.ToInt64(nRow.Msg.Substring(fromIndex, toIndex - fromIndex).Trim()), string.Empty), nRow.Msg);
+                        tn = getTaskNotifier(notificationType.WaitingRoom, posUtils.getPicture(LogInfo, contactsType.Patient, Convert.ToInt64(nRow.Msg.Substring(fromIndex, toIndex - fromIndex).Trim()), string.Empty), nRow.Msg);
                         if (tn == null)
                         {
-                            posUtils.posUtils.msgBoxNotificationsMax( "aviso de paciente na sala de espera" + Environment.NewLine
+                            posUtils.msgBoxNotificationsMax( "aviso de paciente na sala de espera" + Environment.NewLine
                                 + nRow.Msg.Substring(0, nRow.Msg.IndexOf("<<<>>>")));
 
                             string _text = notificationType.WaitingRoom.ToString() + " " + nRow.Msg;
@@ -1766,19 +1766,19 @@ namespace Dordebex
                         else
                             tn = getTaskNotifier(notificationType.staffMail, null, anything.ToString() + " mensagens por ler");
                         if (tn == null)
-                            posUtils.posUtils.msgBoxNotificationsMax(anything.ToString() + "mensagem por ler");
+                            posUtils.msgBoxNotificationsMax(anything.ToString() + "mensagem por ler");
                         else tn.Show();
                         break;
                     case "expirationDate":
                         tn = getTaskNotifier(notificationType.expirationDate, null, "expira " + anything);
                         if (tn == null)
-                            posUtils.posUtils.msgBoxNotificationsMax("expira " + anything);
+                            posUtils.msgBoxNotificationsMax("expira " + anything);
                         else tn.Show();
                         break;
                     case "needUpdate":
                         tn = getTaskNotifier(notificationType.needUpdate, null, "Reinicie o programa");
                         if (tn == null)
-                            posUtils.posUtils.msgBoxNotificationsMax("Reinicie o programa");
+                            posUtils.msgBoxNotificationsMax("Reinicie o programa");
                         else tn.Show();
                         break;
                     case "appointment":
@@ -1808,7 +1808,7 @@ namespace Dordebex
                         }
                         break;
                     case "chat":
-                        simpleButton_chat.ImageOptions.Image = posUtils.posUtils.resizeImage(imgToolBar.comment,new Size(32,32));
+                        simpleButton_chat.ImageOptions.Image = posUtils.resizeImage(imgToolBar.comment,new Size(32,32));
                         break;
                 }
             }

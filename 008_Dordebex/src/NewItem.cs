@@ -9,9 +9,8 @@ namespace Dordebex {
     using DevExpress.XtraEditors.Controls;
     using System.Reflection;
 
-    using posObjects;
-    using posForm.tableAdapterTi;
-    using posForm.dbTITANIUMTableAdapters;
+    using static Dordebex.posObjects;
+    using Dordebex.dbTITANIUMTableAdapters;
 
     public partial class NewItem : DevExpress.XtraEditors.XtraUserControl {
         private dbTITANIUM.ProgramsDataTable dtPrograms = new dbTITANIUM.ProgramsDataTable();

@@ -5,7 +5,7 @@ namespace Dordebex {
     using DevExpress.XtraEditors.Controls;
     using DevExpress.Utils;
 
-    using posObjects;
+    using static Dordebex.posObjects;
 
     public partial class Notification : TransDialog {
         public bool isDisposed = false;

@@ -643,6 +643,10 @@ namespace Dordebex
             , doc
             , pdf2Temp
             , email
+            , Printer
+            , BrowserWindow
+            // The print form's and the reports' names for the same choices.
+            , noExport = none, PreviewWindow = none, PdfDocument = pdf, MicrosoftExcel2003 = xls, MicrosoftWord = doc, AVOIDprintPDF = pdf2Temp
         }
 
         public enum documentType : int
@@ -674,6 +678,7 @@ namespace Dordebex
             , Nota_Crédito_Fornecedor = 11
             , Nota_Pagamento = 12
             , CobrançaARS = 13
+            , Venda_Dinheiro = 14
         }
 
         /// <summary>
@@ -1690,6 +1695,16 @@ namespace Dordebex
             /// Mensagem Appointment CRUD
             /// </summary>
             Appointment = 12
+            , alert = 13
+            , broadcast = 14
+            , signalR = 15
+            // Chat, Main, Notification and posUtils name the same messages in their own words; the
+            // Notifications table stores the number, so the names of one message share it.
+            , none = None, SessionStart = UserJoin, greenStatus = UserJoin, SessionEnd = UserLeft, noneStatus = UserLeft, logout = UserLeft
+            , yellowStatus = UserAway, usersOnline = UserList, utilizadoresAtivos = ExpirationDate, chatAll = GlobalChat, message = GlobalChat
+            , chat = PrivateChat, privateMessage = PrivateChat, callToWaitingRoom = WaitingRoom, sala = WaitingRoom
+            , call = Calling, calling = Calling, assistente = Calling, staffMail = StaffMail, mail = StaffMail
+            , expirationDate = ExpirationDate, needUpdate = NeedUpdate, target = NeedUpdate, atualizacao = NeedUpdate, appointment = Appointment
         }
 
         public enum localType : int
@@ -1697,6 +1712,7 @@ namespace Dordebex
             None = 0
             , Recepção = 1
             , Consultório = 2
+            , Clinica = 3
         }
 
         /// <summary>
@@ -2139,6 +2155,8 @@ namespace Dordebex
             , General = 1
             , User = 2
             , Local = 3
+            , Workstation = 4
+            , Geral = General, Settings = General
         }
 
         public enum settingsDataType : int
@@ -2183,6 +2201,9 @@ namespace Dordebex
             , Staff = 10
             , Convention = 11
             , ClientsSuppliers = 12
+            , Labs = 13
+            , Bank = 14
+            , promotor_venda = Staff
         }
 
         /// <summary>

@@ -1,8 +1,8 @@
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Dordebex.SPMS;
-using Dordebex.XtraReports;
-using posObjects;
+using static Dordebex.XtraReports;
+using static Dordebex.posObjects;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;

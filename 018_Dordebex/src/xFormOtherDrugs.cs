@@ -1,4 +1,4 @@
-using posObjects;
+using static Dordebex.posObjects;
 using System;
 using System.Linq;
 using System.Windows.Forms;

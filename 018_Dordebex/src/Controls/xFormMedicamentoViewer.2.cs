@@ -3,7 +3,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Dordebex.Controls;
 using Dordebex.Data_Objects;
 using Dordebex.Helpers;
-using posObjects;
+using static Dordebex.posObjects;
 using System;
 using System.ComponentModel;
 using System.Linq;

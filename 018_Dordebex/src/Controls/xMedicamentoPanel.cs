@@ -3,7 +3,7 @@ using Dordebex.Helpers;
 using Dordebex.Helpers.Objects;
 using Dordebex.servRSPServicosPEMUtils;
 using Dordebex.servServicosInfarmed;
-using posObjects;
+using static Dordebex.posObjects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,0 +1,7 @@
+namespace Dordebex.dbTITANIUMTableAdapters
+{
+    public partial class GroupSpecialityTableAdapter : TableAdapterBase
+    {
+        protected override string TableName => "GroupSpeciality";
+    }
+}

@@ -1,0 +1,7 @@
+namespace Dordebex.dbTITANIUMTableAdapters
+{
+    public partial class PatientTreatmentsInvoiceReturnTableAdapter : TableAdapterBase
+    {
+        protected override string TableName => "PatientTreatmentsInvoiceReturn";
+    }
+}

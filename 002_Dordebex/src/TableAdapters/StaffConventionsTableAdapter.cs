@@ -1,0 +1,7 @@
+namespace Dordebex.dbTITANIUMTableAdapters
+{
+    public partial class StaffConventionsTableAdapter : TableAdapterBase
+    {
+        protected override string TableName => "StaffConventions";
+    }
+}

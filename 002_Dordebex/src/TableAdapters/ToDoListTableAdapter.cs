@@ -1,0 +1,7 @@
+namespace Dordebex.dbTITANIUMTableAdapters
+{
+    public partial class ToDoListTableAdapter : TableAdapterBase
+    {
+        protected override string TableName => "ToDoList";
+    }
+}

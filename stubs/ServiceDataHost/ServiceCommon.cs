@@ -1,0 +1,47 @@
+// Stand-in for the product's ServiceCommon web service: the report downloads that msTITANIUMprintForm makes through
+// its client (Dordebex.Print.ServiceCommon), serving the .rpt files of the folder given at start.
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+
+namespace ServiceDataHost
+{
+    public class ServiceCommon
+    {
+        readonly string folder;
+
+        public ServiceCommon(string folder)
+        {
+            this.folder = folder;
+        }
+
+        public MelnoliaFile DownloadReport(MelnoliaFile file)
+        {
+            string path = Path.Combine(folder, Path.GetFileName(file.File ?? ""));
+            if (File.Exists(path))
+                file.FileBuffer = File.ReadAllBytes(path);
+            else
+                file.Message = "O relatório " + file.File + " não existe.";
+            return file;
+        }
+
+        public string DownloadReports(int clientID, string searchPattern, out MelnoliaFile[] files)
+        {
+            files = Directory.Exists(folder)
+                ? Directory.GetFiles(folder, searchPattern).Select(f => new MelnoliaFile { ClientID = clientID, File = Path.GetFileName(f) }).ToArray()
+                : new MelnoliaFile[0];
+            return string.Empty;
+        }
+
+        /// <summary>A report file as ServiceCommon's client sends and receives it.</summary>
+        [XmlType(Namespace = "http://tempuri.org/")]
+        public class MelnoliaFile
+        {
+            public int ClientID { get; set; }
+            public string File { get; set; }
+            [XmlElement(DataType = "base64Binary")]
+            public byte[] FileBuffer { get; set; }
+            public string Message { get; set; }
+        }
+    }
+}
