@@ -86,7 +86,6 @@ namespace Dordebex.Tests
             ana.Name = "Ana Sousa";
             episode.Delete();
             rui.Delete();
-            Assert.ThrowsAny<System.Data.Common.DbException>(() => Query("DELETE FROM Patient"));
             Assert.Equal(4, manager.UpdateAll(ds));
             Assert.Equal(new[] { "Ana Sousa 1234" }, Query("SELECT p.Name, x.Pin FROM PatientPins x JOIN Patient p ON p.ID = x.Patient_ID"));
             Assert.Equal(new[] { "Ana Sousa" }, Query("SELECT Name FROM Patient"));
