@@ -97,6 +97,8 @@ namespace Dordebex
         protected T GetData<T>(int query, params object[] values) where T : DataTable, new()
         {
             T dataTable = new T();
+            if (dataTable.TableName.Length == 0)
+                dataTable.TableName = TableName; // an unnamed table cannot be serialised to the client
             Fill(dataTable, query, values);
             return dataTable;
         }

@@ -26,14 +26,12 @@ namespace ServiceDataHost
 
         public Host(string folder, string prefix)
         {
-            Type posAccessBD = typeof(Dordebex.ServiceData.ServiceData).Assembly.GetType("Dordebex.posAccessBD", true);
-            posAccessBD.GetField("IsWebService").SetValue(null, true);
-            Type common = typeof(Dordebex.ServiceData.ServiceData).Assembly.GetType("Dordebex.Print.ServiceCommon.ServiceCommon") ?? typeof(ServiceCommon);
+            Dordebex.posAccessBD.IsWebService = true;
             services = new[]
             {
-                ("ServiceData", new SoapDispatcher(typeof(Dordebex.ServiceData.ServiceData), posAccessBD, null, gate)),
+                ("ServiceData", new SoapDispatcher(typeof(Dordebex.ServiceData.ServiceData), typeof(Dordebex.posAccessBD), null, gate)),
                 ("ServiceDocuments", new SoapDispatcher(typeof(Dordebex.ServiceDocuments.ServiceDocuments), typeof(ServiceDocuments), new ServiceDocuments(Path.Combine(folder, "Documents")), gate)),
-                ("ServiceCommon", new SoapDispatcher(common, typeof(ServiceCommon), new ServiceCommon(Path.Combine(folder, "Reports")), gate)),
+                ("ServiceCommon", new SoapDispatcher(typeof(Dordebex.Print.ServiceCommon.ServiceCommon), typeof(ServiceCommon), new ServiceCommon(Path.Combine(folder, "Reports")), gate)),
             };
             listener.Prefixes.Add(prefix);
             listener.Start();
@@ -55,7 +53,7 @@ namespace ServiceDataHost
         /// the schema beside the program when the file is absent; returns the file.</summary>
         public static string OpenDatabase(string file)
         {
-            var settings = (SettingsBase)typeof(Dordebex.ServiceData.ServiceData).Assembly.GetType("Dordebex.Properties.Settings").GetProperty("Default").GetValue(null);
+            var settings = (SettingsBase)typeof(Dordebex.posAccessBD).Assembly.GetType("Dordebex.Properties.Settings").GetProperty("Default").GetValue(null);
             var connection = new DbConnectionStringBuilder { ConnectionString = (string)settings["dbTITANIUMConnectionString"] };
             file = Path.GetFullPath(file ?? ((string)connection["Data Source"]).Replace("|DataDirectory|", AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory));
             connection["Data Source"] = file;

@@ -2,7 +2,7 @@
 // its client (Dordebex.Print.ServiceCommon), serving the .rpt files of the folder given at start.
 using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
+using Dordebex.Print.ServiceCommon;
 
 namespace ServiceDataHost
 {
@@ -18,8 +18,8 @@ namespace ServiceDataHost
         public MelnoliaFile DownloadReport(MelnoliaFile file)
         {
             string path = Path.Combine(folder, Path.GetFileName(file.File ?? ""));
-            if (File.Exists(path))
-                file.FileBuffer = File.ReadAllBytes(path);
+            if (System.IO.File.Exists(path))
+                file.FileBuffer = System.IO.File.ReadAllBytes(path);
             else
                 file.Message = "O relatório " + file.File + " não existe.";
             return file;
@@ -31,17 +31,6 @@ namespace ServiceDataHost
                 ? Directory.GetFiles(folder, searchPattern).Select(f => new MelnoliaFile { ClientID = clientID, File = Path.GetFileName(f) }).ToArray()
                 : new MelnoliaFile[0];
             return string.Empty;
-        }
-
-        /// <summary>A report file as ServiceCommon's client sends and receives it.</summary>
-        [XmlType(Namespace = "http://tempuri.org/")]
-        public class MelnoliaFile
-        {
-            public int ClientID { get; set; }
-            public string File { get; set; }
-            [XmlElement(DataType = "base64Binary")]
-            public byte[] FileBuffer { get; set; }
-            public string Message { get; set; }
         }
     }
 }

@@ -3,9 +3,10 @@
 // response element names, parameter names, types and XML attributes), so a message is read and answered in the
 // very shape that the client writes and reads it; the work is done by the target's method that calls that
 // operation through the client (posAccessBD's remote branch), else by the one of the same name, whose parameters
-// fit the client's (an overload such as getPatient1 finds its posAccessBD overload by its parameter list). Values pass between the two by type: the same type as it is, an enum by member name, a table or other
-// object that the client receives as byte[] through BinaryFormatter (what posAccessBD.DeserializeData reads back),
-// a class of the same name member by member. The SOAP header (AutenticationSoapHeader) is accepted as it comes.
+// fit the client's (an overload such as getPatient1 finds its posAccessBD overload by its parameter list). Values
+// pass between the two by type: the same type as it is, an enum by member name, a table or other object that the
+// client receives as byte[] through BinaryFormatter (what posAccessBD.DeserializeData reads back), a class of the
+// same name member by member. The SOAP header (AutenticationSoapHeader) is accepted as it comes.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -38,8 +39,8 @@ namespace ServiceDataHost
         readonly object gate;
         readonly Dictionary<string, Operation> operations = new Dictionary<string, Operation>();
 
-        /// <summary>contract: the client's proxy class, or the target itself; instance: null for static targets;
-        /// gate: held while the target works (one call at a time on the database).</summary>
+        /// <summary>contract: the client's proxy class; instance: null for static targets; gate: held while the
+        /// target works (one call at a time on the database).</summary>
         public SoapDispatcher(Type contract, Type target, object instance, object gate)
         {
             this.target = target;
@@ -49,17 +50,17 @@ namespace ServiceDataHost
             foreach (MethodInfo m in contract.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
             {
                 var soap = m.GetCustomAttribute<SoapDocumentMethodAttribute>();
-                if (soap == null && contract != target) continue;
+                if (soap == null) continue;
                 string name = m.GetCustomAttribute<WebMethodAttribute>()?.MessageName;
                 if (string.IsNullOrEmpty(name)) name = m.Name;
                 var op = new Operation
                 {
                     Method = m,
                     Name = name,
-                    RequestName = string.IsNullOrEmpty(soap?.RequestElementName) ? name : soap.RequestElementName,
-                    RequestNs = string.IsNullOrEmpty(soap?.RequestNamespace) ? ns : soap.RequestNamespace,
-                    ResponseName = string.IsNullOrEmpty(soap?.ResponseElementName) ? name + "Response" : soap.ResponseElementName,
-                    ResponseNs = string.IsNullOrEmpty(soap?.ResponseNamespace) ? ns : soap.ResponseNamespace,
+                    RequestName = string.IsNullOrEmpty(soap.RequestElementName) ? name : soap.RequestElementName,
+                    RequestNs = string.IsNullOrEmpty(soap.RequestNamespace) ? ns : soap.RequestNamespace,
+                    ResponseName = string.IsNullOrEmpty(soap.ResponseElementName) ? name + "Response" : soap.ResponseElementName,
+                    ResponseNs = string.IsNullOrEmpty(soap.ResponseNamespace) ? ns : soap.ResponseNamespace,
                 };
                 operations[op.RequestName] = op;
             }
@@ -74,15 +75,16 @@ namespace ServiceDataHost
             if (!operations.TryGetValue(call.LocalName, out Operation op))
                 throw new InvalidOperationException("Operação desconhecida: " + call.LocalName);
             ParameterInfo[] parameters = op.Method.GetParameters();
-            if (op.Request == null)
-            {
-                op.Request = Members(op.RequestName, op.RequestNs, parameters.Where(p => !p.IsOut).Select(p => Member(p.Name, ValueType(p), p)));
-                var response = parameters.Where(p => p.ParameterType.IsByRef).Select(p => Member(p.Name, ValueType(p), p));
-                if (op.Method.ReturnType != typeof(void))
-                    response = new[] { Member(op.Name + "Result", op.Method.ReturnType, op.Method.ReturnTypeCustomAttributes) }.Concat(response);
-                op.Response = Members(op.ResponseName, op.ResponseNs, response);
-                op.Target = Resolve(op.Method);
-            }
+            lock (op)
+                if (op.Target == null)
+                {
+                    op.Request = Members(op.RequestName, op.RequestNs, parameters.Where(p => !p.IsOut).Select(p => Member(p.Name, ValueType(p), p)));
+                    var response = parameters.Where(p => p.ParameterType.IsByRef).Select(p => Member(p.Name, ValueType(p), p));
+                    if (op.Method.ReturnType != typeof(void))
+                        response = new[] { Member(op.Name + "Result", op.Method.ReturnType, op.Method.ReturnTypeCustomAttributes) }.Concat(response);
+                    op.Response = Members(op.ResponseName, op.ResponseNs, response);
+                    op.Target = Resolve(op.Method);
+                }
             var values = (object[])op.Request.Deserialize(new XmlNodeReader(call));
             ParameterInfo[] targetParameters = op.Target.GetParameters();
             var args = new object[parameters.Length];
@@ -102,12 +104,14 @@ namespace ServiceDataHost
 
         public static string Fault(Exception ex)
         {
-            while (ex is TargetInvocationException && ex.InnerException != null) ex = ex.InnerException;
+            string message = ex is TargetInvocationException ? "" : ex.Message;
+            for (Exception inner = ex.InnerException; inner != null; inner = inner.InnerException)
+                message += (message.Length > 0 ? " " : "") + inner.Message;
             return Envelope(w =>
             {
                 w.WriteStartElement("soap", "Fault", Soap);
                 w.WriteElementString("faultcode", "soap:Server");
-                w.WriteElementString("faultstring", ex.Message);
+                w.WriteElementString("faultstring", message);
                 w.WriteElementString("detail", "");
                 w.WriteEndElement();
             });
