@@ -212,7 +212,7 @@ CREATE TABLE IF NOT EXISTS LogTimes (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
     Date DATETIME,
     ClinicsLicences_ID INTEGER,
-    Staff_ID INTEGER,
+    Staff_ID TEXT,
     Operation TEXT
 );
 
@@ -1008,7 +1008,8 @@ CREATE TABLE IF NOT EXISTS ClientsSuppliers (
     NIF TEXT,
     IsClient BOOLEAN,
     IsSupplier BOOLEAN,
-    Active INTEGER DEFAULT 1
+    Active INTEGER DEFAULT 1,
+    PhoneNumber TEXT
 );
 
 CREATE TABLE IF NOT EXISTS Clinics (
@@ -1128,7 +1129,7 @@ CREATE TABLE IF NOT EXISTS Patient (
     CentroSaude TEXT,
     OtherNotes TEXT,
     AppointmentMotive TEXT,
-    SendSms BOOLEAN,
+    SendSms BOOLEAN DEFAULT 0,
     Afiliate INTEGER,
     HowMeetUs TEXT,
     TypeIdentification INTEGER,
@@ -1299,6 +1300,16 @@ INSERT OR IGNORE INTO Settings (ID, Type, Description, Value) VALUES
     (4037, 3, 'Espera antes de escrever no programa Índice', '00:00:05'),
     (1, 1, 'ValidationDate', '');
 
+-- The fields that the patient's record makes mandatory when 'on' (SettingsRegistryEnum, ucAnimalData).
+INSERT OR IGNORE INTO Settings (ID, Type, Description, Value) VALUES
+    (1086, 1, 'Ficha: nome obrigatório', 'off'),
+    (1087, 1, 'Ficha: sexo obrigatório', 'off'),
+    (1088, 1, 'Ficha do animal: data de nascimento obrigatória', 'off'),
+    (1089, 1, 'Ficha do animal: espécie obrigatória', 'off'),
+    (1090, 1, 'Ficha do animal: raça obrigatória', 'off'),
+    (1091, 1, 'Ficha do animal: dono obrigatório', 'off'),
+    (1092, 1, 'Ficha do animal: número do chip obrigatório', 'off');
+
 -- The program menu: the groups (GroupHeader '_GroupHeader') and the programs Main runs by id.
 INSERT OR IGNORE INTO Programs (ID, Program, GroupHeader, File, ItemPosition, MinAccessLevel, Staff_ID) VALUES
     (1, 'Utilitários', '_GroupHeader', NULL, 1, 0, NULL),
@@ -1397,3 +1408,7 @@ CREATE TABLE IF NOT EXISTS StaffConventions (
 CREATE TABLE IF NOT EXISTS GroupSpeciality (
     ID INTEGER PRIMARY KEY AUTOINCREMENT
 );
+
+-- The current account's own balance line (ucContaCorrente: "label=formula"; empty: not shown) (issue 7).
+INSERT OR IGNORE INTO Settings (ID, Type, Description, Value) VALUES
+    (1357, 1, 'Conta corrente: saldo específico (nome=fórmula)', '');

@@ -1,11 +1,10 @@
-using posObjects;
+using static Dordebex.posObjects;
 using Dordebex;
 using System;
 using System.Data;
 using System.Windows.Forms;
 using Dordebex.dbTITANIUMTableAdapters;
 using System.Data.SqlClient;
-using Dordebex.ServiceData;
 
 namespace Dordebex
 {

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 using Dordebex.dbTITANIUMTableAdapters;
 using Dordebex.ServiceData;
 
-using posUtils = Mitavia.Utils.posUtils;
-using posObjects = Mitavia.Objects.posObjects;
+using posUtils = Dordebex.posUtils;
+using posObjects = Dordebex.posObjects;
 
 namespace Dordebex
 {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Dordebex.dbTITANIUMTableAdapters;
-using posObjects;
+using static Dordebex.posObjects;
 
 namespace Dordebex
 {

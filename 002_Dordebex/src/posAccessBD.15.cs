@@ -11,13 +11,12 @@ using System.Data.Common;
 using dbTITANIUM = Dordebex.dbTITANIUM;
 using dbTITANIUMTableAdapters = Dordebex.dbTITANIUMTableAdapters;
 using FileTables = Dordebex.dbTITANIUMTableAdapters;
-using posObjects = Dordebex.Objects.posObjects;
+using posObjects = Dordebex.posObjects;
 
-using posUtils = Dordebex.Mitavia.Mitavia;
+using posUtils = Dordebex.posUtils;
 
 using System.Transactions;
 
-using Dordebex.Utils;
 #endregion
 
 namespace Dordebex

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Dordebex.dbTITANIUMTableAdapters;
-using posObjects;
-using posUtils;
+using static Dordebex.posObjects;
+using static Dordebex.posUtils;
 #region Dordebex 
 namespace Dordebex
 {

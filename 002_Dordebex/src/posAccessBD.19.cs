@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using posObjects;
+using static Dordebex.posObjects;
 
 namespace Dordebex
 {

@@ -4,11 +4,9 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using System.Xml.Serialization;
-using Dordebex.ServiceData;
-using Dordebex.Mitavia;
 using System.Web;
 
-using posObjects;
+using static Dordebex.posObjects;
 using static Dordebex.dbTITANIUM;
 using Dordebex.dbTITANIUMTableAdapters;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using posUtils = Dordebex.Utils.posUtils;
+using posUtils = Dordebex.posUtils;
 
 namespace Dordebex
 {

@@ -1,6 +1,4 @@
 using System;
-using posUtilities;
-using posUtilHandlers;
 using System.Windows.Forms;
 using Dordebex.dbTITANIUMTableAdapters;
 

@@ -6,8 +6,8 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Dordebex;
 using Dordebex.dbTITANIUMTableAdapters;
-using posObjects;
-using posUtils;
+using static Dordebex.posObjects;
+using static Dordebex.posUtils;
 
 namespace Dordebex
 {
@@ -154,7 +154,7 @@ namespace Dordebex
 					// It is reported to the user here and then still returned, so callers also see
 					// it.
 					if ( rows == -1 )
-						posUtils.posUtils.msgBoxConcurrency();
+						posUtils.msgBoxConcurrency();
 
                     return rows;
                 }
@@ -225,7 +225,7 @@ namespace Dordebex
                 int rows = service.setPatientTreatmentsInvoice_FactStaff( getServiceDataLogInfo( logInfo ), id, factStaffGuID, toDo, action );
 
 				if ( rows == -1 )
-					posUtils.posUtils.msgBoxConcurrency();
+					posUtils.msgBoxConcurrency();
 
                 return rows;
             }
@@ -298,7 +298,7 @@ namespace Dordebex
                 int rows = service.setPatientTreatmentsInvoice( getServiceDataLogInfo( logInfo ), ObjPatientTreatmentsInvoiceData );
 
 				if ( rows == -1 )
-					posUtils.posUtils.msgBoxConcurrency();
+					posUtils.msgBoxConcurrency();
 
                 return rows;
             }
@@ -350,7 +350,7 @@ namespace Dordebex
                 int rows = service.setPatientTreatmentsPlan_ValuesFromCurrentAccount( getServiceDataLogInfo( logInfo ), invoiceID, receiptNo );
 
 				if ( rows == -1 )
-					posUtils.posUtils.msgBoxConcurrency();
+					posUtils.msgBoxConcurrency();
 
                 return rows;
             }
@@ -498,7 +498,7 @@ namespace Dordebex
                 // The direct branch never returns -1, but a service may still send it back, and in
                 // that case the concurrency message is shown.
                 if (I == -1)
-                    posUtils.posUtils.msgBoxConcurrency();
+                    posUtils.msgBoxConcurrency();
                 return I;
             }
             catch (System.Exception E)
@@ -613,7 +613,7 @@ namespace Dordebex
                 int I = service.insertPatientTreatmentsInvoice( getServiceDataLogInfo( logInfo ), ObjPatientTreatmentsInvoiceData );
 
 				if ( I == -1 )
-					posUtils.posUtils.msgBoxConcurrency();
+					posUtils.msgBoxConcurrency();
 
                 return I;
             }
@@ -662,7 +662,7 @@ namespace Dordebex
                 int I = service.updatePatientTreatmentsInvoiceStaffReport( getServiceDataLogInfo( logInfo ), Id, StaffID, StaffValue );
 
 				if ( I == -1 )
-					posUtils.posUtils.msgBoxConcurrency();
+					posUtils.msgBoxConcurrency();
 
                 return I;
             }

@@ -5,7 +5,7 @@ using System.Data;
 
 using Dordebex.dbTITANIUMTableAdapters;
 
-using posObjects;
+using static Dordebex.posObjects;
 
 namespace Dordebex {
     public partial class posAccessBD {

@@ -2,10 +2,10 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-using posConnSoft;
+using static Dordebex.posConnsoft;
 
-using posObjects;
-using posUtils;
+using static Dordebex.posObjects;
+using static Dordebex.posUtils;
 using System.Windows.Forms;
 
 namespace Dordebex

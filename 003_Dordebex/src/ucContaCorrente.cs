@@ -1,5 +1,5 @@
 using DevExpress.XtraTreeList;
-using posObjects;
+using static Dordebex.posObjects;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -100,8 +100,8 @@ namespace Dordebex
 
                             //menus de apagar documento
                             if (documentType == accountDocumentType.Factura.ToString() ||
-                                documentType == accountDocumentType.Nota_Credito.ToString().Replace("_", " ") ||
-                                documentType == accountDocumentType.Nota_Debito.ToString().Replace("_", " "))
+                                documentType == accountDocumentType.Nota_Crédito.ToString().Replace("_", " ") ||
+                                documentType == accountDocumentType.Nota_Débito.ToString().Replace("_", " "))
                             {
                                 // Year and month are joined without padding, so March 2024 gives
                                 // "20243". Equal strings mean the document was issued in the
@@ -146,7 +146,7 @@ namespace Dordebex
                     }
                     else if (treeList.Selection[0]["DocumentType"].ToString() == accountDocumentType.Nota_Encomenda.ToString().Replace("_", " "))
                         gerarDocumentoToolStripMenuItemNE.Visible = true;
-                    else if (treeList.Selection[0]["DocumentType"].ToString() == accountDocumentType.Nota_Transferencia.ToString().Replace("_", " "))
+                    else if (treeList.Selection[0]["DocumentType"].ToString() == accountDocumentType.Nota_Transferência.ToString().Replace("_", " "))
                     {
                         // A transfer note cannot generate another transfer note, so that entry is
                         // hidden from its submenu.
@@ -225,8 +225,8 @@ namespace Dordebex
                 // Esconder determinadas colunas sobre factura ou documentos dependentes de factura
                 if ((documentType == accountDocumentType.Factura.ToString() ||
                         documentType == accountDocumentType.Factura_Recibo.ToString().Replace("_", " ") ||
-                        documentType == accountDocumentType.Nota_Credito.ToString().Replace("_", " ") ||
-                        documentType == accountDocumentType.Nota_Debito.ToString().Replace("_", " ") ||
+                        documentType == accountDocumentType.Nota_Crédito.ToString().Replace("_", " ") ||
+                        documentType == accountDocumentType.Nota_Débito.ToString().Replace("_", " ") ||
                         documentType == accountDocumentType.Nota_Encomenda.ToString().Replace("_", " ") ||
                         documentType == accountDocumentType.Factura_Fornecedor.ToString().Replace("_", " "))
                     &&
@@ -317,12 +317,12 @@ namespace Dordebex
 
         private void notaCréditoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            generateDocument(accountDocumentType.Nota_Credito);
+            generateDocument(accountDocumentType.Nota_Crédito);
         }
 
         private void notaDébitoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            generateDocument(accountDocumentType.Nota_Debito);
+            generateDocument(accountDocumentType.Nota_Débito);
         }
 
         private void facturaFornecedorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -332,7 +332,7 @@ namespace Dordebex
 
         private void notaTransferênciaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            generateDocument(accountDocumentType.Nota_Transferencia);
+            generateDocument(accountDocumentType.Nota_Transferência);
         }
 
         private void facturaToolStripMenuItem_Click(object sender, EventArgs e)
@@ -347,12 +347,12 @@ namespace Dordebex
 
         private void notaCreditoFornecedorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            generateDocument(accountDocumentType.Nota_Credito_Fornecedor);
+            generateDocument(accountDocumentType.Nota_Crédito_Fornecedor);
         }
 
         private void notaDebitoFornecedorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            generateDocument(accountDocumentType.Nota_Debito_Fornecedor);
+            generateDocument(accountDocumentType.Nota_Débito_Fornecedor);
         }
 
         private void toolStripMenuItem_del_Click(object sender, EventArgs e)

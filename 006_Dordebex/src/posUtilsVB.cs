@@ -170,7 +170,7 @@ namespace Dordebex
                     // these add only a separator space, and the Replace below collapses the double
                     // spaces.
                     Array.Resize(ref gr, tv + 1);
-					gr[tv] = a;
+					gr[tv] = Trim(a);
 					a = "";
 				}
                 tv = tv + 1;

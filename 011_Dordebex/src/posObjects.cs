@@ -148,7 +148,7 @@ namespace Dordebex
         /// <summary>
         /// Each number is a permission key that is not tied to its position, so the numbers are not
         /// in order and have gaps. Keep existing numbers unchanged and give a new member an unused
-        /// number; the highest used here is 89. Members marked as obsolete keep their numbers so
+        /// number; the highest used here is 92. Members marked as obsolete keep their numbers so
         /// those values still resolve.
         /// </summary>
         public enum staffPermissionsFeatures : int
@@ -514,6 +514,9 @@ namespace Dordebex
             /// (MelnoLia) Formulário "Gestão SPMS" - Utilizador cannot cancel em PNB
             /// </summary>
             ,p98_cannotCancelPNB = 78
+            ,CriarDocumentosNota = 90
+            ,ApagarDocumentoMotivo = 91
+            ,ApagarDocumentoMotivoData = 92
         }
 
         /// <summary>
@@ -679,6 +682,7 @@ namespace Dordebex
             , Nota_Pagamento = 12
             , CobrançaARS = 13
             , Venda_Dinheiro = 14
+            , Factura_Recibo = 15
         }
 
         /// <summary>

@@ -152,7 +152,7 @@ namespace DevExpress.XtraEditors
     {
         readonly FlowLayoutPanel buttonBar = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty };
 
-        public ButtonEdit() { Controls.Add(buttonBar); }
+        public ButtonEdit() { Controls.Add(buttonBar); if (GetType() == typeof(ButtonEdit)) Properties.Buttons.Add(new EditorButton()); }
         protected override RepositoryItem CreateProperties() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
 

@@ -143,7 +143,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get => readOnly; set { readOnly = value; Changed(); } }
         public event CancelEventHandler Validating;
         internal void RaiseValidating(CancelEventArgs e) => Validating?.Invoke(Owner, e);
-        public void BeginInit() { }
+        // The designer's buttons take the place of the default one that a new ButtonEdit has.
+        public void BeginInit() { if (GetType() == typeof(RepositoryItemButtonEdit)) ((RepositoryItemButtonEdit)this).Buttons.Clear(); }
         public void EndInit() => Changed();
     }
 

@@ -3,7 +3,7 @@
 // A POST whose path ends in /pem/<service>.asmx (under any folder: the client asks for
 // serverUrl + "/WebServices_<clientId>/pem/<service>.asmx") goes by its operation name to the public method of that
 // name in Servicos.cs; the authentication header (a hidden token) is not checked.
-// Start: PemServices.exe [data file (default PemServices.xml beside the exe)] [prefix (default http://127.0.0.1:5501/)]
+// Start: PemServices.exe [data file (default PemServices.xml beside the exe)] [prefix (default http://127.0.0.1:5530/)]
 using System;
 using System.Data;
 using System.IO;
@@ -35,7 +35,7 @@ namespace PemServices
 
         static void Main(string[] args)
         {
-            string prefix = args.Length > 1 ? args[1] : "http://127.0.0.1:5501/";
+            string prefix = args.Length > 1 ? args[1] : "http://127.0.0.1:5530/";
             using (new Host(args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PemServices.xml"), prefix))
             {
                 Console.WriteLine("Serviços PEM (RNU e Infarmed) em {0}", prefix);

@@ -40,7 +40,7 @@ namespace Dordebex.Tests
             posAccessBD.IsWebService = false;
         }
 
-        string Database { get; }
+        internal string Database { get; }
 
         public void Dispose()
         {
@@ -167,14 +167,14 @@ namespace Dordebex.Tests
             Application.DoEvents();
         }
 
-        static T Shown<T>(T form) where T : Form
+        internal static T Shown<T>(T form) where T : Form
         {
             form.Show();
             Application.DoEvents();
             return form;
         }
 
-        static void Enter(LogIn li, string user, string password)
+        internal static void Enter(LogIn li, string user, string password)
         {
             Find(li, "textEdit_user").Text = user;
             Find(li, "textEdit_password").Text = password;
@@ -182,16 +182,16 @@ namespace Dordebex.Tests
             Application.DoEvents();
         }
 
-        static Control Find(Form f, string name) => f.Controls.Find(name, true)[0];
+        internal static Control Find(Form f, string name) => f.Controls.Find(name, true)[0];
 
-        object Scalar(string sql, params object[] values)
+        internal object Scalar(string sql, params object[] values)
         {
             using (var db = new SqliteConnection("Data Source=" + Database))
             using (var cmd = Command(db, sql, values))
                 return cmd.ExecuteScalar();
         }
 
-        static void Sql(string file, string sql, params object[] values)
+        internal static void Sql(string file, string sql, params object[] values)
         {
             using (var db = new SqliteConnection("Data Source=" + file))
             using (var cmd = Command(db, sql, values))

@@ -190,14 +190,15 @@ namespace Dordebex.dbTITANIUMTableAdapters {
                 "AND CASE @Flag WHEN 1 THEN IFNULL(SPMS_IdMcdt, '') <> '' WHEN 2 THEN IFNULL(SPMS_IdMcdt, '') = '' ELSE 1 END ORDER BY AppointmentDate, ID",
                 // 15: the patient's lines of the doctor (or of none) still without report.
                 "SELECT * FROM PatientTreatmentsInvoice WHERE Patient_ID = @Patient_ID AND PatientDiary_ID IS NULL AND (Staff_ID IS NULL OR Staff_ID = @Staff_ID) ORDER BY AppointmentDate, ID",
-                // 16: one line's values from the convention's price of the treatment (or code), for qt acts: the patient pays his part less the
-                // discount (%); the doctor gets objectType 1: objectValue % of the total, 2: objectValue an act, otherwise nothing.
+                // 16: one line's values from the convention's price of the treatment (or code), the doctor's own price before the general one, for
+                // qt acts: the patient pays his part less the discount (%); the doctor gets objectType 1: objectValue % of the total, 2: objectValue
+                // an act, otherwise nothing.
                 "SELECT @Staff_ID AS Staff_ID, @Treatment_ID AS Treatment_ID, @TreatmentCode AS TreatmentCode, @Convencao AS Convencao, @Quantity AS Quantity, " +
                 "IFNULL(p.[Value], 0) * @Quantity AS TotalValue, IFNULL(p.ConvencaoValue, 0) * @Quantity AS ConvencaoValue, " +
                 "IFNULL(p.PatientValue, 0) * @Quantity * (100 - @Discount) / 100 AS PatientValue, IFNULL(p.PatientValue, 0) * @Quantity * @Discount / 100 AS PatientValueDiscount, " +
                 "CASE @ObjectType WHEN 1 THEN IFNULL(p.[Value], 0) * @Quantity * @ObjectValue / 100 WHEN 2 THEN @ObjectValue * @Quantity ELSE 0 END AS StaffValue " +
                 "FROM (SELECT 1) LEFT JOIN (SELECT * FROM Prices WHERE Table_ID = @Convencao AND (Treatment_ID = @Treatment_ID OR Code = @TreatmentCode) " +
-                "ORDER BY Treatment_ID = @Treatment_ID DESC, Staff_ID = @Staff_ID DESC LIMIT 1) AS p",
+                "AND IFNULL(Staff_ID, '') IN ('', @Staff_ID) ORDER BY Treatment_ID = @Treatment_ID DESC, Staff_ID = @Staff_ID DESC LIMIT 1) AS p",
                 // 17
                 "INSERT INTO PatientTreatmentsInvoice (" + InsertColumns + ") VALUES (@" + InsertColumns.Replace(", ", ", @") + ")",
                 // 18: the lines with reports for the destination (0: all), delivered or not, of the report dates (tipoPesq 1: of the delivery dates).

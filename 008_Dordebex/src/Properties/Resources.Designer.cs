@@ -45,6 +45,13 @@ namespace Dordebex.Properties {
             }
         }
         
+        public static global::System.Drawing.Bitmap defaultprinter_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("defaultprinter_16x16", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static global::System.Drawing.Bitmap delete_16x16 {
             get {
                 object obj = ResourceManager.GetObject("delete_16x16", resourceCulture);

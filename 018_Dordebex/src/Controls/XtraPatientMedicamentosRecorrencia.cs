@@ -203,19 +203,19 @@ namespace Dordebex.Controls
                         {
                             switch (a)
                             {
-                                case "Segunda-Feira":
+                                case "Segunda":
                                     cE_SISegunda.CheckState = CheckState.Checked;
                                     break;
-                                case "Terça-Feira":
+                                case "Terça":
                                     cE_SITerca.CheckState = CheckState.Checked;
                                     break;
-                                case "Quarta-Feira":
+                                case "Quarta":
                                     cE_SIQuarta.CheckState = CheckState.Checked;
                                     break;
-                                case "Quinta-Feira":
+                                case "Quinta":
                                     cE_SIQuinta.CheckState = CheckState.Checked;
                                     break;
-                                case "Sexta-Feira":
+                                case "Sexta":
                                     cE_SISexta.CheckState = CheckState.Checked;
                                     break;
                                 case "Sábado":
