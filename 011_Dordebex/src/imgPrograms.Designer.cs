@@ -38,6 +38,20 @@ namespace Dordebex {
             }
         }
         
+        public static global::System.Drawing.Bitmap id46 {
+            get {
+                object obj = ResourceManager.GetObject("id46", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static global::System.Drawing.Bitmap id54 {
+            get {
+                object obj = ResourceManager.GetObject("id54", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static global::System.Drawing.Bitmap ie {
             get {
                 object obj = ResourceManager.GetObject("ie", resourceCulture);

@@ -50,7 +50,7 @@ namespace DevExpress.Utils
         /// <summary>Copies the set colours and font onto a WinForms control.</summary>
         internal void ApplyTo(Control c)
         {
-            if (Options.UseBackColor && !backColor.IsEmpty) c.BackColor = backColor;
+            if (Options.UseBackColor && !backColor.IsEmpty && (backColor.A == 255 || c is Label || c is Panel)) c.BackColor = backColor;
             if (Options.UseForeColor && !foreColor.IsEmpty) c.ForeColor = foreColor;
             if (Options.UseFont && font != null) c.Font = font;
         }

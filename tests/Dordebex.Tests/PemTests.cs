@@ -20,6 +20,7 @@ using Dordebex.Helpers;
 using Dordebex.servRSPServicosPEMUtils;
 using Dordebex.servServicosInfarmed;
 using Mono.Data.Sqlite;
+using pt.portugal.eid;
 using Xunit;
 using RCP = Dordebex.servRCPServicosPEMUtils;
 
@@ -81,8 +82,6 @@ namespace Dordebex.Tests
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
-        // Joins once ucSearchUtentesPEM is in the build (it waits for imgPrograms.id46 and id54): define PEM_SEARCH or drop the #if.
-#if PEM_SEARCH
         [Fact]
         public void PatientIsFoundLocallyAndInTheRegistryByHealthOrCardNumber()
         {
@@ -112,7 +111,6 @@ namespace Dordebex.Tests
             Assert.All(found.Skip(1), f => Assert.True(f.isRNU));
             Assert.Equal(new[] { "Utente não encontrado no RNU." }, messages);
         }
-#endif
 
         [Fact]
         public void DiabetesProductIsChosenFromTheServiceListOfItsType()
@@ -270,9 +268,6 @@ namespace Dordebex.Tests
             }
         }
 
-        // Joins once the DevExpress stand-in leaves a transparent back colour off the controls that cannot take it
-        // (xFormMedicamentoViewer's bE_Footer): define PEM_VIEWER or drop the #if.
-#if PEM_VIEWER
         [Fact]
         public void StoredMedicationAndItsRepeatScheduleAreViewedAndEdited()
         {
@@ -320,8 +315,6 @@ namespace Dordebex.Tests
             Assert.Equal("1 comprimido de 12 em 12 horas", saved.Posologia);
             Assert.Equal("Dor lombar", saved.Motive);
         }
-
-#endif
 
         [Fact]
         public void PrintDataSetsOfEachPrescriptionKindArePrintedThroughTheirReports()
@@ -435,6 +428,40 @@ namespace Dordebex.Tests
 
             doc.SelectSingleNode("/PrescricaoMedicamentosReport/Prescricao/NumeroReceita").InnerText = "1011000012345678902";
             Assert.False(check.CheckSignature(signer, true));
+        }
+
+        [Fact]
+        public void CitizenCardIsCheckedWithItsAddressPinAndGivesItsCertificate()
+        {
+            // The simulated card in the reader holds the made-up root below as its signature certificate.
+            string card = Path.Combine(dir, "cartao.xml");
+            File.WriteAllText(card, "<Card><id/><addressPin>1234</addressPin><triesLeft>3</triesLeft><certificates><PTEID_CERTIF_TYPE_SIGNATURE>" +
+                RootCertificate + "</PTEID_CERTIF_TYPE_SIGNATURE></certificates></Card>");
+            string pin = null;
+            answer = dialog => { dialog.Controls.OfType<TextBox>().Single().Text = pin; dialog.DialogResult = DialogResult.OK; };
+            try
+            {
+                Environment.SetEnvironmentVariable("PTEID_CARD", null);
+                Assert.False(CartaoCidadao.CheckCartaoCidadaoAvailable());
+                Assert.False(CartaoCidadao.Authenticate());
+                Assert.Null(CartaoCidadao.Certificados(PTEID_CertifType.PTEID_CERTIF_TYPE_SIGNATURE));
+
+                Environment.SetEnvironmentVariable("PTEID_CARD", card);
+                Assert.True(CartaoCidadao.CheckCartaoCidadaoAvailable());
+                Assert.NotNull(CartaoCidadao.Certificados(PTEID_CertifType.PTEID_CERTIF_TYPE_SIGNATURE));
+                var results = new List<bool>();
+                foreach (string typed in new[] { "0000", "1234", "0000", "0000", "0000", "1234" })
+                {
+                    pin = typed;
+                    results.Add(CartaoCidadao.Authenticate());
+                }
+                // A right PIN after a wrong one passes and restores the tries; three wrong ones in a row block it.
+                Assert.Equal(new[] { false, true, false, false, false, false }, results);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PTEID_CARD", null);
+            }
         }
 
         // A made-up signing certificate with its private key (PKCS#12, password "pem") and the made-up root that issued it.
