@@ -66,7 +66,7 @@ namespace Dordebex.Tests
         [Fact]
         public void TwoUsersChatThroughTheSignalRHub()
         {
-            int port = Client.FreePort();
+            int port = LoginTests.FreePort();
             using (Process hub = Process.Start(new ProcessStartInfo("mono", $"SignalRHub.exe http://127.0.0.1:{port}/")
             { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, RedirectStandardOutput = true }))
             {
@@ -131,12 +131,9 @@ namespace Dordebex.Tests
         public Client()
         {
             Directory.CreateDirectory(Folder);
-            Port = FreePort();
             Database = Path.Combine(Folder, "db.sqlite");
-            host = Process.Start(new ProcessStartInfo("mono", $"ServiceDataHost.exe \"{Database}\" \"{Folder}\" http://127.0.0.1:{Port}/")
-            { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, RedirectStandardOutput = true });
-            host.StandardOutput.ReadLine();
-            host.StandardOutput.ReadLine();
+            host = LoginTests.StartHost(Database, Folder, out int port);
+            Port = port;
             AddStaff("ana", "Ana Sousa");
             var settings = Settings;
             settings["clientId"] = "10000001";
@@ -241,14 +238,6 @@ namespace Dordebex.Tests
             return cmd;
         }
 
-        public static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
     }
 
     /// <summary>The texts of the message boxes shown (each is closed at once), and a handler of the other modal

@@ -34,14 +34,7 @@ namespace Dordebex.Tests
         {
             Directory.CreateDirectory(dir);
             db = Path.Combine(dir, "db.sqlite");
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            host = Process.Start(new ProcessStartInfo("mono", $"ServiceDataHost.exe \"{db}\" \"{dir}\" http://127.0.0.1:{port}/")
-            { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, RedirectStandardOutput = true });
-            host.StandardOutput.ReadLine(); // the database is ready
-            host.StandardOutput.ReadLine(); // the services listen
+            host = LoginTests.StartHost(db, dir, out int port);
             Sql("INSERT INTO Staff (ID, Utilizador, Password, Name, Title, AccessLevel, Color, Active) VALUES ('ana', 'ana', '" + posUtils.Encrypt("segredo1") + "', 'Ana Sousa', 'Dra.', 30, '', 1);" +
                 "INSERT INTO Programs (ID, Program, GroupHeader, File, ItemPosition, MinAccessLevel) VALUES (57, 'Documentos', 'Módulos', 'Documentos.dll', 3, 0)");
             Directory.CreateDirectory(Path.GetDirectoryName(module));

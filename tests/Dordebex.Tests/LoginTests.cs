@@ -24,12 +24,8 @@ namespace Dordebex.Tests
         public LoginTests()
         {
             Directory.CreateDirectory(folder);
-            int port = FreePort();
             string db = Path.Combine(folder, "db.sqlite");
-            host = Process.Start(new ProcessStartInfo("mono", $"ServiceDataHost.exe \"{db}\" \"{folder}\" http://127.0.0.1:{port}/")
-            { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, RedirectStandardOutput = true });
-            host.StandardOutput.ReadLine(); // the database is ready
-            host.StandardOutput.ReadLine(); // the services listen
+            host = StartHost(db, folder, out int port);
             Sql(db, "INSERT INTO Staff (ID, Utilizador, Password, Name, Title, AccessLevel, Color, Active) VALUES ('ana', 'ana', @p, 'Ana Sousa', 'Dra.', 30, '', 1)",
                 posUtils.Encrypt("segredo1"));
             Database = db;
@@ -207,7 +203,18 @@ namespace Dordebex.Tests
             return cmd;
         }
 
-        static int FreePort()
+        /// <summary>Starts the ServiceData stand-in as its own process on a free loopback port, once it listens.</summary>
+        internal static Process StartHost(string database, string folder, out int port)
+        {
+            port = FreePort();
+            Process host = Process.Start(new ProcessStartInfo("mono", $"ServiceDataHost.exe \"{database}\" \"{folder}\" http://127.0.0.1:{port}/")
+            { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, RedirectStandardOutput = true });
+            host.StandardOutput.ReadLine(); // the database is ready
+            host.StandardOutput.ReadLine(); // the services listen
+            return host;
+        }
+
+        internal static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();

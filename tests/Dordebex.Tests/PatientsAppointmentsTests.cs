@@ -25,15 +25,8 @@ namespace Dordebex.Tests
         protected DataJoinTests()
         {
             Directory.CreateDirectory(folder);
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
             Database = Path.Combine(folder, "db.sqlite");
-            host = Process.Start(new ProcessStartInfo("mono", $"ServiceDataHost.exe \"{Database}\" \"{folder}\" http://127.0.0.1:{port}/")
-            { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, RedirectStandardOutput = true });
-            host.StandardOutput.ReadLine(); // the database is ready
-            host.StandardOutput.ReadLine(); // the services listen
+            host = LoginTests.StartHost(Database, folder, out int port);
             var settings = (System.Configuration.SettingsBase)typeof(posAccessBD).Assembly.GetType("Dordebex.Properties.Settings").GetProperty("Default").GetValue(null);
             settings["dbTITANIUMConnectionString"] = "Data Source=" + Database;
             logInfo = new posObjects.logInfo { clientId = "10000001", serverUrl = "http://127.0.0.1:" + port, ClinicsLocations_ID = 1, staffRow = new dbTITANIUM.StaffDataTable() };

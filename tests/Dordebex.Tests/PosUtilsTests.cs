@@ -65,7 +65,7 @@ namespace Dordebex.Tests
             Assert.False(posUtils.isValidEmail("ana@clinica"));
             Assert.False(posUtils.isValidEmail("ana sousa@clinica.pt"));
 
-            int port = Client.FreePort();
+            int port = LoginTests.FreePort();
             using (var site = new HttpListener())
             {
                 site.Prefixes.Add($"http://127.0.0.1:{port}/");
@@ -217,7 +217,7 @@ namespace Dordebex.Tests
         public void EnviaEmailThroughAnSmtpServer()
         {
             string folder = Path.Combine(Path.GetTempPath(), "smtp-" + Guid.NewGuid().ToString("N"));
-            int port = Client.FreePort();
+            int port = LoginTests.FreePort();
             using (Process smtp = Smtp(port, folder))
             {
                 try

@@ -89,7 +89,7 @@ namespace Dordebex.Tests
             Assert.Empty(client.Messages);
 
             string maildir = Path.Combine(client.Folder, "mail");
-            int port = Client.FreePort();
+            int port = LoginTests.FreePort();
             using (Process smtp = PosUtilsTests.Smtp(port, maildir))
             {
                 try

@@ -57,14 +57,7 @@ namespace Dordebex.Tests
         {
             if (host == null)
             {
-                var l = new TcpListener(IPAddress.Loopback, 0);
-                l.Start();
-                int port = ((IPEndPoint)l.LocalEndpoint).Port;
-                l.Stop();
-                host = Process.Start(new ProcessStartInfo("mono", $"ServiceDataHost.exe \"{database}\" \"{folder}\" http://127.0.0.1:{port}/")
-                { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, RedirectStandardOutput = true });
-                host.StandardOutput.ReadLine();
-                host.StandardOutput.ReadLine();
+                host = LoginTests.StartHost(database, folder, out int port);
                 logInfo.serverUrl = "http://127.0.0.1:" + port;
             }
             var messages = new List<string>();

@@ -229,14 +229,7 @@ namespace Dordebex.Tests
         {
             Directory.CreateDirectory(dir);
             db = Path.Combine(dir, "db.sqlite");
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            host = Process.Start(new ProcessStartInfo("mono", $"ServiceDataHost.exe \"{db}\" \"{dir}\" http://127.0.0.1:{port}/")
-            { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, RedirectStandardOutput = true });
-            host.StandardOutput.ReadLine(); // the database is ready
-            host.StandardOutput.ReadLine(); // the services listen
+            host = LoginTests.StartHost(db, dir, out int port);
             var settings = (System.Configuration.SettingsBase)typeof(posAccessBD).Assembly.GetType("Dordebex.Properties.Settings").GetProperty("Default").GetValue(null);
             settings["clientId"] = logInfo.clientId;
             settings["serverUrl"] = logInfo.serverUrl = "http://127.0.0.1:" + port;
