@@ -1,8 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Xml;
 using System.Xml.Serialization;
 
-// Reads an RNU WC12 reply (default: wc12.xml beside this file) and prints the patients it holds.
+// Reads an RNU WC12 reply (default: wc12.xml beside this file) and prints its messages and the patients it holds.
 class Program
 {
     static void Main(string[] args)
@@ -13,7 +15,10 @@ class Program
             envelope = (RNU.Response.Envelope)serializer.Deserialize(reader);
         var output = envelope.Body.WC12_Output;
         Console.WriteLine("Pedido {0}, erro: {1}", output.Header.ChavePedido, output.Erro);
-        foreach (var utente in output.OutputData.Utentes)
+        foreach (var message in output.Messages ?? new RNU.Response.Message[0])
+            Console.WriteLine("Mensagem {0}: {1}", message.Code,
+                message.Description is XmlNode[] nodes ? string.Concat(nodes.Select(n => n.InnerText)) : message.Description);
+        foreach (var utente in output.OutputData?.Utentes ?? new RNU.Response.Utente[0])
             Console.WriteLine("SNS {0}: {1}, {2} {3}, inscrito em {4}", utente.Identificacao.NumeroSNS,
                 utente.Identificacao.NomeCompleto, utente.Morada.CodigoPostal, utente.Morada.LocalidadePostal,
                 utente.Inscricoes.InscricaoUtente.DescricaoCentroSaude);
