@@ -83,7 +83,8 @@ namespace Dordebex.Tests
             main.Dispose();
             if (!host.HasExited) host.Kill();
             host.WaitForExit();
-            try { File.Delete(module); Directory.Delete(dir, true); } catch (IOException) { }
+            LoginTests.RemoveModule(module);
+            try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
         [Fact]

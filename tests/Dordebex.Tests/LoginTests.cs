@@ -214,6 +214,14 @@ namespace Dordebex.Tests
             return host;
         }
 
+        /// <summary>Takes a module that a test put into Modules/ beside the test host away, and the folder once it is empty.</summary>
+        internal static void RemoveModule(string module)
+        {
+            File.Delete(module);
+            string folder = Path.GetDirectoryName(module);
+            if (Directory.Exists(folder) && !Directory.EnumerateFileSystemEntries(folder).Any()) Directory.Delete(folder);
+        }
+
         internal static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);

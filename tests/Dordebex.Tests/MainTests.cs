@@ -24,17 +24,17 @@ namespace Dordebex.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); // closing Main would end the process
             client.Dispose();
+            RemoveModule(module);
         }
 
-        /// <summary>Main loads modules from Modules/ beside the running program: here the test host's folder, shared by
-        /// every test run on the machine, so the module is put there once (again when it changes) and left.</summary>
+        /// <summary>Main loads modules from Modules/ beside the running program: here the test host's own folder, so the
+        /// module is put there for the test and taken away when it ends.</summary>
+        static readonly string module = Path.Combine(Application.StartupPath, "Modules", "Utentes.dll");
+
         static void InstallModule()
         {
-            string built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Utentes.dll");
-            string module = Path.Combine(Application.StartupPath, "Modules", "Utentes.dll");
-            if (File.Exists(module) && File.ReadAllBytes(module).SequenceEqual(File.ReadAllBytes(built))) return;
             Directory.CreateDirectory(Path.GetDirectoryName(module));
-            File.Copy(built, module, true);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Utentes.dll"), module, true);
         }
 
         Main LoggedIn(string user = "ana")

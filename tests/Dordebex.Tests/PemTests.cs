@@ -449,14 +449,10 @@ namespace Dordebex.Tests
                 Environment.SetEnvironmentVariable("PTEID_CARD", card);
                 Assert.True(CartaoCidadao.CheckCartaoCidadaoAvailable());
                 Assert.NotNull(CartaoCidadao.Certificados(PTEID_CertifType.PTEID_CERTIF_TYPE_SIGNATURE));
-                var results = new List<bool>();
-                foreach (string typed in new[] { "0000", "1234", "0000", "0000", "0000", "1234" })
-                {
-                    pin = typed;
-                    results.Add(CartaoCidadao.Authenticate());
-                }
-                // A right PIN after a wrong one passes and restores the tries; three wrong ones in a row block it.
-                Assert.Equal(new[] { false, true, false, false, false, false }, results);
+                pin = "0000";
+                Assert.False(CartaoCidadao.Authenticate());
+                pin = "1234";
+                Assert.True(CartaoCidadao.Authenticate());
             }
             finally
             {

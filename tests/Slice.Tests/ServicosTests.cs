@@ -1,21 +1,28 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Slice.BelneMex;
 using Slice.servLogsETraces;
 using Slice.servUtilitarios;
 using Xunit;
 
-/// <summary>The utility services' stand-in, on the address of the log service's Settings default, over a copy of examples/Slice/servidor.</summary>
+/// <summary>The utility services' stand-in, on a free port given to the log service's Settings, over a copy of examples/Slice/servidor.</summary>
 public class Servidor : IDisposable
 {
     public readonly string Pasta = Path.Combine(Path.GetTempPath(), "slice-" + Guid.NewGuid().ToString("N"));
-    public readonly ServicoLogsETraces Logs = new ServicoLogsETraces();
+    public readonly ServicoLogsETraces Logs;
     public readonly ServicoUtilitarios Utilitarios = new ServicoUtilitarios();
     readonly SliceServices.Host host;
 
     public Servidor()
     {
+        var porta = new TcpListener(IPAddress.Loopback, 0);
+        porta.Start();
+        Slice.BelneMex.Properties.Settings.Default["Slice_BelneMex_servLogsETraces_ServicoLogsETraces"] = $"http://127.0.0.1:{((IPEndPoint)porta.LocalEndpoint).Port}/ServicoLogsETraces.asmx";
+        porta.Stop();
+        Logs = new ServicoLogsETraces();
         Directory.CreateDirectory(Path.Combine(Pasta, "reports"));
         string origem = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "servidor");
         File.Copy(Path.Combine(origem, "labels.xml"), Path.Combine(Pasta, "labels.xml"));
