@@ -1,6 +1,7 @@
 // Stand-in for Crystal Reports for .NET. The report engine is a renderer: a ReportDocument keeps the loaded
 // report's name, its data and formula values and lays them out as plain text (ReportText) to export, print
-// or show in the CrystalReportViewer.
+// or show in the CrystalReportViewer. A report file is text: each line "Name = text" is one of its formula
+// fields.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -51,6 +52,9 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             if (!File.Exists(filename)) throw new FileNotFoundException("Load report failed.", filename);
             FileName = filename;
+            DataDefinition.FormulaFields.Items.Clear();
+            foreach (var line in File.ReadAllLines(filename).Where(l => l.Contains("=")))
+                DataDefinition.FormulaFields.Items.Add(new FormulaFieldDefinition(line.Substring(0, line.IndexOf('=')).Trim()) { Text = line.Substring(line.IndexOf('=') + 1).Trim() });
         }
 
         public void SetDataSource(DataSet dataSet) => data = dataSet;
@@ -58,7 +62,10 @@ namespace CrystalDecisions.CrystalReports.Engine
         public void Close() { FileName = null; data = null; }
 
         internal List<string> Lines() => ReportText.Lines(Path.GetFileNameWithoutExtension(FileName ?? ""), data,
-            DataDefinition.FormulaFields.Items.Where(f => f.Text != null).Select(f => new KeyValuePair<string, string>(f.Name, f.Text)));
+            DataDefinition.FormulaFields.Items.Where(f => f.Text != null).Select(f => new KeyValuePair<string, string>(f.Name, Value(f.Text))));
+
+        /// <summary>A formula that is one string literal shows its value; any other shows its text.</summary>
+        static string Value(string text) => text.Length > 1 && (text[0] == '\'' || text[0] == '"') && text[text.Length - 1] == text[0] ? text.Substring(1, text.Length - 2) : text;
 
         public void ExportToDisk(ExportFormatType format, string fileName) =>
             ReportText.WriteFile(fileName, format == ExportFormatType.PortableDocFormat ? "pdf" : format == ExportFormatType.WordForWindows || format == ExportFormatType.RichText || format == ExportFormatType.EditableRTF ? "rtf" : "tsv", Lines());

@@ -25,7 +25,7 @@ namespace Dordebex.Tests
             local = Path.Combine(client.Folder, "BaseDados", "Reports");
             Directory.CreateDirectory(server);
             Directory.CreateDirectory(local);
-            File.WriteAllText(Path.Combine(server, "Fatura.rpt"), "relatório 1");
+            File.WriteAllText(Path.Combine(server, "Fatura.rpt"), "Titulo = 'Fatura'");
             client.Register();
             using (LogIn li = Client.LogIn("ana")) logInfo = li.logInfo;
         }
@@ -61,12 +61,13 @@ namespace Dordebex.Tests
                 Application.DoEvents();
                 string page = Client.Find(form, "crystalReportViewer").Controls[0].Controls[0].Controls[0].Controls[0].Text;
                 Assert.Contains("Ana Sousa", page);
-                Assert.Equal("relatório 1", File.ReadAllText(Path.Combine(local, "Fatura.rpt")));
+                Assert.Contains("Titulo: Segunda via", page); // the report file's formula, given by the caller
+                Assert.Equal("Titulo = 'Fatura'", File.ReadAllText(Path.Combine(local, "Fatura.rpt")));
             }
             // A local copy changed since the download is put back from the session's copy.
             File.WriteAllText(Path.Combine(local, "Fatura.rpt"), "mudado");
             using (var form = new msTITANIUMprintForm(logInfo, Data("Fatura"))) { form.Show(); Application.DoEvents(); }
-            Assert.Equal("relatório 1", File.ReadAllText(Path.Combine(local, "Fatura.rpt")));
+            Assert.Equal("Titulo = 'Fatura'", File.ReadAllText(Path.Combine(local, "Fatura.rpt")));
             Assert.Empty(client.Messages);
         }
 
