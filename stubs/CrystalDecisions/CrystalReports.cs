@@ -1,7 +1,7 @@
 // Stand-in for Crystal Reports for .NET. The report engine is a renderer: a ReportDocument keeps the loaded
 // report's name, its data and formula values and lays them out as plain text (ReportText) to export, print
-// or show in the CrystalReportViewer. A report file is text: each line "Name = text" is one of its formula
-// fields.
+// or show in the CrystalReportViewer, under its toolbar. A report file is text: each line "Name = text" is one
+// of its formula fields.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -111,6 +111,15 @@ namespace CrystalDecisions.Windows.Forms
             tabs.TabPages.Add(tab);
             pageView.Controls.Add(tabs);
             Controls.Add(pageView);
+            var zoom = new ToolStripDropDownButton("100%");
+            foreach (var percent in new[] { 400, 300, 200, 150, 125, 100, 75, 50, 25, 10, 5 }) zoom.DropDownItems.Add(percent + "%");
+            zoom.DropDownItemClicked += (s, e) => Zoom(int.Parse(e.ClickedItem.Text.TrimEnd('%')));
+            var toolStrip = new ToolStrip(); // Mono's ToolStrip(items) constructor leaves its items undrawn
+            toolStrip.Items.AddRange(new ToolStripItem[] { new ToolStripButton("Print", null, (s, e) => Print()), new ToolStripSeparator(),
+                new ToolStripButton("|<", null, (s, e) => ShowNthPage(1)), new ToolStripButton("<", null, (s, e) => ShowNthPage(current - 1)),
+                new ToolStripButton(">", null, (s, e) => ShowNthPage(current + 1)), new ToolStripButton(">|", null, (s, e) => ShowNthPage(PageCount)),
+                new ToolStripButton("Refresh", null, (s, e) => RefreshReport()), zoom });
+            Controls.Add(toolStrip);
         }
 
         public object ReportSource { get => reportSource; set { reportSource = value; Render(); } }
@@ -132,6 +141,13 @@ namespace CrystalDecisions.Windows.Forms
         public ToolPanelViewType ToolPanelView { get; set; }
 
         public event RefreshEventHandler ReportRefresh;
+
+        /// <summary>The toolbar's print button: prints the report's text on the printer chosen in the print dialog.</summary>
+        void Print()
+        {
+            using (var dialog = new PrintDialog { PrinterSettings = new PrinterSettings() })
+                if (dialog.ShowDialog() == DialogResult.OK) ReportText.Print(lines, dialog.PrinterSettings);
+        }
 
         int PageCount => Math.Max(1, (lines.Count + LinesPerPage - 1) / LinesPerPage);
 
@@ -178,6 +194,10 @@ namespace CrystalDecisions.Windows.Forms
 
         int LineOfCaret() => page.SelectionLength == 0 ? -1 : page.GetLineFromCharIndex(page.SelectionStart);
 
-        public void Zoom(int percent) => page.Font = new Font(FontFamily.GenericMonospace, Math.Max(4f, 9f * percent / 100));
+        public void Zoom(int percent)
+        {
+            page.Font = new Font(FontFamily.GenericMonospace, Math.Max(4f, 9f * percent / 100));
+            page.Parent?.PerformLayout();
+        }
     }
 }

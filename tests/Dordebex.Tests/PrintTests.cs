@@ -72,6 +72,25 @@ namespace Dordebex.Tests
         }
 
         [Fact]
+        public void PreviewPrintsAndExportsFromItsToolbar()
+        {
+            posObjects.printData data = Data("Fatura");
+            using (var form = new msTITANIUMprintForm(logInfo, data))
+            {
+                form.Show();
+                Application.DoEvents();
+                ToolStrip bar = Client.Find(form, "crystalReportViewer").Controls.OfType<ToolStrip>().Single();
+                client.Dialogs.OnDialog = f => { ((Button)f.AcceptButton).PerformClick(); return true; }; // the print and save dialogs
+                Printed(() => bar.Items.Cast<ToolStripItem>().Single(i => i.ToolTipText == "imprimir").PerformClick());
+                bar.Items.Cast<ToolStripItem>().Single(i => i.Text == "export_pdf").PerformClick();
+            }
+            string pdf = data.ExportName + ".pdf";
+            Assert.Contains("Titulo: Segunda via", File.ReadAllText(pdf));
+            File.Delete(pdf);
+            Assert.Empty(client.Messages);
+        }
+
+        [Fact]
         public void PrintFormExportsPrintsAndEmails()
         {
             posObjects.printData data = Data("Fatura");
