@@ -91,7 +91,27 @@ namespace Dordebex
             Adapter.SelectCommand = Prepare(query, values);
             if (ClearBeforeFill)
                 dataTable.Clear();
-            return Adapter.Fill(dataTable);
+            int rows = Adapter.Fill(dataTable);
+            TwoDecimals(dataTable);
+            return rows;
+        }
+
+        /// <summary>
+        /// SQL Server's money columns read with their two decimal places ("0,00"), which the code compares as text;
+        /// SQLite keeps no scale, so the values read are given them here (a value with more places keeps them).
+        /// </summary>
+        internal static void TwoDecimals(DataTable dataTable)
+        {
+            DataColumn[] columns = dataTable.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(decimal)).ToArray();
+            if (columns.Length == 0) return;
+            foreach (DataRow row in dataTable.Rows)
+                if (row.RowState == DataRowState.Unchanged)
+                {
+                    foreach (DataColumn c in columns)
+                        if (row[c] is decimal value)
+                            row[c] = value + 0.00m;
+                    row.AcceptChanges();
+                }
         }
 
         protected T GetData<T>(int query, params object[] values) where T : DataTable, new()

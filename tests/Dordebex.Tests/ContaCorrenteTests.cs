@@ -153,6 +153,20 @@ namespace Dordebex.Tests
             Assert.Empty(messages);
         }
 
+        [Fact]
+        public void ASettledInvoiceShowsSettledAndOneCancelledByItsCreditNoteSaysSo()
+        {
+            DateTime today = logInfo.dateNow.Date;
+            long settled = Document(3, "Factura", today, 30m, 0m, 0), cancelled = Document(4, "Factura", today, 20m, 0m, 0);
+            Document(1, "Nota Crédito", today, 20m, 0m, cancelled);
+            TreeList tree = Open();
+            Click(tree, tree.FindNodeByFieldValue("GuID", settled), MouseButtons.Left);
+            Assert.Equal("Factura Liquidada", Label("toolStripStatusLabel_totalFactura").Text);
+            Click(tree, tree.FindNodeByFieldValue("GuID", cancelled), MouseButtons.Left);
+            Assert.Equal("Documento anulado por Nota Crédito", Label("toolStripStatusLabel_totalFactura").Text);
+            Assert.Empty(messages);
+        }
+
         TreeList Open()
         {
             var documents = posAccessBD.getCurrentAccountDocuments(logInfo);

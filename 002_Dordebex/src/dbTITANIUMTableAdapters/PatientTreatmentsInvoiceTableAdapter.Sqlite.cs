@@ -257,6 +257,7 @@ namespace Dordebex.dbTITANIUMTableAdapters {
             this.Adapter.SelectCommand = command;
             dbTITANIUM.PatientTreatmentsInvoiceDataTable dataTable = new dbTITANIUM.PatientTreatmentsInvoiceDataTable();
             this.Adapter.Fill(dataTable);
+            global::Dordebex.TableAdapterBase.TwoDecimals(dataTable);
             return dataTable;
         }
 
@@ -265,7 +266,9 @@ namespace Dordebex.dbTITANIUMTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            return this.Adapter.Fill(dataTable);
+            int rows = this.Adapter.Fill(dataTable);
+            global::Dordebex.TableAdapterBase.TwoDecimals(dataTable);
+            return rows;
         }
 
         public virtual dbTITANIUM.PatientTreatmentsInvoiceDataTable GetData() {
