@@ -206,14 +206,17 @@ namespace Dordebex.Tests
             long headerId = posAccessBD.insertAppointmentsFindHeader(logInfo, header)[0].ID;
             var details = new dbTITANIUM.AppointmentsFindDetailsDataTable();
             Row(details, ("HeaderID", headerId), ("Staff_ID", "ana"), ("Speciality", "Ortodontia"), ("Duration", "30"));
+            Row(details, ("HeaderID", headerId), ("Staff_ID", "rui"), ("Speciality", "Ortodontia"), ("Duration", "30"));
             long detailId = posAccessBD.insertAppointmentsFindDetails(logInfo, details)[0].ID;
 
             Direct();
-            Assert.Equal(new[] { headerId }, posAccessBD.getAppointmentsFindHeader_StaffByDay(logInfo, Monday.AddDays(7)).Select(h => h.ID));
+            // One row a staff member of the search.
+            Assert.Equal(new[] { headerId + " ana", headerId + " rui" },
+                posAccessBD.getAppointmentsFindHeader_StaffByDay(logInfo, Monday.AddDays(7)).Select(h => h.ID + " " + h.Staff_ID).OrderBy(h => h));
             Assert.Empty(posAccessBD.getAppointmentsFindHeader_StaffByDay(logInfo, Monday.AddDays(8)));
             Assert.Empty(posAccessBD.getAppointmentsFindHeader_StaffByDay(logInfo, Monday.AddDays(-7)));
-            Assert.Equal(new[] { detailId }, posAccessBD.getAppointmentsFindDetails_List(logInfo, Monday, "rui, ana").Select(d => d.ID));
-            Assert.Empty(posAccessBD.getAppointmentsFindDetails_List(logInfo, Monday, "rui"));
+            Assert.Equal(new[] { detailId }, posAccessBD.getAppointmentsFindDetails_List(logInfo, Monday, "marta, ana").Select(d => d.ID));
+            Assert.Empty(posAccessBD.getAppointmentsFindDetails_List(logInfo, Monday, "marta"));
 
             var app = new dbTITANIUM.AppointmentsDataTable();
             Row(app, ("Staff_ID", "ana"), ("Patient_ID", 5L), ("StartTime", Monday.AddHours(9)), ("EndTime", Monday.AddHours(10)), ("ClinicsLocations_ID", 1L), ("FindHeader_ID", headerId), ("FindDetails_ID", detailId));
