@@ -5,7 +5,7 @@
 // ServiceData is the project's own posAccessBD with IsWebService = true in this process, on the SQLite database
 // named by Dordebex's setting dbTITANIUMConnectionString or by the first argument, created from dbTITANIUM.sql
 // when absent; ServiceDocuments keeps its files in <folder>/Documents and ServiceCommon serves the .rpt files of
-// <folder>/Reports.
+// <folder>/Reports; the ServiceData notices for the PDS are kept in <folder>/PDS.
 // Start: ServiceDataHost.exe [database file] [folder (default .)] [prefix (default http://127.0.0.1:5501/)]
 using System;
 using System.Configuration;
@@ -29,7 +29,7 @@ namespace ServiceDataHost
             Dordebex.posAccessBD.IsWebService = true;
             services = new[]
             {
-                ("ServiceData", new SoapDispatcher(typeof(Dordebex.ServiceData.ServiceData), typeof(Dordebex.posAccessBD), null, gate)),
+                ("ServiceData", new SoapDispatcher(typeof(Dordebex.ServiceData.ServiceData), typeof(Dordebex.posAccessBD), new ServiceData(Path.Combine(folder, "PDS")), gate)),
                 ("ServiceDocuments", new SoapDispatcher(typeof(Dordebex.ServiceDocuments.ServiceDocuments), typeof(ServiceDocuments), new ServiceDocuments(Path.Combine(folder, "Documents")), gate)),
                 ("ServiceCommon", new SoapDispatcher(typeof(Dordebex.Print.ServiceCommon.ServiceCommon), typeof(ServiceCommon), new ServiceCommon(Path.Combine(folder, "Reports")), gate)),
             };

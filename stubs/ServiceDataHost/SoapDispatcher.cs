@@ -39,7 +39,8 @@ namespace ServiceDataHost
         readonly object gate;
         readonly Dictionary<string, Operation> operations = new Dictionary<string, Operation>();
 
-        /// <summary>contract: the client's proxy class; instance: null for static targets; gate: held while the
+        /// <summary>contract: the client's proxy class; instance: null for static targets, else the one whose
+        /// methods answer (for a static target, the host's own answers, picked first); gate: held while the
         /// target works (one call at a time on the database).</summary>
         public SoapDispatcher(Type contract, Type target, object instance, object gate)
         {
@@ -139,7 +140,8 @@ namespace ServiceDataHost
         MethodInfo Resolve(MethodInfo method)
         {
             MethodInfo[] methods = target.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance);
-            return Resolve(method, methods.Where(m => Calls(m, method)))
+            return (instance == null ? null : Resolve(method, instance.GetType().GetMethods().Where(m => m.Name == method.Name)))
+                ?? Resolve(method, methods.Where(m => Calls(m, method)))
                 ?? Resolve(method, methods.Where(m => m.Name == method.Name))
                 ?? throw new MissingMethodException(target.Name, method.Name);
         }

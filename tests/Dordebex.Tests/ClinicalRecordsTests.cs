@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -105,6 +106,15 @@ namespace Dordebex.Tests
             req.Clear();
             Assert.Equal(0, posAccessBD.insertPatientSPMSRequisicoes(logInfo, req));
             Assert.Single(Query("SELECT ID FROM Errors WHERE Trace = 'insertPatientSPMSRequisicoes'"));
+        }
+
+        [Fact]
+        public void AReportsNoticeToThePdsIsKeptByTheServiceThatKeepsServing()
+        {
+            Client();
+            posAccessBD.InformPDS(logInfo, new ServiceData.PDSData { Patient_ID = 5, Relatorio_ID = 3, NumUtente = "123456789", DataRelatorio = Day });
+            Assert.Contains(">123456789</NumUtente>", File.ReadAllText(Path.Combine(Path.GetDirectoryName(Database), "PDS", "3.xml")));
+            Assert.Empty(posAccessBD.getPatientSPMSRequisicoes2Send(logInfo));
         }
     }
 }
