@@ -161,12 +161,12 @@ namespace Dordebex
             comboBox_Breed.Properties.Items.Add("(Sem Raça)");
 
             // The stored birthday is read as text. Only the part before the first space is kept,
-            // and it is split on '-' as day-month-year. For example, "05-03-2019 00:00:00" becomes
-            // 2019-03-05. Text in any other layout throws out of the constructor.
+            // and it is split on '-' or '/' as day-month-year. For example, "05-03-2019 00:00:00"
+            // and "05/03/2019 00:00:00" both become 2019-03-05.
             string bday = data == null ? String.Empty : data["Birthday"].ToString().Trim().Split(' ')[0];
             if (bday != String.Empty)
             {
-                string[] dt = bday.Split('-');
+                string[] dt = bday.Split('-', '/');
                 DateTime d = new DateTime(Convert.ToInt16(dt[2]), Convert.ToInt16(dt[1]), Convert.ToInt16(dt[0]));
                 dateEdit_Birthday.DateTime = d;
 

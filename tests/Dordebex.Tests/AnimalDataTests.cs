@@ -123,6 +123,16 @@ namespace Dordebex.Tests
             Assert.Equal(new[] { "Maria Silva", "Marco Sousa" }, Enumerable.Range(0, others.DataRowCount).Select(i => others.GetRowCellValue(i, "Name")));
         }
 
+        [Fact]
+        public void AnAnimalWithABirthdayOpensWithItsAge()
+        {
+            Sql(client.Database, "UPDATE Patient SET Birthday = '2021-04-10 00:00:00' WHERE ID = 40");
+            ucAnimalData uc = Open(40, true);
+            Assert.Equal(new DateTime(2021, 4, 10), Field<DateEdit>(uc, "dateEdit_Birthday").DateTime);
+            int age = DateTime.Today.Year - 2021 - (DateTime.Today < new DateTime(DateTime.Today.Year, 4, 10) ? 1 : 0);
+            Assert.Equal(age + " anos", Field<TextEdit>(uc, "textEdit_age").Text);
+        }
+
         string[] Query(string sql)
         {
             using (var db = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + client.Database))
