@@ -163,7 +163,7 @@ namespace DevExpress.XtraEditors
 
         protected internal override void OnPropertiesChanged()
         {
-            Inner.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
+            Inner.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor || Inner is ComboBox; // a combo stays a drop-down list
             buttonBar.Dock = Inner.Visible ? DockStyle.Right : DockStyle.Fill;
             buttonBar.Controls.Clear();
             foreach (var eb in Properties.Buttons)
@@ -204,11 +204,13 @@ namespace DevExpress.XtraEditors
         protected bool RaiseQueryPopUp() { var e = new CancelEventArgs(); QueryPopUp?.Invoke(this, e); return !e.Cancel; }
 
         protected override bool OwnButton(EditorButton b) => Inner is ComboBox && IsPopupButton(b);
-        protected static bool IsPopupButton(EditorButton b) => b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown;
+        /// <summary>The button at ActionButtonIndex (0) opens the pop-up (and raises ButtonClick) or closes it.</summary>
+        protected bool IsPopupButton(EditorButton b) => Properties.Buttons.IndexOf(b) == 0;
         protected override void OnClickButton(EditorButton button)
         {
-            if (IsPopupButton(button)) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); }
-            else base.OnClickButton(button);
+            if (IsPopupButton(button) && IsPopupOpen) { ClosePopup(); return; }
+            if (IsPopupButton(button)) ShowPopup();
+            base.OnClickButton(button);
         }
 
         public virtual bool IsPopupOpen => Inner is ComboBox c && c.DroppedDown;
@@ -223,12 +225,12 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInner()
         {
             var c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown };
-            c.SelectionChangeCommitted += (s, e) =>
+            c.SelectedIndexChanged += (s, e) =>
             {
                 if (Syncing || c.SelectedIndex < 0) return;
                 if (Properties.ReadOnly) BeginInvoke((Action)(() => Sync(ShowValue))); else EditValue = ItemValue(c.SelectedIndex);
             };
-            c.KeyPress += (s, e) => { if (Properties.ReadOnly || Properties.TextEditStyle == TextEditStyles.DisableTextEditor) e.Handled = true; };
+            c.KeyPress += (s, e) => { if (Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard) e.Handled = true; };
             c.DropDown += (s, e) => { if (!RaiseQueryPopUp()) BeginInvoke((Action)(() => c.DroppedDown = false)); };
             return c;
         }
@@ -353,6 +355,7 @@ namespace DevExpress.XtraEditors
             }
             drop.Items.Clear();
             content.Visible = true;
+            content.Location = Point.Empty; // its designer place is outside the drop-down
             drop.Items.Add(new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size });
             open = true;
             drop.Show(this, new Point(0, Height));

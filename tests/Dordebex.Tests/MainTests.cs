@@ -103,6 +103,11 @@ namespace Dordebex.Tests
             ((ToggleSwitch)Find(main, "toggleSwitch")).Toggle();
             Assert.Equal("popupContainerControl_modulos", modules.Parent.Name);
             Assert.True(Find(main, "panel_minBar").Visible);
+            PopupContainerEdit menu = (PopupContainerEdit)Find(main, "popupContainerEdit_modulos");
+            EditorButton(menu).PerformClick(); // its one button, a glyph
+            Assert.True(menu.IsPopupOpen);
+            Assert.Equal(System.Drawing.Point.Empty, modules.Parent.Location); // at the top of the drop-down, not at its designer place
+            menu.ClosePopup();
             ((ToggleSwitch)Find(main, "toggleSwitch")).Toggle();
             Assert.Equal("xtraTabPage_modulos", modules.Parent.Name);
         }
@@ -256,6 +261,27 @@ namespace Dordebex.Tests
         }
 
         [Fact]
+        public void TheQuickSearchFieldMenuSwitchesOnTheHealthNumber()
+        {
+            Sql("INSERT INTO Patient (ID, Name, NUtente) VALUES (7, 'Maria Antónia', '987654321')");
+            InstallModule();
+            Main main = LoggedIn();
+            Control edit = Find(main, "pCE_SearchPatient");
+            ucSearchPatient search = (ucSearchPatient)Find(main, "ucSearchPatient");
+            EditorButton(edit, "cms").PerformClick();
+            ContextMenuStrip fields = Field<ContextMenuStrip>(search, "contextMenuStrip");
+            Assert.True(fields.Visible);
+            fields.Items.Cast<ToolStripItem>().Single(i => i.Text == "N.Utente").PerformClick();
+            edit.Text = "987654321";
+            EditorButton(edit, "seek").PerformClick();
+            Application.DoEvents();
+            Raise(search.treeList_SearchPatient, "OnKeyDown", new KeyEventArgs(Keys.Down)); // past the empty heading "Nome"
+            Raise(search.treeList_SearchPatient, "OnKeyDown", new KeyEventArgs(Keys.Down)); // from the heading "N.Utente" to its patient
+            Raise(search.treeList_SearchPatient, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Assert.Equal("programa 54, utente 7, utilizador ana", Find(Child(main, 54), "label_patient").Text);
+        }
+
+        [Fact]
         public void AFavouriteIsMarkedAndUnmarkedFromTheContextMenu()
         {
             Sql("INSERT INTO Programs (ID, Program, GroupHeader, File, ItemPosition, MinAccessLevel) VALUES (100, 'Ligação', 'Internet', 'www.example.pt', 1, 0)");
@@ -337,7 +363,9 @@ namespace Dordebex.Tests
             Assert.True(locations.Visible);
             Assert.Equal(new object[] { "Lisboa", "Porto" }, locations.Properties.Items.Cast<object>());
             Assert.Equal("Lisboa", locations.EditValue);
-            locations.SelectedIndex = 1;
+            ComboBox list = locations.Controls.OfType<ComboBox>().Single();
+            Assert.True(list.Visible); // the editor hides its text, not its list
+            list.SelectedIndex = 1; // as the arrow keys choose
             Assert.Equal(2, Field<posObjects.logInfo>(main, "LogInfo").ClinicsLocations_ID);
             main.publicSelectProgram(54, null);
             Assert.Equal("PORTO | Ficha do Utente", Child(main, 54).Text);

@@ -172,7 +172,7 @@ namespace Dordebex.Tests
                 var name = Field<ComboBoxEdit>(form, "cbE_DrugName");
                 Assert.Equal(new object[] { "Magnésio", "Ómega 3", "Vitamina D" }, name.Properties.Items.Cast<object>());
 
-                name.SelectedIndex = 2;
+                name.Controls.OfType<ComboBox>().Single().SelectedIndex = 2; // chosen with the arrow keys
                 Handler(form, "sB_RemoveOtherDrug_Click", null, EventArgs.Empty); // a button that takes no focus
                 Assert.Equal(new object[] { "Magnésio", "Ómega 3" }, name.Properties.Items.Cast<object>());
 
