@@ -394,12 +394,15 @@ namespace DevExpress.XtraEditors
                 return list;
             }
         }
-        string Join() => string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));
+        /// <summary>An item's value; one without a Value stands for its Description.</summary>
+        static string ValueOf(CheckedListBoxItem i) => Convert.ToString(i.Value ?? i.Description);
+        string Join() => string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(ValueOf));
         protected override void OnInnerChanged() { }
         protected override void ShowValue()
         {
-            var values = IsEmpty(EditValue) ? new string[0] : Convert.ToString(EditValue).Split(Properties.SeparatorChar).Select(v => v.Trim()).ToArray();
-            foreach (var i in Properties.Items) i.CheckState = values.Contains(Convert.ToString(i.Value)) ? CheckState.Checked : CheckState.Unchecked;
+            var text = Convert.ToString(EditValue);
+            var values = text == "" ? new string[0] : text.Split(Properties.SeparatorChar).Select(v => v.Trim()).ToArray();
+            foreach (var i in Properties.Items) i.CheckState = values.Contains(ValueOf(i)) ? CheckState.Checked : CheckState.Unchecked;
             Inner.Text = string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked));
         }
     }
@@ -442,10 +445,10 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged(EventArgs e) { base.OnEditValueChanged(e); Toggled?.Invoke(this, e); }
     }
 
-    /// <summary>Radio buttons for Properties.Items; EditValue is the chosen item's Value.</summary>
+    /// <summary>Radio buttons for Properties.Items; EditValue is the chosen item's Value (items may share one).</summary>
     public class RadioGroup : BaseEdit
     {
-        int lastIndex = -1;
+        int lastIndex = -1, chosen = -1;
         protected override RepositoryItem CreateProperties() => new RepositoryItemRadioGroup();
         protected override Control CreateInner() => new FlowLayoutPanel();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
@@ -475,16 +478,23 @@ namespace DevExpress.XtraEditors
         }
         public int SelectedIndex
         {
-            get { for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i; return -1; }
-            set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+            get
+            {
+                if (chosen >= 0 && chosen < Properties.Items.Count && Equals(Properties.Items[chosen].Value, EditValue)) return chosen;
+                for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i;
+                return -1;
+            }
+            set
+            {
+                chosen = value;
+                EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+                Sync(ShowValue);
+                IndexChanged();
+            }
         }
         public event EventHandler SelectedIndexChanged;
-        protected override void OnEditValueChanged(EventArgs e)
-        {
-            base.OnEditValueChanged(e);
-            var i = SelectedIndex;
-            if (i != lastIndex) { lastIndex = i; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); }
-        }
+        void IndexChanged() { var i = SelectedIndex; if (i != lastIndex) { lastIndex = i; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); } }
+        protected override void OnEditValueChanged(EventArgs e) { base.OnEditValueChanged(e); IndexChanged(); }
     }
 
     /// <summary>Shows an image; EditValue is the Image (bytes are read as an image).</summary>

@@ -293,6 +293,9 @@ namespace Dordebex.Tests
                 Assert.Equal("1 comprimido de 8 em 8 horas", Field<RichTextBox>(viewer, "rTB_Posologia").Text);
                 Assert.True(Field<CheckEdit>(recorrencia, "cE_SIQuinta").Checked);
                 Assert.False(Field<CheckEdit>(recorrencia, "cE_SISexta").Checked);
+                Assert.DoesNotContain(Field<CheckedComboBoxEdit>(recorrencia, "cCBE_SIADia").Properties.Items, i => i.CheckState == CheckState.Checked);
+                Field<RadioGroup>(recorrencia, "rG_SITipoIntervalo").SelectedIndex = 2; // "Intervalo Irregular"
+                Assert.True(Field<PanelControl>(recorrencia, "pC_SIDiasSemana").Visible);
 
                 var footer = Field<ButtonEdit>(viewer, "bE_Footer");
                 Handler(viewer, "bE_Footer_ButtonClick", footer, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(footer.Properties.Buttons[2]));
