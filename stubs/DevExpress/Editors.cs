@@ -103,6 +103,24 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : BaseEdit
     {
+        readonly Label prompt = new Label { AutoSize = true, ForeColor = SystemColors.GrayText, Location = new Point(3, 3), Visible = false };
+        public TextEdit()
+        {
+            Controls.Add(prompt);
+            prompt.BringToFront();
+            prompt.Click += (s, e) => Inner.Focus();
+            Inner.Enter += (s, e) => ShowPrompt(true);
+            Inner.Leave += (s, e) => ShowPrompt(false);
+            Inner.TextChanged += (s, e) => ShowPrompt(Inner.ContainsFocus);
+        }
+        /// <summary>NullValuePrompt shows over the empty text while the editor is not focused.</summary>
+        void ShowPrompt(bool focused)
+        {
+            prompt.Text = Properties.NullValuePrompt;
+            prompt.Font = Inner.Font;
+            prompt.BackColor = Inner.BackColor;
+            prompt.Visible = !string.IsNullOrEmpty(prompt.Text) && Inner.Visible && Inner.Text == "" && !focused;
+        }
         protected override RepositoryItem CreateProperties() => new RepositoryItemTextEdit();
         protected override Control CreateInner() => new TextBoxMaskBox();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
@@ -119,6 +137,7 @@ namespace DevExpress.XtraEditors
                 t.ReadOnly = Properties.ReadOnly || (Properties as RepositoryItemButtonEdit)?.TextEditStyle == TextEditStyles.DisableTextEditor;
             }
             base.OnPropertiesChanged();
+            ShowPrompt(Inner.ContainsFocus);
         }
 
         public int SelectionStart

@@ -152,9 +152,9 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
-        char passwordChar; int maxLength; CharacterCasing casing;
+        char passwordChar; int maxLength; CharacterCasing casing; string nullValuePrompt;
         public bool BeepOnError { get; set; }
-        public string NullValuePrompt { get; set; }
+        public string NullValuePrompt { get => nullValuePrompt; set { nullValuePrompt = value; Changed(); } }
         public char PasswordChar { get => passwordChar; set { passwordChar = value; Changed(); } }
         public int MaxLength { get => maxLength; set { maxLength = value; Changed(); } }
         public CharacterCasing CharacterCasing { get => casing; set { casing = value; Changed(); } }
