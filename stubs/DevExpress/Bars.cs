@@ -1,8 +1,9 @@
 // Stand-in for DevExpress.XtraBars (bar manager, popup menu, toggle items), its Ribbon and ToolbarForm:
-// a PopupMenu opens as a WinForms context menu of the manager's items.
+// a PopupMenu opens as a WinForms context menu of the manager's items; a ToolbarForm's toolbar is a drawn strip.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -101,11 +102,53 @@ namespace DevExpress.XtraBars.ToolbarForm
         public List<BarItem> GetSortedList() => this.ToList();
     }
 
-    public class ToolbarFormControl : Control { public ToolbarItemList Items { get; } = new ToolbarItemList(); }
+    /// <summary>A strip that draws its visible items (a toggle item with its check box); a click on one clicks it.</summary>
+    public class ToolbarFormControl : Control
+    {
+        const int Box = 18;
+        public ToolbarFormControl() { SetStyle(ControlStyles.ResizeRedraw, true); }
+        public ToolbarItemList Items { get; } = new ToolbarItemList();
+
+        /// <summary>The visible items and their places, left to right.</summary>
+        IEnumerable<KeyValuePair<Rectangle, BarItem>> Shown()
+        {
+            var x = 4;
+            foreach (var item in Items.GetSortedList().Where(i => i.Visibility != BarItemVisibility.Never))
+            {
+                var width = (item is BarToggleSwitchItem ? Box : 0) + TextRenderer.MeasureText(item.Caption, Font).Width + 4;
+                yield return new KeyValuePair<Rectangle, BarItem>(new Rectangle(x, 0, width, Height), item);
+                x += width + 8;
+            }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            foreach (var shown in Shown())
+            {
+                var r = shown.Key;
+                if (shown.Value is BarToggleSwitchItem toggle)
+                {
+                    ControlPaint.DrawCheckBox(e.Graphics, r.X, (Height - 13) / 2, 13, 13, toggle.Checked ? ButtonState.Checked : ButtonState.Normal);
+                    r = new Rectangle(r.X + Box, 0, r.Width - Box, Height);
+                }
+                TextRenderer.DrawText(e.Graphics, shown.Value.Caption, Font, r, ForeColor, TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            var item = Shown().FirstOrDefault(s => s.Key.Contains(e.Location)).Value;
+            if (item == null) return;
+            item.PerformClick();
+            Invalidate();
+        }
+    }
 
     public class ToolbarForm : XtraForm
     {
         public ToolbarForm() { Controls.Add(ToolbarFormControl); }
-        public ToolbarFormControl ToolbarFormControl { get; } = new ToolbarFormControl { Dock = DockStyle.Top, Height = 0 };
+        public ToolbarFormControl ToolbarFormControl { get; } = new ToolbarFormControl { Dock = DockStyle.Top, Height = 24 };
     }
 }

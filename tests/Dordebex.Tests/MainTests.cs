@@ -282,6 +282,18 @@ namespace Dordebex.Tests
         }
 
         [Fact]
+        public void AProgramWindowsToolbarTogglesItsFavourite()
+        {
+            Main main = LoggedIn();
+            main.publicSelectProgram(46, null);
+            Application.DoEvents();
+            Control toolbar = ((msTITANIUMxtraForm)Child(main, 46)).ToolbarFormControl;
+            Raise(toolbar, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 10, toolbar.Height / 2, 0)); // "favorito"
+            Assert.Contains(Find(main, "flowLayoutPanel_favoritos").Controls.Cast<Control>(), b => Convert.ToInt64(b.Tag) == 46);
+            Assert.Equal(1L, client.Scalar("SELECT COUNT(*) FROM StaffPrivileges WHERE Staff_ID = 'ana' AND Program_ID = 46"));
+        }
+
+        [Fact]
         public void AFavouriteIsMarkedAndUnmarkedFromTheContextMenu()
         {
             Sql("INSERT INTO Programs (ID, Program, GroupHeader, File, ItemPosition, MinAccessLevel) VALUES (100, 'Ligação', 'Internet', 'www.example.pt', 1, 0)");
