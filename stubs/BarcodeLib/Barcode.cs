@@ -9,13 +9,13 @@ namespace BarcodeLib
 {
     public enum TYPE { UNSPECIFIED = 0, CODE39 = 10, CODE39Extended = 11, CODE128 = 27, CODE128A = 28, CODE128B = 29, CODE128C = 30 }
 
-    public enum AlignmentPositions { CENTER, LEFT, RIGHT }
+    public enum AlignmentPositions { LEFT }
 
     public class Barcode
     {
-        public AlignmentPositions Alignment { get; set; } = AlignmentPositions.CENTER;
+        public AlignmentPositions Alignment { get; set; }
 
-        /// <summary>Bars of the symbology scaled by whole modules to the width and placed by Alignment.</summary>
+        /// <summary>Bars of the symbology scaled by whole modules to the width, from the left edge (Alignment LEFT).</summary>
         public Image Encode(TYPE iType, string StringToEncode, Color ForeColor, Color BackColor, int Width, int Height)
         {
             var options = new Code128EncodingOptions { Margin = 0 };
@@ -32,7 +32,6 @@ namespace BarcodeLib
             }
             var bars = new MultiFormatWriter().encode(StringToEncode, format, 0, 1, options.Hints);
             int scale = Math.Max(1, Width / bars.Width);
-            int left = Alignment == AlignmentPositions.LEFT ? 0 : (Width - bars.Width * scale) / (Alignment == AlignmentPositions.CENTER ? 2 : 1);
             var image = new Bitmap(Width, Height);
             using (var g = Graphics.FromImage(image))
             using (var brush = new SolidBrush(ForeColor))
@@ -40,7 +39,7 @@ namespace BarcodeLib
                 g.Clear(BackColor);
                 for (int x = 0; x < bars.Width; x++)
                     if (bars[x, 0])
-                        g.FillRectangle(brush, left + x * scale, 0, scale, Height);
+                        g.FillRectangle(brush, x * scale, 0, scale, Height);
             }
             return image;
         }

@@ -15,7 +15,7 @@ using CrystalDecisions.Shared;
 
 namespace CrystalDecisions.Shared
 {
-    public enum ExportFormatType { NoFormat, CrystalReport, RichText, WordForWindows, Excel, PortableDocFormat, HTML32, HTML40, ExcelRecord, Text, CharacterSeparatedValues, TabSeperatedText, EditableRTF, Xml, RPTR, ExcelWorkbook }
+    public enum ExportFormatType { NoFormat, WordForWindows, Excel, PortableDocFormat }
     public enum OpenReportMethod { OpenReportByDefault, OpenReportByTempCopy }
 }
 
@@ -44,7 +44,6 @@ namespace CrystalDecisions.CrystalReports.Engine
     {
         DataSet data;
         public string FileName { get; private set; }
-        public bool IsLoaded => FileName != null;
         public DataDefinition DataDefinition { get; } = new DataDefinition();
         public PrintOptions PrintOptions { get; } = new PrintOptions();
 
@@ -68,7 +67,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         static string Value(string text) => text.Length > 1 && (text[0] == '\'' || text[0] == '"') && text[text.Length - 1] == text[0] ? text.Substring(1, text.Length - 2) : text;
 
         public void ExportToDisk(ExportFormatType format, string fileName) =>
-            ReportText.WriteFile(fileName, format == ExportFormatType.PortableDocFormat ? "pdf" : format == ExportFormatType.WordForWindows || format == ExportFormatType.RichText || format == ExportFormatType.EditableRTF ? "rtf" : "tsv", Lines());
+            ReportText.WriteFile(fileName, format == ExportFormatType.PortableDocFormat ? "pdf" : format == ExportFormatType.WordForWindows ? "rtf" : "tsv", Lines());
 
         public void PrintToPrinter(PrinterSettings printerSettings, PageSettings pageSettings, bool collated)
         {

@@ -320,7 +320,6 @@ namespace DevExpress.XtraEditors
             get { var i = IndexOf(EditValue); return i >= 0 ? pairs[i].Value : ""; }
             set { var i = pairs.FindIndex(p => p.Value == value); EditValue = i >= 0 ? pairs[i].Key : null; }
         }
-        public object GetSelectedDataRow() { var i = IndexOf(EditValue); return i >= 0 ? DataAccess.List(Properties.DataSource)[i] : null; }
     }
 
     public class DateEdit : PopupBaseEdit
@@ -548,7 +547,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelImageOptions ImageOptions { get; }
         public bool LineVisible { get; set; }
-        public bool AllowHtmlString { get; set; }
         public LabelAutoSizeMode AutoSizeMode
         {
             get => autoSizeMode;

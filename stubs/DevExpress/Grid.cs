@@ -75,7 +75,6 @@ namespace DevExpress.XtraGrid
 
         public void BeginInit() { }
         public void EndInit() => mainView?.RefreshData();
-        public void RefreshDataSource() => mainView?.RefreshData();
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); mainView?.RefreshData(); }
     }
 }

@@ -29,7 +29,6 @@ namespace DevExpress.XtraRichEdit
         public bool EnableToolTips { get; set; }
         public bool ReadOnly { get => Box.ReadOnly; set => Box.ReadOnly = value; }
         public override string Text { get => Box.Text; set => Box.Text = value; }
-        public string RtfText { get => Box.Rtf; set => Box.Rtf = value; }
         public BorderStyles BorderStyle
         {
             get => borderStyle;

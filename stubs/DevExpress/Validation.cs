@@ -9,7 +9,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
-    public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
+    public enum ConditionOperator { Equals, IsNotBlank }
 
     public abstract class ValidationRuleBase
     {
@@ -32,14 +32,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             var v1 = Convert.ToString(Value1) ?? "";
             switch (ConditionOperator)
             {
-                case ConditionOperator.IsBlank: return text.Trim().Length == 0;
                 case ConditionOperator.IsNotBlank: return text.Trim().Length > 0;
                 case ConditionOperator.Equals: return string.Equals(text, v1, cmp);
-                case ConditionOperator.NotEquals: return !string.Equals(text, v1, cmp);
-                case ConditionOperator.BeginsWith: return text.StartsWith(v1, cmp);
-                case ConditionOperator.EndsWith: return text.EndsWith(v1, cmp);
-                case ConditionOperator.Contains: return text.IndexOf(v1, cmp) >= 0;
-                case ConditionOperator.NotContains: return text.IndexOf(v1, cmp) < 0;
                 default: return true;
             }
         }
@@ -63,7 +57,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXValidationProvider(IContainer container) { container?.Add(this); }
 
         public void SetValidationRule(Control control, ValidationRuleBase rule) { if (rule == null) rules.Remove(control); else rules[control] = rule; }
-        public ValidationRuleBase GetValidationRule(Control control) => rules.TryGetValue(control, out var r) ? r : null;
 
         /// <summary>Checks every control with a rule; true when all pass.</summary>
         public bool Validate()
@@ -84,7 +77,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
 
         public IList<Control> GetInvalidControls() => invalid.ToList();
-        public void RemoveControlError(Control control) { errors.SetError(control, ""); invalid.Remove(control); }
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -14,7 +14,6 @@ namespace Slusser.Components
         Image image;
         ContentAlignment imageAlign = ContentAlignment.MiddleCenter;
 
-        public MdiClientController() { }
         public MdiClientController(Form parentForm) { ParentForm = parentForm; }
 
         /// <summary>The MDI parent; its MdiClient is taken over for painting.</summary>
@@ -33,7 +32,6 @@ namespace Slusser.Components
             }
         }
 
-        public MdiClient MdiClient => client;
         public Color BackColor { get => backColor; set { backColor = value; if (client != null) client.BackColor = value; Refresh(); } }
         public BorderStyle BorderStyle { get; set; } = BorderStyle.Fixed3D;
         public bool AutoScroll { get; set; } = true;

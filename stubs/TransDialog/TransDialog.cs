@@ -9,8 +9,6 @@ public class TransDialog : Form
     readonly Timer timer = new Timer { Interval = 30 };
     bool fadingOut, faded;
 
-    public TransDialog() : this(false) { }
-
     public TransDialog(bool disposeAtEnd)
     {
         timer.Tick += OnTick;
