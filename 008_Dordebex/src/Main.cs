@@ -215,6 +215,9 @@ namespace Dordebex
             try
             {
                 LogInfoTables.dtPrograms = dtPrograms;
+                // A re-login reloads the menu for another user, so the panels start empty.
+                foreach (Control panel in new Control[] { flowLayoutPanel_favoritos, flowLayoutPanel_utilitarios, flowLayoutPanel_modulos, flowLayoutPanel_externos, flowLayoutPanel_internet })
+                    panel.Controls.Clear();
 
                 dbTITANIUM.ProgramsRow[] programsGroups = (dbTITANIUM.ProgramsRow[])dtPrograms.Select(
                     "GroupHeader = '_GroupHeader'", "ItemPosition ASC");

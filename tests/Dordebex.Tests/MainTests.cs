@@ -149,7 +149,8 @@ namespace Dordebex.Tests
         [Fact]
         public void ChangingUserRebuildsTheWindowForTheNewUserAndCancelEndsTheSession()
         {
-            Sql("INSERT INTO Staff (ID, Utilizador, Password, Name, Title, AccessLevel, Color, Active) VALUES ('rui', 'rui', @p, 'Rui Sá', '', 30, '', 1)", posUtils.Encrypt("segredo1"));
+            Sql("INSERT INTO Staff (ID, Utilizador, Password, Name, Title, AccessLevel, Color, Active) VALUES ('rui', 'rui', @p, 'Rui Sá', '', 10, '', 1)", posUtils.Encrypt("segredo1"));
+            Sql("UPDATE Programs SET MinAccessLevel = 20 WHERE ID = 93");
             Main main = LoggedIn();
             main.publicSelectProgram(46, null);
             using (var logIn = new Timer { Interval = 50 })
@@ -165,6 +166,7 @@ namespace Dordebex.Tests
                 main.publicSelectProgram(48, null);
             }
             Assert.Equal("Rui Sá - Melnolia", main.Text);
+            Assert.Equal(new[] { "Ficha do Utente" }, Find(main, "flowLayoutPanel_modulos").Controls.Cast<Control>().Select(b => b.Text)); // not ana's "Ficha do Animal"
             Assert.Empty(main.MdiChildren.Where(f => Convert.ToInt64(f.Tag) == 46));
 
             using (var cancel = new Timer { Interval = 50 })
