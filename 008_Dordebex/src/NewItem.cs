@@ -115,6 +115,7 @@ namespace Dordebex {
                             if (comboBoxEdit.SelectedIndex > 0) programsRow.Staff_ID = LogInfo.staffRow[0].ID;
                             dtPrograms.AddProgramsRow(programsRow);
                             posAccessBD.setPrograms(LogInfo, dtPrograms);
+                            dtPrograms.AcceptChanges();
 
                             MethodInfo method = ParentForm.ParentForm.GetType().GetMethod("ManageAddExternoInternet");
                             method.Invoke(ParentForm.ParentForm, new object[] { programsRow });
