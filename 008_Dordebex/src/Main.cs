@@ -979,7 +979,7 @@ namespace Dordebex
                         foreach (SimpleButton b in flowLayoutPanel_externos.Controls)
                         {
                             if (Convert.ToInt64(b.Tag) != row.ID) continue;
-                            b.Text = row.Program;
+                            b.Text = b.Name = row.Program;
                             break;
                         }
                         break;
@@ -987,7 +987,7 @@ namespace Dordebex
                         foreach (SimpleButton b in flowLayoutPanel_internet.Controls)
                         {
                             if (Convert.ToInt64(b.Tag) != row.ID) continue;
-                            b.Text = row.Program;
+                            b.Text = b.Name = row.Program;
                             break;
                         }
                         break;
@@ -996,7 +996,7 @@ namespace Dordebex
                 foreach (SimpleButton b in flowLayoutPanel_favoritos.Controls)
                 {
                     if (Convert.ToInt64(b.Tag) != row.ID) continue;
-                    b.Text = row.Program;
+                    b.Text = b.Name = row.Program;
                     break;
                 }
 
