@@ -348,6 +348,44 @@ namespace Dordebex.Tests
         }
 
         [Fact]
+        public void ExternalProgramsAddedInOneWindowKeepTheirIdsAndStartUnderANewName()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CartaoDeCidadao.exe");
+            Sql("INSERT INTO Programs (ID, Program, GroupHeader, File, ItemPosition, MinAccessLevel) VALUES (100, 'Antigo', 'Externos', @p, 1, 0)", exe);
+            Main main = LoggedIn();
+            Control externs = Find(main, "flowLayoutPanel_externos");
+            SimpleButton removed = (SimpleButton)externs.Controls.Cast<Control>().Single(b => Convert.ToInt64(b.Tag) == 100);
+            Raise(removed, "OnMouseHover", EventArgs.Empty);
+            using (var dialogs = new Dialogs(DialogResult.Yes))
+            {
+                removed.ContextMenuStrip.Items["removerToolStripMenuItem"].PerformClick();
+
+                Click(externs.Controls["NovoExterno"]);
+                Form editor = Editor(main);
+                SaveItem(editor, exe, "Cartão");
+                SaveItem(editor, exe, "Outro");
+                SimpleButton[] added = externs.Controls.OfType<SimpleButton>().Where(b => b.Name != "NovoExterno").ToArray();
+                Assert.Equal(new[] { 94L, 95L }, added.Select(b => Convert.ToInt64(b.Tag))); // the last id (93) plus one
+                Assert.Equal("Cartão|Outro", client.Scalar("SELECT group_concat(Program, '|') FROM Programs WHERE ID IN (94, 95)"));
+
+                Raise(added[0], "OnMouseHover", EventArgs.Empty);
+                added[0].ContextMenuStrip.Items["marcarFavoritoToolStripMenuItem"].PerformClick();
+                Assert.Equal(1L, client.Scalar("SELECT COUNT(*) FROM StaffPrivileges WHERE Program_ID = 94"));
+
+                Raise(added[1], "OnMouseHover", EventArgs.Empty);
+                added[1].ContextMenuStrip.Items["editarToolStripMenuItem"].PerformClick();
+                SaveItem(Editor(main, editor), exe, "Cartão 2");
+                Click(added[1]);
+                Process card = null;
+                for (int i = 0; i < 100 && card == null; i++, System.Threading.Thread.Sleep(100))
+                    card = Process.GetProcesses().FirstOrDefault(p => Proc(p, "cmdline").Contains(exe));
+                Assert.NotNull(card);
+                card.Kill();
+                Assert.Equal(new[] { "tem a certeza que pretende remover?" }, dialogs.Texts);
+            }
+        }
+
+        [Fact]
         public void AnExternalProgramNeedsAnExistingFile()
         {
             Main main = LoggedIn();
