@@ -2,8 +2,8 @@
 // smallest server speaking the SignalR 2 protocol to Microsoft.AspNet.SignalR.Client over the long polling
 // transport (negotiate offers no WebSockets and connect refuses server-sent events, so the client's automatic
 // transport falls back to it), on HttpListener. Hub "MyHub": JoinRoom(room) and LeaveRoom(room) add and remove the
-// caller in a room (the clinic's client id); SendNotification(room, user, time) has every member of the room called
-// back with AddMessage(user, time), which makes Main reload its messages.
+// caller in a room (the clinic's client id); each of them and SendNotification(room, user, time) has every member of
+// the room called back with AddMessage(user, time), which makes Main reload its messages.
 // Start: SignalRHub.exe [prefix (default http://127.0.0.1:5502/)]; the client's URL is the prefix (it adds signalr/).
 using System;
 using System.Collections;
@@ -164,21 +164,18 @@ namespace SignalRHub
             switch ((string)call["M"])
             {
                 case "JoinRoom":
-                    lock (rooms)
-                    {
-                        if (!rooms.ContainsKey(a[0])) rooms[a[0]] = new HashSet<string>();
-                        rooms[a[0]].Add(id);
-                    }
-                    break;
                 case "LeaveRoom":
-                    lock (rooms)
-                        if (rooms.ContainsKey(a[0])) rooms[a[0]].Remove(id);
-                    break;
                 case "SendNotification":
                     string[] members;
                     lock (rooms)
-                        members = rooms.ContainsKey(a[0]) ? rooms[a[0]].ToArray() : new string[0];
-                    var message = new Dictionary<string, object> { ["H"] = call["H"], ["M"] = "AddMessage", ["A"] = new object[] { a[1], a[2] } };
+                    {
+                        if (!rooms.ContainsKey(a[0])) rooms[a[0]] = new HashSet<string>();
+                        if ((string)call["M"] == "JoinRoom") rooms[a[0]].Add(id);
+                        if ((string)call["M"] == "LeaveRoom") rooms[a[0]].Remove(id);
+                        members = rooms[a[0]].ToArray();
+                    }
+                    // Joining and leaving tell the room's members too, with the caller's connection and no time.
+                    var message = new Dictionary<string, object> { ["H"] = call["H"], ["M"] = "AddMessage", ["A"] = a.Length > 2 ? new object[] { a[1], a[2] } : new object[] { id, "" } };
                     foreach (string member in members)
                     {
                         Connection connection;

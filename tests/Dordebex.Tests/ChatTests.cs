@@ -84,10 +84,16 @@ namespace Dordebex.Tests
                     Send(anaChat, "tab.rui", "Pelo hub");
                     Client.WaitFor(() => Tab(ruiChat, "tab.ana").Controls.Count > 0 && Tab(ruiChat, "tab.ana").Controls[0].Text.Contains("Pelo hub"));
                     Assert.Empty(client.Messages);
+
+                    XtraTabPage anaTab = Tab(ruiChat, "tab.ana");
+                    Client.WaitFor(() => Equals(anaTab.Tag, true));
+                    Client.Exit(ana); // leaving the room tells rui
+                    ana = null;
+                    Client.WaitFor(() => !(bool)anaTab.Tag);
                 }
                 finally
                 {
-                    Client.Exit(ana);
+                    if (ana != null) Client.Exit(ana);
                     Client.Exit(rui);
                     hub.Kill();
                 }
