@@ -20,7 +20,7 @@ namespace CartaoDeCidadao.Tests
         const string NoCard = "Não existe qualquer cartão inserido no aparelho.";
 
         [Fact]
-        public void C1_InteractiveReadShowsTheCardAndTheAddressWithItsPin()
+        public void C1_InteractiveReadShowsTheCardAndTheAddressWithItsPinAndConfirms()
         {
             Card();
             var messages = Run(new string[0], f =>
@@ -41,6 +41,9 @@ namespace CartaoDeCidadao.Tests
                 Assert.Equal("SÃO DOMINGOS DE BENFICA (Lisboa)", Text(f, "tb_localidade"));
                 Assert.Equal("1500-123 LISBOA", Text(f, "tb_codigoPostal"));
                 Assert.Equal(436, f.Height);
+
+                Click(f, "b_confirmar"); // no system: nothing to write
+                Assert.Equal(DialogResult.OK, f.DialogResult);
             }, "1234");
             Assert.Empty(messages);
         }

@@ -360,8 +360,7 @@ namespace Slice.Controls
                 if (File.Exists(path))
                     File.Delete(path);
 
-                // With a null _sistema this check passes but path is empty, so WriteXml throws.
-                if (Nome.Trim() != string.Empty && _sistema != string.Empty)
+                if (Nome.Trim() != string.Empty && !string.IsNullOrEmpty(_sistema))
                 {
                     dataSet.WriteXml(path, XmlWriteMode.WriteSchema);
                     _sairSemApagarFicheiro = true;
