@@ -19,8 +19,11 @@ class Program
             Console.WriteLine("Mensagem {0}: {1}", message.Code,
                 message.Description is XmlNode[] nodes ? string.Concat(nodes.Select(n => n.InnerText)) : message.Description);
         foreach (var utente in output.OutputData?.Utentes ?? new RNU.Response.Utente[0])
-            Console.WriteLine("SNS {0}: {1}, {2} {3}, inscrito em {4}", utente.Identificacao.NumeroSNS,
-                utente.Identificacao.NomeCompleto, utente.Morada.CodigoPostal, utente.Morada.LocalidadePostal,
-                utente.Inscricoes.InscricaoUtente.DescricaoCentroSaude);
+        {
+            var line = string.Format("SNS {0}: {1}", utente.Identificacao?.NumeroSNS, utente.Identificacao?.NomeCompleto);
+            if (utente.Morada != null) line += string.Format(", {0} {1}", utente.Morada.CodigoPostal, utente.Morada.LocalidadePostal);
+            if (utente.Inscricoes?.InscricaoUtente != null) line += ", inscrito em " + utente.Inscricoes.InscricaoUtente.DescricaoCentroSaude;
+            Console.WriteLine(line);
+        }
     }
 }
