@@ -113,14 +113,15 @@ namespace DevExpress.XtraEditors
             Inner.Leave += (s, e) => ShowPrompt(false);
             Inner.TextChanged += (s, e) => ShowPrompt(Inner.ContainsFocus);
         }
-        /// <summary>NullValuePrompt shows over the empty text while the editor is not focused.</summary>
+        /// <summary>NullValuePrompt shows while the editor's value is empty and the editor is not focused.</summary>
         void ShowPrompt(bool focused)
         {
             prompt.Text = Properties.NullValuePrompt;
             prompt.Font = Inner.Font;
             prompt.BackColor = Inner.BackColor;
-            prompt.Visible = !string.IsNullOrEmpty(prompt.Text) && Inner.Visible && Inner.Text == "" && !focused;
+            prompt.Visible = !string.IsNullOrEmpty(prompt.Text) && Inner.Visible && Convert.ToString(EditValue) == "" && !focused;
         }
+        protected override void OnEditValueChanged(EventArgs e) { base.OnEditValueChanged(e); ShowPrompt(Inner.ContainsFocus); }
         protected override RepositoryItem CreateProperties() => new RepositoryItemTextEdit();
         protected override Control CreateInner() => new TextBoxMaskBox();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
@@ -164,6 +165,8 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() => new RepositoryItemMemoEdit();
         protected override Control CreateInner() => new TextBoxMaskBox { Multiline = true, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true };
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
+        /// <summary>Mono sets the text box's first height again when its window is made: fill the editor once more.</summary>
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
     }
 
     /// <summary>A text editor with buttons at its right; a click raises ButtonClick with the button.</summary>
@@ -196,6 +199,9 @@ namespace DevExpress.XtraEditors
             }
             base.OnPropertiesChanged();
         }
+
+        /// <summary>The buttons keep the editor's height.</summary>
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); foreach (Control b in buttonBar.Controls) b.Height = Height; }
 
         static string Glyph(ButtonPredefines k) => k == ButtonPredefines.Combo || k == ButtonPredefines.DropDown ? "v" :
             k == ButtonPredefines.Close || k == ButtonPredefines.Clear || k == ButtonPredefines.Delete ? "x" : k == ButtonPredefines.Search ? "?" :
@@ -280,7 +286,8 @@ namespace DevExpress.XtraEditors
             get { for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i], EditValue)) return i; return -1; }
             set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
         }
-        public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = value; }
+        /// <summary>The editor's value, as DevExpress documents it, also when it is not one of the items.</summary>
+        public object SelectedItem { get => EditValue; set => EditValue = value; }
 
         protected override void ShowValue()
         {

@@ -101,6 +101,21 @@ namespace Dordebex.Tests
         }
 
         [Fact]
+        public void AStoredAnimalWhoseSpeciesIsNotChosenAgainIsSaved()
+        {
+            ucAnimalData uc = Open(40, false);
+            Field<TextEdit>(uc, "textEdit_Name").Text = "Bobi II";
+            var row = new dbTITANIUM.PatientDataTable().NewPatientRow();
+            using (var dialogs = new Timer { Interval = 50 }) // a failure shows its "erro nº" box
+            {
+                dialogs.Tick += (s, e) => { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) open.Close(); };
+                dialogs.Start();
+                Assert.Same(row, uc.preparaRowSaveAdd(7, ref row));
+            }
+            Assert.Equal("Bobi II", row.Name);
+        }
+
+        [Fact]
         public void AFieldThatItsSettingMakesMandatoryIsRequired()
         {
             ucAnimalData uc = Open(40, false, nameof(SettingsRegistryEnum.CadPatients_Chip));
