@@ -28,12 +28,7 @@ namespace Dordebex.Tests
 
         public ImagingTests()
         {
-            Directory.CreateDirectory(dir);
-            string db = Path.Combine(dir, "dbTITANIUM.sqlite");
-            Sql(db, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dbTITANIUM.sql")));
-            var appSettings = (System.Configuration.SettingsBase)typeof(posAccessBD).Assembly.GetType("Dordebex.Properties.Settings").GetProperty("Default").GetValue(null);
-            appSettings["dbTITANIUMConnectionString"] = "Data Source=" + db;
-            posAccessBD.IsWebService = true;
+            LoginTests.LocalDatabase(dir);
             logInfo.staffRow = new dbTITANIUM.StaffDataTable();
             var staff = logInfo.staffRow.NewStaffRow();
             staff.ID = staff.Utilizador = "ana";

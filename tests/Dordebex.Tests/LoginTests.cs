@@ -194,6 +194,19 @@ namespace Dordebex.Tests
                 cmd.ExecuteNonQuery();
         }
 
+        /// <summary>Makes a database from dbTITANIUM.sql in folder and points posAccessBD at it, in direct mode
+        /// (IsWebService true, as the ServiceData host runs it).</summary>
+        internal static string LocalDatabase(string folder)
+        {
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, "dbTITANIUM.sqlite");
+            Sql(file, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dbTITANIUM.sql")));
+            var settings = (System.Configuration.SettingsBase)typeof(posAccessBD).Assembly.GetType("Dordebex.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["dbTITANIUMConnectionString"] = "Data Source=" + file;
+            posAccessBD.IsWebService = true;
+            return file;
+        }
+
         static SqliteCommand Command(SqliteConnection db, string sql, object[] values)
         {
             db.Open();

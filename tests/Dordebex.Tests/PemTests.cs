@@ -44,12 +44,7 @@ namespace Dordebex.Tests
 
         public PemTests()
         {
-            Directory.CreateDirectory(dir);
-            db = Path.Combine(dir, "dbTITANIUM.sqlite");
-            Sql(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dbTITANIUM.sql")));
-            var settings = (System.Configuration.SettingsBase)typeof(posAccessBD).Assembly.GetType("Dordebex.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["dbTITANIUMConnectionString"] = "Data Source=" + db;
-            posAccessBD.IsWebService = true;
+            db = LoginTests.LocalDatabase(dir);
 
             var port = new TcpListener(IPAddress.Loopback, 0);
             port.Start();

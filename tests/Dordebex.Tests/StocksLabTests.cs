@@ -27,12 +27,7 @@ namespace Dordebex.Tests
 
         protected DataJoinsTestBase()
         {
-            Directory.CreateDirectory(folder);
-            database = Path.Combine(folder, "dbTITANIUM.sqlite");
-            Sql(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dbTITANIUM.sql")));
-            var settings = (System.Configuration.SettingsBase)typeof(posAccessBD).Assembly.GetType("Dordebex.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["dbTITANIUMConnectionString"] = "Data Source=" + database;
-            posAccessBD.IsWebService = true;
+            database = LoginTests.LocalDatabase(folder);
             logInfo.staffRow = new dbTITANIUM.StaffDataTable();
             var staff = logInfo.staffRow.NewStaffRow();
             staff.ID = staff.Utilizador = "ana";

@@ -20,12 +20,7 @@ namespace Dordebex.Tests
 
         public TreatmentsBillingTests()
         {
-            Directory.CreateDirectory(dir);
-            db = Path.Combine(dir, "dbTITANIUM.sqlite");
-            Sql(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dbTITANIUM.sql")));
-            var settings = (System.Configuration.SettingsBase)typeof(posAccessBD).Assembly.GetType("Dordebex.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["dbTITANIUMConnectionString"] = "Data Source=" + db;
-            posAccessBD.IsWebService = true;
+            db = LoginTests.LocalDatabase(dir);
         }
 
         public void Dispose()
