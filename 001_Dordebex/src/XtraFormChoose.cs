@@ -89,6 +89,12 @@ namespace Dordebex
         private void lookUpEdit_find_EditValueChanged(object sender, EventArgs e)
         {
             // EditValue is null until a row is chosen; ToString() on it would throw.
+            if (lookUpEdit_find.EditValue == null)
+            {
+                _externNumber = string.Empty;
+                return;
+            }
+
             _externNumber = lookUpEdit_find.EditValue.ToString();
 
             //Sidexis may give negative ids.
