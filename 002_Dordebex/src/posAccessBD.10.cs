@@ -255,10 +255,10 @@ namespace Dordebex
                     dbTITANIUM.InquiryDataTable dt = new dbTITANIUM.InquiryDataTable();
                     Dordebex.dbTITANIUMTableAdapters.InquiryTableAdapter ta = new Dordebex.dbTITANIUMTableAdapters.InquiryTableAdapter();
                     // The check is on StaffType, but the value passed is Speciality. When
-                    // StaffType is null an empty string is sent in its place, and when it is not
-                    // null, Speciality is read directly. This assumes staffRow holds at least one
+                    // StaffType or Speciality is null an empty string is sent in its place, and
+                    // otherwise Speciality is read directly. This assumes staffRow holds at least one
                     // row.
-                    if (logInfo.staffRow[0].IsStaffTypeNull())
+                    if (logInfo.staffRow[0].IsStaffTypeNull() || logInfo.staffRow[0].IsSpecialityNull())
                         dt = ta._GetInquiryAnswers(patientId, type, "");
                     else
                         dt = ta._GetInquiryAnswers(patientId, type, logInfo.staffRow[0].Speciality);
