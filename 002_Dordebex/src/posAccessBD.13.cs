@@ -188,9 +188,9 @@ namespace Dordebex
                 }
                 catch (SqlException sqlEx)
                 {
-                    // SqlException here opens a network-error box instead of going through
-                    // setError, so the failure is not logged with code 191.
-                    posUtils.msgBoxErrorNetwork(sqlEx.Message);
+                    // SqlException here goes through setError with code 191, with no dialog,
+                    // because this branch may run without a user interface.
+                    setError(logInfo, 191, sqlEx.Message, id.ToString(), "getNotifications(SqlException)");
                     return null;
                 }
                 catch (Exception Ex)
@@ -261,7 +261,7 @@ namespace Dordebex
                 }
                 catch (SqlException sqlEx)
                 {
-                    posUtils.msgBoxErrorNetwork(sqlEx.Message);
+                    setError(logInfo, 192, sqlEx.Message, string.Empty, "setNotifications(SqlException)");
                     return 0;
                 }
                 catch (Exception Ex)
