@@ -533,14 +533,14 @@ namespace Dordebex
                 }
                 catch (SqlException ex)
                 {
-                    // The first row's ID is attached to the error, even when a later row was the
-                    // one that failed.
-                    setError(logInfo, 999, ex.Message, dt[0].ID.ToString(), "updateStocksShoppingCart(SqlException)");
+                    // The first row's ID, when it can be read, is attached to the error, even when
+                    // a later row was the one that failed.
+                    setError(logInfo, 999, ex.Message, (dt.Rows.Count > 0 && dt[0].RowState != DataRowState.Deleted) ? dt[0].ID.ToString() : string.Empty, "updateStocksShoppingCart(SqlException)");
                     return 0;
                 }
                 catch (System.Exception ex)
                 {
-                    setError(logInfo, 999, ex.Message, dt[0].ID.ToString(), "updateStocksShoppingCart");
+                    setError(logInfo, 999, ex.Message, (dt.Rows.Count > 0 && dt[0].RowState != DataRowState.Deleted) ? dt[0].ID.ToString() : string.Empty, "updateStocksShoppingCart");
                     return 0;
                 }
 
@@ -561,7 +561,7 @@ namespace Dordebex
                 }
                 catch (System.Exception ex)
                 {
-                    msgBox(logInfo, 999, ex.Message, dt[0].ID.ToString(), "updateStocksShoppingCart(E)");
+                    msgBox(logInfo, 999, ex.Message, (dt.Rows.Count > 0 && dt[0].RowState != DataRowState.Deleted) ? dt[0].ID.ToString() : string.Empty, "updateStocksShoppingCart(E)");
                     return 0;
                 }
                 finally
