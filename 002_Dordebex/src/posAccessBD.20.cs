@@ -35,8 +35,6 @@ namespace Dordebex
                         // comes from the first row that the insert returns. Only the last row's ID
                         // survives the loop.
                         Id = dbtblAdapter._Insert(row.FaqID, row.ProgramID)[0].ID;
-
-                        setLog(logInfo, prepareLog(logInfo, changes));
                     }
 
                     setLog(logInfo, prepareLog(logInfo, changes));
