@@ -71,12 +71,13 @@ namespace Dordebex {
                     // original state and values for the audit log written after the save.
                     DataTable logInfoData = dt.Copy();
                     Int32 result = 1;
+                    bool updateTable = false;
 
                     foreach (dbTITANIUM.PatientDiaryTemplatesRow row in dt) {
                         // A null IsPDF is stored as false so the insert and update calls always
                         // receive a bool. Setting it on an Unchanged row makes that row Modified,
                         // so it then takes the _Update path below.
-                        if (row.IsIsPDFNull())
+                        if (row.RowState != DataRowState.Deleted && row.IsIsPDFNull())
                             row.IsPDF = false;
 
                         // Added and Modified rows are written one at a time through the custom
@@ -85,16 +86,20 @@ namespace Dordebex {
                         if (row.RowState == DataRowState.Added) { // New Row
                             // A null Valorization is sent as 0.
                             daPatientDiaryTemplates._Insert(row.PatientDiary_ID, row.Content, (row.IsValorizationNull() ? 0 : row.Valorization), logInfo.staffRow[0].ID, row.IsPDF);
+                            row.AcceptChanges();
                         } else if (row.RowState == DataRowState.Modified) { // Modified Row
                             daPatientDiaryTemplates._Update(row.ID, row.PatientDiary_ID, row.Content, (row.IsValorizationNull() ? 0 : row.Valorization), logInfo.staffRow[0].ID, row.IsPDF);
+                            row.AcceptChanges();
                         } else {
-                            // Any other state hands the whole table to the adapter's Update. The
-                            // returned count replaces result on each such row. The count from
+                            // Any other state hands the whole table to the adapter's Update once,
+                            // after the loop. Its returned count replaces result. The count from
                             // _Insert and _Update is never kept, so with only added or modified
                             // rows the method returns 1.
-                            result = daPatientDiaryTemplates.Update(dt);
+                            updateTable = true;
                         }
                     }
+                    if (updateTable)
+                        result = daPatientDiaryTemplates.Update(dt);
                     // The log is written only after every row has been saved. If any save throws,
                     // the catch blocks skip the log.
                     setLog(logInfo, prepareLog(logInfo, logInfoData));
