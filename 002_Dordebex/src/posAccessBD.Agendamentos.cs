@@ -458,7 +458,8 @@ namespace Dordebex
                     // ImportRow keeps the negated ids instead of generating new ones.
                     dt.IDColumn.ReadOnly = false;
                     dt.IDColumn.AutoIncrement = false;
-                    foreach (dbTITANIUM.AppointmentsRow r in dtApp.Select("", "ID ASC"))
+                    DataRow[] sentRows = dtApp.Select("", "ID ASC");
+                    foreach (dbTITANIUM.AppointmentsRow r in sentRows)
                     {
                         dt.ImportRow(r);
                         oldsFilters.Rows.Add(r["AppFindHeader_ID_OLD"], r["AppFindDetail_ID_OLD"]);
@@ -469,11 +470,11 @@ namespace Dordebex
                     dbTITANIUM.AppointmentsDataTable _adms = (dbTITANIUM.AppointmentsDataTable)DeserializeData(_admsBytes);
 
                     dtApp.IDColumn.ReadOnly = false;
-                    // The returned ids are copied into dtApp by position. Row i gets the i-th row
-                    // of the service result, so the result must have at least as many rows as
-                    // dtApp.
-                    for (int i = 0; i < dtApp.Rows.Count; i++)
-                        dtApp[i].ID = _adms[i].ID;
+                    // The returned ids are copied into dtApp in the order the rows were sent. The
+                    // i-th sent row gets the i-th row of the service result, so the result must
+                    // have at least as many rows as dtApp.
+                    for (int i = 0; i < sentRows.Length; i++)
+                        ((dbTITANIUM.AppointmentsRow)sentRows[i]).ID = _adms[i].ID;
 
                     return dtApp;
                 }
@@ -635,17 +636,18 @@ namespace Dordebex
                     ServiceData.dbTITANIUM.AppointmentsFindHeaderDataTable dt = new ServiceData.dbTITANIUM.AppointmentsFindHeaderDataTable();
                     // Unlike the appointment and detail inserts, this path neither negates the ids
                     // nor turns off AutoIncrement before importing.
-                    foreach (dbTITANIUM.AppointmentsFindHeaderRow r in dtApp.Select("", "ID ASC"))
+                    DataRow[] sentRows = dtApp.Select("", "ID ASC");
+                    foreach (dbTITANIUM.AppointmentsFindHeaderRow r in sentRows)
                         dt.ImportRow(r);
 
                     byte[] _admsBytes = sd.insertAppointmentsFindHeader(getServiceDataLogInfo(logInfo), dt);
                     dbTITANIUM.AppointmentsFindHeaderDataTable _adms = (dbTITANIUM.AppointmentsFindHeaderDataTable)DeserializeData(_admsBytes);
 
                     dtApp.IDColumn.ReadOnly = false;
-                    // The service ids are copied back by position, so row i of dtApp receives the
-                    // i-th returned id.
-                    for (int i = 0; i < dtApp.Rows.Count; i++)
-                        dtApp[i].ID = _adms[i].ID;
+                    // The service ids are copied back in the order the rows were sent, so the i-th
+                    // sent row receives the i-th returned id.
+                    for (int i = 0; i < sentRows.Length; i++)
+                        ((dbTITANIUM.AppointmentsFindHeaderRow)sentRows[i]).ID = _adms[i].ID;
 
                     return dtApp;
                 }
@@ -714,7 +716,7 @@ namespace Dordebex
         /// <summary>
         /// Inserts the search detail rows. It follows the same pattern as insertAppointment: direct
         /// inserts in ascending ID order, or negated ids sent to the service and the resulting ids
-        /// copied back by position.
+        /// copied back in the order they were sent.
         /// </summary>
         public static dbTITANIUM.AppointmentsFindDetailsDataTable insertAppointmentsFindDetails(posObjects.logInfo logInfo, dbTITANIUM.AppointmentsFindDetailsDataTable dtApp)
         {
@@ -769,7 +771,8 @@ namespace Dordebex
                     ServiceData.dbTITANIUM.AppointmentsFindDetailsDataTable dt = new ServiceData.dbTITANIUM.AppointmentsFindDetailsDataTable();
                     dt.IDColumn.ReadOnly = false;
                     dt.IDColumn.AutoIncrement = false;
-                    foreach (dbTITANIUM.AppointmentsFindDetailsRow r in dtApp.Select("", "ID ASC"))
+                    DataRow[] sentRows = dtApp.Select("", "ID ASC");
+                    foreach (dbTITANIUM.AppointmentsFindDetailsRow r in sentRows)
                         dt.ImportRow(r);
 
                     byte[] _admsBytes = sd.insertAppointmentsFindDetails(getServiceDataLogInfo(logInfo), dt);
@@ -777,8 +780,8 @@ namespace Dordebex
                     dbTITANIUM.AppointmentsFindDetailsDataTable _adms = (dbTITANIUM.AppointmentsFindDetailsDataTable)DeserializeData(_admsBytes);
                     // The ID column was already unlocked above, so the returned ids can be
                     // assigned here without unlocking it again.
-                    for (int i = 0; i < dtApp.Rows.Count; i++)
-                        dtApp[i].ID = _adms[i].ID;
+                    for (int i = 0; i < sentRows.Length; i++)
+                        ((dbTITANIUM.AppointmentsFindDetailsRow)sentRows[i]).ID = _adms[i].ID;
 
                     return dtApp;
                 }
