@@ -31,8 +31,27 @@ namespace Dordebex
         {
             MemoryStream memoryStream = new MemoryStream(theByteArray);
             BinaryFormatter binaryFormatter = new BinaryFormatter();
+            binaryFormatter.Binder = new DataTypeBinder();
             memoryStream.Position = 0;
             return binaryFormatter.Deserialize(memoryStream);
+        }
+        private sealed class DataTypeBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type t = Type.GetType(typeName + ", " + assemblyName, false);
+                if (t != null && IsAllowedType(t)) return t;
+                throw new System.Runtime.Serialization.SerializationException("Type not allowed: " + typeName);
+            }
+            private static bool IsAllowedType(Type t)
+            {
+                while (t.IsArray) t = t.GetElementType();
+                if (t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime)
+                    || t == typeof(TimeSpan) || t == typeof(Guid) || t == typeof(DBNull) || t == typeof(Version) || t == typeof(object)) return true;
+                Assembly a = t.Assembly;
+                return a == typeof(posAccessBD).Assembly || a == typeof(DataTable).Assembly || a == typeof(logInfo).Assembly
+                    || t.Namespace == "System.Collections";
+            }
         }
         private static void ChangeTimeout(Component component, int timeout)
         {
