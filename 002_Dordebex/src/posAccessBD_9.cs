@@ -655,7 +655,7 @@ namespace Dordebex
                                     row.RejectChanges();
                                     row.TUT_ID = "";
                                 }
-                                CyvetroTiposUtenteMapTableAdapter.Update(dt);
+                                CyvetroTiposUtenteMapTableAdapter.Update(row);
                                 
                                 setLog(logInfo, prepareLog(logInfo, dtLog));
                                 result = 2;
