@@ -264,18 +264,22 @@ namespace CartaoDeCidadao
                 Form.ActiveForm.Controls.Find("l_TentativasText",true)[0].Visible = false;
                 Form.ActiveForm.Controls.Find("cb_obtemMorada", true)[0].Visible = false;
 
-                // Codes not listed here are dropped without any message.
+                // Codes not listed here show the raw message and the step marker.
                 if (x == SC_ERROR_NO_READERS_FOUND) 
 				{
 				    MessageBox.Show("Aparelho não foi encontrado. Verifique se o aparelho está ligado.", "Cartão de Cidadão", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
-                if (x == SC_ERROR_CARD_NOT_PRESENT)
+                else if (x == SC_ERROR_CARD_NOT_PRESENT)
                 {
                     MessageBox.Show(string.Format("Não existe qualquer cartão inserido no aparelho.", Environment.NewLine), "Cartão de Cidadão", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
-                if (x == PTEID_E_NOT_INITIALIZED)
+                else if (x == PTEID_E_NOT_INITIALIZED)
                 {
                     MessageBox.Show("Serviço não foi inicializado.", "Cartão de Cidadão", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                else
+                {
+                    MessageBox.Show(string.Format("{0}({1})", ex.Message, line), "Cartão de Cidadão", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 
             }
