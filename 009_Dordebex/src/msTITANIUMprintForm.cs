@@ -795,6 +795,11 @@ namespace Dordebex
                 components.Dispose();
             }
 
+            if (disposing && reportDocument != null)
+            {
+                reportDocument.Dispose();
+            }
+
             base.Dispose(disposing);
         }
 
