@@ -1568,6 +1568,8 @@ namespace Dordebex
                 _dtEspecies = new dbTITANIUM.EnumsDataTable();
                 _dtRacas = new dbTITANIUM.EnumsDataTable();
                 _dtCyvetroConnections = new dbCyvetro.CyvetroConnectionsDataTable();
+                _dtCyvetroTiposUtenteMap = new dbCyvetro.CyvetroTiposUtenteMapDataTable();
+                _dtCyvetroTiposUtente = new dbCyvetro.CyvetroTiposUtenteMapDataTable();
 
 
             }
