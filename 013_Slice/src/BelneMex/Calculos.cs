@@ -38,7 +38,7 @@ namespace Slice.BelneMex
             int uDecimal = System.Convert.ToInt32(decimais[num_casas_decimais].ToString());
             if (uDecimal < 4)
             {
-                string iv_str = subValor_str[0] + ",";
+                string iv_str = subValor_str[0] + System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
                 for (int i = 0; i < num_casas_decimais; i++)
                 {
                     iv_str += decimais[i].ToString();
@@ -64,7 +64,7 @@ namespace Slice.BelneMex
                     }
                     uDecimal = System.Convert.ToInt32(decimais[num_casas].ToString());
                 }
-                string iva_str = subValor_str[0] + ",";
+                string iva_str = subValor_str[0] + System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
                 for (int i = 0; i < num_casas_decimais; i++)
                 {
                     iva_str += decimais[i].ToString();
@@ -97,7 +97,7 @@ namespace Slice.BelneMex
 
             if (uDecimal > 4)
             {
-                string iv_str = subValor_str[0] + ",";
+                string iv_str = subValor_str[0] + System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
                 for (int i = 0; i < num_casas_decimais; i++)
                 {
                     iv_str += decimais[i].ToString();
