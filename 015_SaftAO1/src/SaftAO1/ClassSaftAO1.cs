@@ -556,6 +556,7 @@ namespace SaftAO1
             // Writes into the stream and validates it. The stream is returned rewound to position
             // 0.
             saveFile(file, typeDestination.MemoryStream);
+            file.Position = 0;
 
             return file;
         }
@@ -710,6 +711,7 @@ namespace SaftAO1
                 // Validates a string copy of the loaded document, so the check does not depend on
                 // the Windows-1252 bytes or on the stream position.
                 XmlReader reader2 = XmlReader.Create(new StringReader(document.InnerXml), settings);
+                errorMessage = string.Empty;
                 while (reader2.Read())
                 {
                     // ignored
