@@ -418,6 +418,7 @@ namespace SaftPT2010
             // The caller owns the returned stream and must dispose it.
             MemoryStream ms = new MemoryStream();
             saveFile(ms, typeDestination.MemoryStream);
+            ms.Position = 0;
             return ms;
         }
 
@@ -492,12 +493,13 @@ namespace SaftPT2010
                 TaxTable tb = new TaxTable();
                 tb.TaxTableEntry = listTaxTableEntry.ToArray();
 
-                // The TaxTable is appended to saftMasterFiles, the same list the add methods fill,
+                // The TaxTable is appended to a copy of saftMasterFiles, the list the add methods fill,
                 // on each call to this method. This puts it after the ledgers, suppliers,
                 // customers and products.
-                saftMasterFiles.Add(tb);
+                ArrayList masterFiles = new ArrayList(saftMasterFiles);
+                masterFiles.Add(tb);
 
-                auditFile.MasterFiles = saftMasterFiles.ToArray();
+                auditFile.MasterFiles = masterFiles.ToArray();
 
                 SourceDocuments sourceDocuments = new SourceDocuments();
                 SourceDocumentsSalesInvoices sourceDocumentsSalesInvoices = new SourceDocumentsSalesInvoices();
@@ -531,6 +533,7 @@ namespace SaftPT2010
         {
             try
             {
+                errorMessage = string.Empty;
                 Assembly assembly = Assembly.GetExecutingAssembly();
                 // The resource name is the default namespace plus the file name.
                 // GetManifestResourceStream returns null if the schema is not embedded under that
