@@ -433,12 +433,14 @@ namespace SaftPT20130701
                         break;
                     case typeDestination.MemoryStream:
                         doc.Load((MemoryStream)file);
+                        ((MemoryStream)file).Position = 0;
                         break;
                 }
 
                 // The document is validated again from its text rather than from the stream,
                 // because the MemoryStream was already read through by doc.Load.
                 XmlReader datasource = XmlReader.Create(new StringReader(doc.InnerXml), settings);
+                errorMessage = String.Empty;
                 while (datasource.Read()) { }
                 // The schema errors are gathered by the handler while the file is read, then all
                 // thrown together as one exception once reading ends.
