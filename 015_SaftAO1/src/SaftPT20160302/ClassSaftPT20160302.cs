@@ -511,6 +511,7 @@ namespace SaftPT20160302
                         // Loading reads the stream to its end, so a MemoryStream goes back to the
                         // caller past the data unless it is rewound.
                         xmlDocument.Load((MemoryStream)file);
+                        ((MemoryStream)file).Position = 0;
                         break;
                     default:
                         // Do nothing
@@ -519,12 +520,13 @@ namespace SaftPT20160302
 
                 //Read schema
                 XmlReader xmlReader = XmlReader.Create(new StringReader(xmlDocument.InnerXml), xmlReaderSettings);
+                this.errorMessage = string.Empty;
                 // Reading to the end is what raises the validation events; the handler collects
                 // the messages instead of stopping at the first one.
                 while (xmlReader.Read()) { }
 
-                // errorMessage is never cleared, so after one failed save every later save on this
-                // instance also throws the old messages.
+                // errorMessage is cleared before each validation, so only this save's messages
+                // are thrown.
                 if (this.errorMessage != string.Empty)
                     throw new Exception(this.errorMessage);
             }
