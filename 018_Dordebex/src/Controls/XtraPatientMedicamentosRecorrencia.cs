@@ -261,26 +261,28 @@ namespace Dordebex.Controls
                 patientMedicamentosRecorrencia.PatientMedicamentosID = _selectedPatientMedID;
 
                 errorMSG = "3";
-                patientMedicamentosRecorrencia.Dose = cbE_SIDose.SelectedText.ToString();
+                patientMedicamentosRecorrencia.Dose = cbE_SIDose.Text.ToString();
                 errorMSG = "4";
                 if (!string.IsNullOrEmpty(tE_SIDuracao.Text))
                     patientMedicamentosRecorrencia.DuracaoVal = Convert.ToByte(tE_SIDuracao.Text);
                 errorMSG = "5";
-                if (!string.IsNullOrEmpty(cbE_SIDuracao.SelectedText))
-                    patientMedicamentosRecorrencia.DuracaoUni = cbE_SIDuracao.SelectedText.ToString();
-                patientMedicamentosRecorrencia.RecorrenciaTipo = "Sem Intercalar";
+                if (!string.IsNullOrEmpty(cbE_SIDuracao.Text))
+                    patientMedicamentosRecorrencia.DuracaoUni = cbE_SIDuracao.Text.ToString();
+                patientMedicamentosRecorrencia.RecorrenciaTipo = rG_TipoIntercalar.SelectedIndex > 0
+                    ? rG_TipoIntercalar.Properties.Items[rG_TipoIntercalar.SelectedIndex].Description
+                    : "Sem Intercalar";
                 errorMSG = "6";
-                if (!string.IsNullOrEmpty(cCBE_SIADia.SelectedText))
-                    patientMedicamentosRecorrencia.AlturaDia = cCBE_SIADia.SelectedText.ToString();
+                if (!string.IsNullOrEmpty(cCBE_SIADia.Text))
+                    patientMedicamentosRecorrencia.AlturaDia = cCBE_SIADia.Text.ToString();
                 errorMSG = "7";
-                if (!string.IsNullOrEmpty(cCBE_SIRefeicao.SelectedText))
-                    patientMedicamentosRecorrencia.Refeicao = cCBE_SIRefeicao.SelectedText.ToString();
+                if (!string.IsNullOrEmpty(cCBE_SIRefeicao.Text))
+                    patientMedicamentosRecorrencia.Refeicao = cCBE_SIRefeicao.Text.ToString();
                 errorMSG = "8";
                 if (!string.IsNullOrEmpty(tE_SIIntRegular.Text))
                     patientMedicamentosRecorrencia.IntRegularVal = Convert.ToByte(tE_SIIntRegular.Text);
                 errorMSG = "9";
-                if (!string.IsNullOrEmpty(cBE_SIIntRegular.SelectedText))
-                    patientMedicamentosRecorrencia.IntRegularUni = cBE_SIIntRegular.SelectedText.ToString();
+                if (!string.IsNullOrEmpty(cBE_SIIntRegular.Text))
+                    patientMedicamentosRecorrencia.IntRegularUni = cBE_SIIntRegular.Text.ToString();
 
                 errorMSG = "10";
                 string diasString = string.Empty;
