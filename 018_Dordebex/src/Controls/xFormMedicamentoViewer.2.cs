@@ -153,6 +153,7 @@ namespace Dordebex.Controls
 
                     case "cancelInformations":
                         _isEditing = false;
+                        SetData();
                         ManageEditing();
                         break;
 
