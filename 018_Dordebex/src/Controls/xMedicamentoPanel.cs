@@ -304,10 +304,10 @@ namespace Dordebex.Controls
                 var unidadeCode = "";
 
                 // The default dose unit is the one linked to the medicine's pharmaceutical form.
-                // If the form has no row, FirstOrDefault returns null and dereferencing it throws.
+                // If the form has no row, the unit is left empty.
                 if (med.FormaFarmaceuticaID != null)
                 {
-                    unidadeCode = _pemFFUPF.Where(r => med.FormaFarmaceuticaID != null && r.FORM_FARM_ID.ToString() == med.FormaFarmaceuticaID).FirstOrDefault().Code_CPUPF;
+                    unidadeCode = _pemFFUPF.Where(r => med.FormaFarmaceuticaID != null && r.FORM_FARM_ID.ToString() == med.FormaFarmaceuticaID).FirstOrDefault()?.Code_CPUPF ?? "";
                 }
 
                 lUE_QuantidadeUnidade.EditValue = unidadeCode;
@@ -709,11 +709,11 @@ namespace Dordebex.Controls
 
                 // A pack size of 1 is treated as one pack per 30 days of treatment, so the dose
                 // per intake and the frequency are ignored. Example: 2 months is 60 days, giving 2
-                // packs; 45 days gives 1.5 plus 1, which rounds up to 3.
+                // packs; 45 days gives 1 plus 1, which is 2.
                 if (embalagemValue == 1)
                 {
                     var duracaoTotalMedicamento = duracaoVal * durationInDays;
-                    var duracaoTotalMedicamentoDiv30 = duracaoTotalMedicamento / 30;
+                    var duracaoTotalMedicamentoDiv30 = Math.Floor(duracaoTotalMedicamento / 30);
                     var duracaoTotalMedicamentoRest30 = duracaoTotalMedicamento % 30;
 
                     quantidade = duracaoTotalMedicamentoDiv30 + (duracaoTotalMedicamentoRest30 > 0 ? 1 : 0);
@@ -1034,8 +1034,8 @@ namespace Dordebex.Controls
                 logStep = "3";
 
                 var unidade = _pemCPUPF.Where(r => r.Code_SNOMED_CT == med.QuantidadeUnidade).FirstOrDefault();
-                med.QuantidadeUnidadeDescriçãoPT = unidade.PT_PT;
-                med.QuantidadeUnidadeDescriçãoEN = unidade.PT_EN;
+                med.QuantidadeUnidadeDescriçãoPT = unidade?.PT_PT;
+                med.QuantidadeUnidadeDescriçãoEN = unidade?.PT_EN;
 
                 SugereQuantidadePrescrever();
             }
