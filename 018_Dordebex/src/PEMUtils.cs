@@ -920,8 +920,9 @@ namespace Dordebex
                     {
                         foreach (servRCPServicosPEMUtils.Diploma _rt in _t.Diplomas)
                         {
-                            _rstm[20] = _rt.Diploma1 + "; " + _cnstextExc;
+                            _rstm[20] = _rstm[20] + _rt.Diploma1 + "; ";
                         }
+                        _rstm[20] = _rstm[20] + _cnstextExc;
                     }
                     else
                     {
@@ -1342,8 +1343,9 @@ namespace Dordebex
                     {
                         foreach (servRCPServicosPEMUtils.Diploma _rt in _t.Diplomas)
                         {
-                            _rstm[20] = _rt.Diploma1 + "; " + _cnstextExc;
+                            _rstm[20] = _rstm[20] + _rt.Diploma1 + "; ";
                         }
+                        _rstm[20] = _rstm[20] + _cnstextExc;
                     }
                     else
                     {
@@ -1758,8 +1760,9 @@ namespace Dordebex
                     {
                         foreach (servRSPServicosPEMUtils.Diploma _rt in _t.Diplomas)
                         {
-                            _rstm[20] = _rt.Diploma1 + "; " + _cnstextExc;
+                            _rstm[20] = _rstm[20] + _rt.Diploma1 + "; ";
                         }
+                        _rstm[20] = _rstm[20] + _cnstextExc;
                     }
                     else
                     {
