@@ -61,8 +61,17 @@ namespace Dordebex
 
             // This call is synchronous on the UI thread and runs each time the popup opens, so the
             // dialog freezes until the service replies or the 30-minute timeout elapses. An
-            // exception thrown here is not caught in this method.
-            servServicosInfarmed.FilterMedicamentosResponse[] result = _servServicosInfarmed.FilterMedicamentosEspeciais(info);
+            // exception thrown by the call is shown to the user.
+            servServicosInfarmed.FilterMedicamentosResponse[] result;
+            try
+            {
+                result = _servServicosInfarmed.FilterMedicamentosEspeciais(info);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             gc_selecionarMed.DataSource = result;
         }
 
