@@ -47,12 +47,15 @@ namespace Dordebex
             // Each CheckedChanged handler also runs when its button is unchecked, so the code is
             // re-read from the buttons here. If none of C, B or A is checked, the result is "DCI".
             if (rb_c.Checked) ControlEx.TextData = "C"; else if (rb_b.Checked) ControlEx.TextData = "B"; else if (rb_a.Checked) ControlEx.TextData = "A"; else ControlEx.TextData = "DCI";
+            prescrito = true;
             this.Close();
         }
 
+        private bool prescrito;
+
         private void xFormExcecao_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.Cancel) ControlEx.TextData = "";
+            if (e.Cancel || !prescrito) ControlEx.TextData = "";
 
         }
     }
