@@ -100,14 +100,14 @@ namespace Dordebex
 
                 if (exist)
                 {
-                    var id = _dtOtherDrugs
+                    var matched = _dtOtherDrugs
                         .Where(row => row.Name.Trim() == cbE_DrugName.Text.Trim())
-                        .FirstOrDefault().ID;
+                        .FirstOrDefault();
+                    var id = matched.ID;
 
                     posAccessBD.removeOtherDrugs(LogInfo, id);
-                    // This removes the item at SelectedIndex, so the typed text must match the
-                    // selected item.
-                    cbE_DrugName.Properties.Items.RemoveAt(cbE_DrugName.SelectedIndex);
+                    // This removes the combo item holding the stored name that matched.
+                    cbE_DrugName.Properties.Items.Remove(matched.Name);
                     cbE_DrugName.Text = String.Empty;
                 }
             }
