@@ -430,8 +430,17 @@ namespace Dordebex
 
             #region Invocação de serviço
             // This is a blocking SOAP call on the UI thread, so the popup waits until the registry
-            // answers or the timeout passes.
-            servServicosInfarmed.FilterMedicamentosResponse[] retorno = _servServicosInfarmed.FilterMedicamentosEspeciais(request);
+            // answers or the timeout passes. An exception thrown by the call is shown to the user.
+            servServicosInfarmed.FilterMedicamentosResponse[] retorno;
+            try
+            {
+                retorno = _servServicosInfarmed.FilterMedicamentosEspeciais(request);
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             #endregion
 
             gc_selecionarMed.DataSource = retorno;
