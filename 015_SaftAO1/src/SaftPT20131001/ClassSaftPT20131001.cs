@@ -492,16 +492,18 @@ namespace SaftPT20131001
                         break;
                     case typeDestination.MemoryStream:
                         doc.Load((MemoryStream)file);
+                        ((MemoryStream)file).Position = 0;
                         break;
                 }
 
                 // The document is reparsed from its text, so the encoding declared in the XML
                 // header plays no part in validation.
                 XmlReader reader = XmlReader.Create(new StringReader(doc.InnerXml), settings);
+                errorMessage = string.Empty;
                 while (reader.Read()) { }
 
-                // Schema errors are collected by the handler into a field that is never cleared,
-                // so one failed validation makes every later save on this instance fail as well.
+                // Schema errors are collected by the handler into a field that is cleared before
+                // each validation, so only this save's messages are thrown.
                 if (errorMessage != string.Empty) throw new Exception(errorMessage);
             }
             catch
