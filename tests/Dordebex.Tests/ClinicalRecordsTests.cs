@@ -72,6 +72,12 @@ namespace Dordebex.Tests
             Assert.Equal("<relatorio/>", posAccessBD.getPatientDiaryTemplates(logInfo, report)[0].Content);
             Assert.Equal("<relatorio/>", posAccessBD.getPatientDiaryTemplatesLastByPatientID(logInfo, 5, template)[0].Content);
             Assert.Empty(posAccessBD.getPatientDiaryTemplatesLastByPatientID(logInfo, 6, template));
+            // A new content saved with an unchanged one is stored once.
+            var more = new dbTITANIUM.PatientDiaryTemplatesDataTable();
+            Row(more, ("PatientDiary_ID", report), ("Content", "<anexo/>"), ("IsPDF", true));
+            Row(more, ("PatientDiary_ID", report), ("Content", "<relatorio/>"), ("IsPDF", false)).AcceptChanges();
+            posAccessBD.setPatientDiaryTemplates(logInfo, more);
+            Assert.Equal(new[] { "<anexo/>", "<relatorio/>" }, Query("SELECT Content FROM PatientDiaryTemplates ORDER BY Content"));
 
             Query("INSERT INTO Inquiry (ID, Type, Question, Position, Speciality) VALUES (1, 'A', 'Fuma?', 1, ''), (2, 'A', 'Usa aparelho?', 2, 'Ortodontia'), (3, 'B', 'Outro', 1, '')");
             var answers = new dbTITANIUM.PatientInquiryDataTable();

@@ -203,7 +203,10 @@ namespace Dordebex.Tests
             Client();
             var header = new dbTITANIUM.AppointmentsFindHeaderDataTable();
             Row(header, ("PatientID", 5L), ("Monday", "1"), ("SinceDate", Monday), ("RegisterStaff", "ana"));
+            Row(header, ("PatientID", 6L), ("SinceDate", Monday), ("RegisterStaff", "ana"));
             long headerId = posAccessBD.insertAppointmentsFindHeader(logInfo, header)[0].ID;
+            // Each row takes the id that its own row was stored under.
+            Assert.Equal(Query("SELECT ID || ' ' || PatientID FROM AppointmentsFindHeader ORDER BY PatientID"), header.Select(h => h.ID + " " + h.PatientID));
             var details = new dbTITANIUM.AppointmentsFindDetailsDataTable();
             Row(details, ("HeaderID", headerId), ("Staff_ID", "ana"), ("Speciality", "Ortodontia"), ("Duration", "30"));
             Row(details, ("HeaderID", headerId), ("Staff_ID", "rui"), ("Speciality", "Ortodontia"), ("Duration", "30"));

@@ -260,6 +260,13 @@ namespace Dordebex.Tests
                 Assert.Equal(1, linha.Quantidade);
                 Assert.Null(linha.AtoUnico.Justificacao);
                 Assert.False(Field<LabelControl>(panel, "lC_InformationOne").Visible);
+
+                // A pack of one lasts 30 days: 45 days are two packs.
+                med.Embalagem = "1 frasco";
+                Field<LookUpEdit>(panel, "lUE_FrequenciaTipo").EditValue = "2";
+                Field<LookUpEdit>(panel, "lUE_FrequenciaFrequencia").EditValue = "229798009";
+                Field<TextEdit>(panel, "tE_DuracaoValor").EditValue = "45";
+                Assert.Equal(2, linha.Quantidade);
             }
         }
 
@@ -306,6 +313,7 @@ namespace Dordebex.Tests
                 posAccessBD.updatePatientMedicamentos(logInfo, stored);
                 var edited = recorrencia.GetRecorrencia().patientMedicamentosRecorrencia;
                 Assert.Equal("Sexta;Quinta;Segunda", edited.IntIrregularDiaSemana);
+                Assert.Equal("1 Dias Manhã", edited.Dose + " " + edited.DuracaoUni + " " + edited.AlturaDia);
                 Assert.Equal(stored[0].ID, edited.PatientMedicamentosID);
             }
             var saved = posAccessBD.getPatientMedicamentosByPatientID(logInfo, 5)[0];
@@ -332,7 +340,7 @@ namespace Dordebex.Tests
                 Corpo = new RegistoPrescricaoMedicamentosProcessRequestTypeCorpo { Receitas = new RegistoPrescricaoMedicamentosProcessRequestTypeCorpoReceitas { Receita = new ReceitaType
                 {
                     CabecalhoReceita = new CabecalhoReceitaType { Data = new DateTime(2026, 12, 14), SubsistemaResponsavel = new SubsistemaResponsavelType { Entidade = new EntidadeType { Codigo = "935601" } } },
-                    ListaLinhasReceita = new[] { new LinhaReceitaType { NumeroLinha = 1, Quantidade = 2, TipoLinhaMedicamento = "LN", Medicamento = new MedicamentoType { CN_PEM = "50012345" }, Excecao = new ExcecaoType { CodigoExcecao = "B" }, Diplomas = new[] { new Diploma { Diploma1 = "Despacho 10910/2009" } },
+                    ListaLinhasReceita = new[] { new LinhaReceitaType { NumeroLinha = 1, Quantidade = 2, TipoLinhaMedicamento = "LN", Medicamento = new MedicamentoType { CN_PEM = "50012345" }, Excecao = new ExcecaoType { CodigoExcecao = "B" }, Diplomas = new[] { new Diploma { Diploma1 = "Despacho 10910/2009" }, new Diploma { Diploma1 = "Despacho 4294-A/2013" } },
                         ListaPosologias = new ListaPosologiasType { Instrucoes = "Após as refeições", Posologia = new[] { new PosologiaType { Duracao = new EstruturaPosologiaType { Valor = "5" }, Tomas = new[] { new TomaType { Quantidade = new EstruturaPosologiaType { Valor = "1" }, Frequencia = new EstruturaPosologiaType() } } } } } } },
                 } } },
             };
@@ -345,7 +353,7 @@ namespace Dordebex.Tests
             DataSet ds = PEMUtils.DataSetRSP(rsp, rspResponse, extra, report);
             DataRow linha = ds.Tables["Medicamento"].Rows[0];
             Assert.Equal("1 comprimido, de 8 em 8 horas, durante 5 dias.Após as refeições.\r\n EN: 1 tablet, every 8 hours, for 5 days.Após as refeições.", linha["DescricaoPosologia"]);
-            Assert.Equal("Despacho 10910/2009; Exceção b) do n.º 3 do art.º 6.º – reação adversa prévia", linha["TextoArtigo"]);
+            Assert.Equal("Despacho 10910/2009; Despacho 4294-A/2013; Exceção b) do n.º 3 do art.º 6.º – reação adversa prévia", linha["TextoArtigo"]);
             Assert.Equal("Esta prescrição custa-lhe, no máximo, € 2,50, a não ser que opte por um medicamento mais caro.", linha["TextoPreco"]);
             using (var image = Image.FromStream(new MemoryStream((byte[])linha["QRCode"])))
                 Assert.Equal(ImageFormat.Png, image.RawFormat);
@@ -353,6 +361,7 @@ namespace Dordebex.Tests
             Assert.Contains("1011000012345678901", Print("xPrescricaoMedicamentosRSP", ds));
 
             ds = PEMUtils.DataSetTimbrada(rsp, extra, report);
+            Assert.Equal(linha["TextoArtigo"], ds.Tables["Medicamento"].Rows[0]["TextoArtigo"]);
             Assert.Equal(new object[] { "meses", 6L }, new[] { ds.Tables["Prescricao"].Rows[0]["ValidadeTipo"], ds.Tables["Prescricao"].Rows[0]["Validade"] });
             Assert.Contains("U123\tClínica Exemplo", Print("xPrescricaoTimbrada", ds));
 
@@ -365,7 +374,7 @@ namespace Dordebex.Tests
                     Profissional = new RCP.ProfissionalType { Especialidade = new RCP.EspecialidadeType { Codigo = "MGF", Descricao = "Medicina Geral e Familiar" } },
                     LocalPrescricao = new RCP.LocalPrescricaoType { Contacto = "210000000", EnderecoLocalPrescricao = new RCP.EnderecoType { Endereco = "Rua Direita 1" }, EnderecoElectronico = "clinica@exemplo.pt" },
                 },
-                ListaLinhasReceita = new[] { new RCP.LinhaReceitaType { NumeroLinha = 1, Quantidade = 2, TipoLinhaMedicamento = "LN", Medicamento = new RCP.MedicamentoType { CN_PEM = "50012345" },
+                ListaLinhasReceita = new[] { new RCP.LinhaReceitaType { NumeroLinha = 1, Quantidade = 2, TipoLinhaMedicamento = "LN", Medicamento = new RCP.MedicamentoType { CN_PEM = "50012345" }, Diplomas = new[] { new RCP.Diploma { Diploma1 = "Despacho 10910/2009" }, new RCP.Diploma { Diploma1 = "Despacho 4294-A/2013" } },
                     ListaPosologias = new RCP.ListaPosologiasType { Posologia = new[] { new RCP.PosologiaType { Tomas = new[] { new RCP.TomaType() } } } } } },
             } } } };
             var rcpResponse = new RCP.RegistoPrescricaoMedicamentosProcessResponseType { Corpo = new RCP.RegistoPrescricaoMedicamentosProcessResponseTypeCorpo { Receitas = new[] { new RCP.ReceitaOutputType { NumeroReceita = "2011000012345678901", DataReceita = new DateTime(2026, 12, 14) } } } };
@@ -374,7 +383,7 @@ namespace Dordebex.Tests
                 ds = build();
                 DataTable medicamentos = ds.Tables["Medicamento"];
                 Assert.Equal(new object[] { 1m, 2m, 3m, 4m }, medicamentos.Rows.Cast<DataRow>().Select(r => r["NumeroLinha"]));
-                Assert.Equal(new object[] { "duas", "S", 50012345m }, new[] { medicamentos.Rows[0]["QuantidadeExtenso"], medicamentos.Rows[0]["LinhaRenovavel"], medicamentos.Rows[0]["MedicamentoCodigoBarras"] });
+                Assert.Equal(new object[] { "duas", "S", 50012345m, "Despacho 10910/2009; Despacho 4294-A/2013; " }, new[] { medicamentos.Rows[0]["QuantidadeExtenso"], medicamentos.Rows[0]["LinhaRenovavel"], medicamentos.Rows[0]["MedicamentoCodigoBarras"], medicamentos.Rows[0]["TextoArtigo"] });
                 Assert.Equal(new object[] { "meses", 12L }, new[] { ds.Tables["Prescricao"].Rows[0]["ValidadeTipo"], ds.Tables["Prescricao"].Rows[0]["Validade"] });
                 Assert.Contains("2011000012345678901", Print(kind, ds));
             }

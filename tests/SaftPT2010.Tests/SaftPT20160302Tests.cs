@@ -55,7 +55,7 @@ namespace SaftPT2010.Tests
         {
             using (var ms = Sample("FT A/1", InvoiceStatus.A).saveSaftPT20160302())
             {
-                ms.Position = 0;
+                Assert.Equal(0, ms.Position);
                 var xml = new StreamReader(ms, Encoding.GetEncoding("Windows-1252")).ReadToEnd();
                 Assert.Contains("<NumberOfEntries>1</NumberOfEntries><TotalDebit>0</TotalDebit><TotalCredit>0</TotalCredit>", xml.Replace(" ", "").Replace("\r", "").Replace("\n", ""));
             }

@@ -54,6 +54,10 @@ public class HelperTests
         Assert.Equal(0.15, Calculos.Arredondamento(0.1445, 2));
         Assert.Equal(2.34, Calculos.Arredondamento(2.343, 2));
         Assert.Equal(7, Calculos.Arredondamento(7, 2));
+        var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US"); // a period separates the decimals
+        try { Assert.Equal(2.34, Calculos.Arredondamento(2.343, 2)); }
+        finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
         Assert.Equal("3,00", Calculos.ColocaCasasDecimais("3", 2));
         Assert.Equal("  12,5", Calculos.ColocaCasasInteiras("12,5", 4));
         Assert.True(Numero.isNumero("-12,5", true));
