@@ -34,7 +34,7 @@ namespace Dordebex.Tests
 
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); // closing Main would end the process
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f is Main main) Client.Exit(main); else f.Dispose(); // closing Main would end the process
             client.Dispose();
         }
 

@@ -80,7 +80,7 @@ namespace Dordebex.Tests
         public void Dispose()
         {
             dialogs.Dispose();
-            main.Dispose();
+            Client.Exit(main);
             if (!host.HasExited) host.Kill();
             host.WaitForExit();
             LoginTests.RemoveModule(module);

@@ -106,7 +106,7 @@ namespace Dordebex.Tests
                 }
                 finally
                 {
-                    main.Dispose(); // closing it would end the process, as Main does on exit
+                    Client.Exit(main); // closing it would end the process, as Main does on exit
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace Dordebex.Tests
                 }
                 finally
                 {
-                    main.Dispose();
+                    Client.Exit(main);
                 }
             }
         }

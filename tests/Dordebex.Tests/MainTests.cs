@@ -22,7 +22,7 @@ namespace Dordebex.Tests
 
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); // closing Main would end the process
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f is Main main) Client.Exit(main); else f.Dispose(); // closing Main would end the process
             client.Dispose();
             RemoveModule(module);
         }
@@ -118,7 +118,7 @@ namespace Dordebex.Tests
             Main main = LoggedIn(); // a 30-day trial, warned 30 days ahead
             string expires = "expira " + DateTime.Now.AddDays(30).ToString("dd-MM-yyyy");
             Assert.Contains(Application.OpenForms.OfType<Notification>(), n => n.msg == expires);
-            main.Dispose();
+            Client.Exit(main);
             foreach (Notification n in Application.OpenForms.OfType<Notification>().ToList()) n.Dispose();
 
             Sql("UPDATE Settings SET Value = '10' WHERE ID = 1005");
@@ -433,7 +433,7 @@ namespace Dordebex.Tests
             memo.Text = "ligar ao laboratório";
             Raise(memo, "OnLeave", EventArgs.Empty);
             Assert.Equal("ligar ao laboratório", client.Scalar("SELECT Note FROM StaffStickyNotes WHERE Staff_ID = 'ana'"));
-            main.Dispose();
+            Client.Exit(main);
 
             main = LoggedIn();
             note = main.MdiChildren.OfType<StickyNote>().Single();
