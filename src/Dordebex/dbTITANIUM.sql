@@ -650,7 +650,7 @@ CREATE TABLE IF NOT EXISTS TreatmentsPreparation (
     Treatment_ID TEXT
 );
 
--- Appointments, staff schedule, patients' clinical records and SPMS requisitions (issue 6).
+-- Appointments, staff schedule, patients' clinical records and SPMS requisitions.
 
 CREATE TABLE IF NOT EXISTS Appointments (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -1324,7 +1324,7 @@ INSERT OR IGNORE INTO Programs (ID, Program, GroupHeader, File, ItemPosition, Mi
     (54, 'Ficha do Utente', 'Módulos', 'Utentes.dll', 1, 0, NULL),
     (93, 'Ficha do Animal', 'Módulos', 'Animais.dll', 2, 0, NULL);
 
--- Imaging programs (posConnsoft), odontogram exceptions and faces, invoice observations and SPMS logs (issue 9).
+-- Imaging programs (posConnsoft), odontogram exceptions and faces, invoice observations and SPMS logs.
 -- PatientExternSoftware links a patient to their number in an imaging program (Software: the program's name).
 CREATE TABLE IF NOT EXISTS PatientExternSoftware (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -1388,7 +1388,7 @@ INSERT OR IGNORE INTO Settings (ID, Type, Description, Value) VALUES
     (4061, 3, 'VixWin: programa', ''),
     (4062, 3, 'VixWin: ficheiro dos pacientes (DBF)', '');
 
--- The tables that only the TableAdapterManager writes (issue 12).
+-- The tables that only the TableAdapterManager writes.
 CREATE TABLE IF NOT EXISTS ToDoList (
     ID INTEGER PRIMARY KEY AUTOINCREMENT
 );
@@ -1409,6 +1409,6 @@ CREATE TABLE IF NOT EXISTS GroupSpeciality (
     ID INTEGER PRIMARY KEY AUTOINCREMENT
 );
 
--- The current account's own balance line (ucContaCorrente: "label=formula"; empty: not shown) (issue 7).
+-- The current account's own balance line (ucContaCorrente: "label=formula"; empty: not shown).
 INSERT OR IGNORE INTO Settings (ID, Type, Description, Value) VALUES
     (1357, 1, 'Conta corrente: saldo específico (nome=fórmula)', '');

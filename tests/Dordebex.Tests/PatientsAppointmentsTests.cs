@@ -11,7 +11,7 @@ using Xunit;
 namespace Dordebex.Tests
 {
     /// <summary>
-    /// posAccessBD's data joins of issue 6 on one database: the ServiceData stand-in (its own process) serves it to
+    /// posAccessBD's data joins on one database: the ServiceData stand-in (its own process) serves it to
     /// the client's calls (IsWebService false, as the client runs), and the direct calls (IsWebService true, as the
     /// service runs them) work on the same file.
     /// </summary>

@@ -14,7 +14,7 @@ using Xunit;
 namespace Dordebex.Tests
 {
     /// <summary>
-    /// posAccessBD's data joins of issue 8 on a database made from dbTITANIUM.sql: direct mode (IsWebService true,
+    /// posAccessBD's data joins on a database made from dbTITANIUM.sql: direct mode (IsWebService true,
     /// as the ServiceData host runs it) and client mode through the ServiceData stand-in, started as its own process
     /// on the same database file. Each test ends with no row in Errors, where the direct branch logs a failed query.
     /// </summary>

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Dordebex.Tests
 {
-    /// <summary>posAccessBD's data joins of issue 8 for ACC, PEM data, messages (notifications, SMS, e-mail),
+    /// <summary>posAccessBD's data joins for ACC, PEM data, messages (notifications, SMS, e-mail),
     /// tickets, packs and FAQ, and errors and the log (see DataJoinsTestBase).</summary>
     public class SupportDataTests : DataJoinsTestBase
     {
