@@ -1,774 +1,889 @@
 namespace Dordebex.ServiceData {
     public partial class ServiceData : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        /// <remarks/>
+        public event setCalendarCompletedEventHandler setCalendarCompleted;
+        
+        /// <remarks/>
+        public event getConventions4ComboCompletedEventHandler getConventions4ComboCompleted;
+        
+        /// <remarks/>
+        public event getConventionsListCompletedEventHandler getConventionsListCompleted;
+        
+        /// <remarks/>
+        public event getConventionsByIDCompletedEventHandler getConventionsByIDCompleted;
+        
+        /// <remarks/>
+        public event setConventionsCompletedEventHandler setConventionsCompleted;
+        
+        /// <remarks/>
+        public event getConventionsHealthSystemLoginCompletedEventHandler getConventionsHealthSystemLoginCompleted;
+        
+        /// <remarks/>
+        public event getConventionsHealthSystemLoginByIDCompletedEventHandler getConventionsHealthSystemLoginByIDCompleted;
+        
+        /// <remarks/>
+        public event getConventionsHealthSystemLoginByClinicIDCompletedEventHandler getConventionsHealthSystemLoginByClinicIDCompleted;
+        
+        /// <remarks/>
+        public event setConventionsHealthSystemLoginCompletedEventHandler setConventionsHealthSystemLoginCompleted;
+        
+        /// <remarks/>
+        public event getConventionsClinicsByIDCompletedEventHandler getConventionsClinicsByIDCompleted;
+        
+        /// <remarks/>
+        public event setConventionsClinicsCompletedEventHandler setConventionsClinicsCompleted;
+        
+        /// <remarks/>
+        public event getConventionsClinicsAccessByIDCompletedEventHandler getConventionsClinicsAccessByIDCompleted;
+        
+        /// <remarks/>
+        public event setConventionsClinicsAccessCompletedEventHandler setConventionsClinicsAccessCompleted;
+        
+        /// <remarks/>
+        public event getTreatments4GridCompletedEventHandler getTreatments4GridCompleted;
+        
+        /// <remarks/>
+        public event getTreatments4ComboCompletedEventHandler getTreatments4ComboCompleted;
+        
+        /// <remarks/>
+        public event getTreatmentsBySpecialityCompletedEventHandler getTreatmentsBySpecialityCompleted;
+        
+        /// <remarks/>
+        public event getTreatments4PlanCompletedEventHandler getTreatments4PlanCompleted;
+        
+        /// <remarks/>
+        public event insertTreatmentsCompletedEventHandler insertTreatmentsCompleted;
+        
+        /// <remarks/>
+        public event updateTreatmentsCompletedEventHandler updateTreatmentsCompleted;
+        
+        /// <remarks/>
+        public event getTreatmentsByIDCompletedEventHandler getTreatmentsByIDCompleted;
+        
+        /// <remarks/>
+        public event getTreatmentsTypeCompletedEventHandler getTreatmentsTypeCompleted;
+        
+        /// <remarks/>
+        public event getTreatmentsTypeByColorCompletedEventHandler getTreatmentsTypeByColorCompleted;
+        
+        /// <remarks/>
+        public event getTreatmentsTypeAllCompletedEventHandler getTreatmentsTypeAllCompleted;
+        
+        /// <remarks/>
+        public event getTreatmentsTypeColorsCompletedEventHandler getTreatmentsTypeColorsCompleted;
+        
+        /// <remarks/>
+        public event getTreatmentsType4ListCompletedEventHandler getTreatmentsType4ListCompleted;
+        
+        /// <remarks/>
+        public event insertTreatmentsTypeCompletedEventHandler insertTreatmentsTypeCompleted;
+        
+        /// <remarks/>
+        public event updateTreatmentsTypeCompletedEventHandler updateTreatmentsTypeCompleted;
+        
+        /// <remarks/>
+        public event setTreatmentsTypeCompletedEventHandler setTreatmentsTypeCompleted;
+        
+        /// <remarks/>
+        public event getTreatmentsTemplatesByIDCompletedEventHandler getTreatmentsTemplatesByIDCompleted;
+        
+        /// <remarks/>
+        public event setTreatmentsTemplatesCompletedEventHandler setTreatmentsTemplatesCompleted;
+        
+        /// <remarks/>
+        public event getPreparationsCompletedEventHandler getPreparationsCompleted;
+        
+        /// <remarks/>
+        public event getPreparationsByTreatmentIDCompletedEventHandler getPreparationsByTreatmentIDCompleted;
+        
+        /// <remarks/>
+        public event setPreparationsCompletedEventHandler setPreparationsCompleted;
+        
+        /// <remarks/>
+        public event insertPreparationCompletedEventHandler insertPreparationCompleted;
+
+        /// <remarks/>
+        public event getTreatmentsPreparationCompletedEventHandler getTreatmentsPreparationCompleted;
+        
+        /// <remarks/>
+        public event getTreatmentsByPreparationIDCompletedEventHandler getTreatmentsByPreparationIDCompleted;
+        
+        /// <remarks/>
+        public event setTreatmentsPreparationCompletedEventHandler setTreatmentsPreparationCompleted;
+        
+        /// <remarks/>
+        public event insertTreatmentsPreparationCompletedEventHandler insertTreatmentsPreparationCompleted;
+        
+        /// <remarks/>
+        public event deleteTreatmentsPreparationCompletedEventHandler deleteTreatmentsPreparationCompleted;
+        
+        /// <remarks/>
+        public event getNotificationsLastIDCompletedEventHandler getNotificationsLastIDCompleted;
+        
+        /// <remarks/>
+        public event herculePoirotCompletedEventHandler herculePoirotCompleted;
+        
+        /// <remarks/>
+        public event herculePoirot4PatientCompletedEventHandler herculePoirot4PatientCompleted;
+        
+        /// <remarks/>
+        public event herculePoirotSmartPatientCompletedEventHandler herculePoirotSmartPatientCompleted;
+        
+        /// <remarks/>
+        public event runScriptCompletedEventHandler runScriptCompleted;
+        
+        /// <remarks/>
+        public event getClinicsLicencesByUniqueIDCompletedEventHandler getClinicsLicencesByUniqueIDCompleted;
+        
+        /// <remarks/>
+        public event getClinicsLicencesByIDCompletedEventHandler getClinicsLicencesByIDCompleted;
+        
+        /// <remarks/>
+        public event setClinicsLicencesCompletedEventHandler setClinicsLicencesCompleted;
+        
+        /// <remarks/>
+        public event setClinicsLicences_ActiveCompletedEventHandler setClinicsLicences_ActiveCompleted;
+        
+        /// <remarks/>
+        public event setClinicsLicences_LocationIDCompletedEventHandler setClinicsLicences_LocationIDCompleted;
+        
+        /// <remarks/>
+        public event setClinicsLicences_UpdateCompletedEventHandler setClinicsLicences_UpdateCompleted;
+        
+        /// <remarks/>
+        public event getClinicsLicencesCompletedEventHandler getClinicsLicencesCompleted;
+        
+        /// <remarks/>
+        public event getClinicsLocationsCompletedEventHandler getClinicsLocationsCompleted;
+        
+        /// <remarks/>
+        public event getClinicsLocations4ComboCompletedEventHandler getClinicsLocations4ComboCompleted;
+        
+        /// <remarks/>
+        public event getSettingsIDateCompletedEventHandler getSettingsIDateCompleted;
+        
+        /// <remarks/>
+        public event getSettingsCompletedEventHandler getSettingsCompleted;
+        
+        /// <remarks/>
+        public event getSettingsByTypeCompletedEventHandler getSettingsByTypeCompleted;
+
+        /// <remarks/>
+        public event setValidationDateCompletedEventHandler setValidationDateCompleted;
+        
+        /// <remarks/>
+        public event setSettingsCompletedEventHandler setSettingsCompleted;
+        
+        /// <remarks/>
+        public event getProgramsCompletedEventHandler getProgramsCompleted;
+        
+        /// <remarks/>
+        public event getPrograms1CompletedEventHandler getPrograms1Completed;
+        
+        /// <remarks/>
+        public event getProgramsStaffAccessCompletedEventHandler getProgramsStaffAccessCompleted;
+        
+        /// <remarks/>
+        public event getProgramsFindableCompletedEventHandler getProgramsFindableCompleted;
+        
+        /// <remarks/>
+        public event getProgramsFindable1CompletedEventHandler getProgramsFindable1Completed;
+        
+        /// <remarks/>
+        public event getPrograms4TablesCompletedEventHandler getPrograms4TablesCompleted;
+        
+        /// <remarks/>
+        public event getProgramsLastNumberCompletedEventHandler getProgramsLastNumberCompleted;
+        
+        /// <remarks/>
+        public event setProgramsCompletedEventHandler setProgramsCompleted;
+        
+        /// <remarks/>
+        public event getContactsCompletedEventHandler getContactsCompleted;
+        
+        /// <remarks/>
+        public event getContacts1CompletedEventHandler getContacts1Completed;
+        
+        /// <remarks/>
+        public event getContacts2CompletedEventHandler getContacts2Completed;
+        
+        /// <remarks/>
+        public event getContactsFactConvencaoGetLotesFinalCompletedEventHandler getContactsFactConvencaoGetLotesFinalCompleted;
+
+        /// <remarks/>
+        public event setContactsCompletedEventHandler setContactsCompleted;
+        
+        /// <remarks/>
+        public event validadeLoginCompletedEventHandler validadeLoginCompleted;
+        
+        /// <remarks/>
+        public event changePasswordCompletedEventHandler changePasswordCompleted;
+        
+        /// <remarks/>
+        public event getStaffCompletedEventHandler getStaffCompleted;
+        
+        /// <remarks/>
+        public event getStaff1CompletedEventHandler getStaff1Completed;
+        
+        /// <remarks/>
+        public event getUsersListCompletedEventHandler getUsersListCompleted;
+        
+        /// <remarks/>
+        public event getStaffColorCompletedEventHandler getStaffColorCompleted;
+        
+        /// <remarks/>
+        public event getStaffColor1CompletedEventHandler getStaffColor1Completed;
+        
+        /// <remarks/>
+        public event getStaff4ComboCompletedEventHandler getStaff4ComboCompleted;
+        
+        /// <remarks/>
+        public event getCalculateStaffScheduleCompletedEventHandler getCalculateStaffScheduleCompleted;
+        
+        /// <remarks/>
+        public event setStaffCompletedEventHandler setStaffCompleted;
+        
+        /// <remarks/>
+        public event getStaffScheduleByIdCompletedEventHandler getStaffScheduleByIdCompleted;
+        
+        /// <remarks/>
+        public event getStaffScheduleCountByIdCompletedEventHandler getStaffScheduleCountByIdCompleted;
+        
+        /// <remarks/>
+        public event delStaffScheduleByIdCompletedEventHandler delStaffScheduleByIdCompleted;
+        
+        /// <remarks/>
+        public event setStaffScheduleCompletedEventHandler setStaffScheduleCompleted;
+        
+        /// <remarks/>
+        public event insertStaffScheduleRecurrenceCompletedEventHandler insertStaffScheduleRecurrenceCompleted;
+        
+        /// <remarks/>
+        public event getStaffScheduleRecurrenceByIdCompletedEventHandler getStaffScheduleRecurrenceByIdCompleted;
+    
+        /// <remarks/>
+        public event setStaffScheduleRecurrenceCompletedEventHandler setStaffScheduleRecurrenceCompleted;
+        
+        /// <remarks/>
+        public event getStaffPermissionsByIdCompletedEventHandler getStaffPermissionsByIdCompleted;
+        
+        /// <remarks/>
+        public event setStaffPermissionsCompletedEventHandler setStaffPermissionsCompleted;
+        
+        /// <remarks/>
+        public event getPerfilPermissionsByIdCompletedEventHandler getPerfilPermissionsByIdCompleted;
+        
+        /// <remarks/>
+        public event setPerfilPermissionsCompletedEventHandler setPerfilPermissionsCompleted;
+        
+        /// <remarks/>
+        public event getStaffSpeciality_AppointmentDurationByStaffIDCompletedEventHandler getStaffSpeciality_AppointmentDurationByStaffIDCompleted;
+        
+        /// <remarks/>
+        public event getStaffSpeciality_GetDuration4AppointmentCompletedEventHandler getStaffSpeciality_GetDuration4AppointmentCompleted;
+        
+        /// <remarks/>
+        public event getStaffSpeciality_StaffByAppointmentFilterCompletedEventHandler getStaffSpeciality_StaffByAppointmentFilterCompleted;
+        
+        /// <remarks/>
+        public event getStaffStatsCompletedEventHandler getStaffStatsCompleted;
+        
+        /// <remarks/>
+        public event insStaffSpecialityCompletedEventHandler insStaffSpecialityCompleted;
+        
+        /// <remarks/>
+        public event importStaffCompletedEventHandler importStaffCompleted;
+        
+        /// <remarks/>
+        public event getStaffScheduleBlockedTreatmentsCompletedEventHandler getStaffScheduleBlockedTreatmentsCompleted;
+        
+        /// <remarks/>
+        public event getStaffScheduleBlockedTreatmentsByRecurrencesCompletedEventHandler getStaffScheduleBlockedTreatmentsByRecurrencesCompleted;
+        
+        /// <remarks/>
+        public event delStaffScheduleBlockedTreatmentsCompletedEventHandler delStaffScheduleBlockedTreatmentsCompleted;
+        
+        /// <remarks/>
+        public event setStaffScheduleBlockedTreatmentsCompletedEventHandler setStaffScheduleBlockedTreatmentsCompleted;
+        
+        /// <remarks/>
+        public event getPrivilegesByLoginCompletedEventHandler getPrivilegesByLoginCompleted;
+        
+        /// <remarks/>
+        public event setStaffPrivilegesCompletedEventHandler setStaffPrivilegesCompleted;
+        
+        /// <remarks/>
+        public event getStaffClinicsLocationsByIdCompletedEventHandler getStaffClinicsLocationsByIdCompleted;
+        
+        /// <remarks/>
+        public event setStaffClinicsLocationsCompletedEventHandler setStaffClinicsLocationsCompleted;
+        
+        /// <remarks/>
+        public event getStaffMailCheckToReadCompletedEventHandler getStaffMailCheckToReadCompleted;
+        
+        /// <remarks/>
+        public event setStaffMailCompletedEventHandler setStaffMailCompleted;
+        
+        /// <remarks/>
+        public event getStaffMailCompletedEventHandler getStaffMailCompleted;
+        
+        /// <remarks/>
+        public event setStaffCurrentAccountCompletedEventHandler setStaffCurrentAccountCompleted;
+        
+        /// <remarks/>
+        public event getStaffStickyNotesCompletedEventHandler getStaffStickyNotesCompleted;
+        
+        /// <remarks/>
+        public event setStaffStickyNotesCompletedEventHandler setStaffStickyNotesCompleted;
+        
+        /// <remarks/>
+        public event getStaffConventionSpecialityCompletedEventHandler getStaffConventionSpecialityCompleted;
+        
+        /// <remarks/>
+        public event setStaffConventionSpecialityCompletedEventHandler setStaffConventionSpecialityCompleted;
+        
+        /// <remarks/>
+        public event insStaffConventionSpecialityCompletedEventHandler insStaffConventionSpecialityCompleted;
+        
+        /// <remarks/>
+        public event getStaffConventionsLimitCompletedEventHandler getStaffConventionsLimitCompleted;
+        
+        /// <remarks/>
+        public event insStaffConventionsLimitCompletedEventHandler insStaffConventionsLimitCompleted;
+        
+        /// <remarks/>
+        public event getEnumsCompletedEventHandler getEnumsCompleted;
+        
+        /// <remarks/>
+        public event insertEnumsProfileCompletedEventHandler insertEnumsProfileCompleted;
+        
+        /// <remarks/>
+        public event updateEnumsProfileCompletedEventHandler updateEnumsProfileCompleted;
+        
+        /// <remarks/>
+        public event deleteEnumsProfileCompletedEventHandler deleteEnumsProfileCompleted;
+        
+        /// <remarks/>
+        public event getHealthCenterByCodeCompletedEventHandler getHealthCenterByCodeCompleted;
+        
+        /// <remarks/>
+        public event getPatientCompletedEventHandler getPatientCompleted;
+        
+        /// <remarks/>
+        public event getPatient1CompletedEventHandler getPatient1Completed;
+        
+        /// <remarks/>
+        public event getPatient2CompletedEventHandler getPatient2Completed;
+        
+        /// <remarks/>
+        public event getPatientFirstLastNumberCompletedEventHandler getPatientFirstLastNumberCompleted;
+        
+        /// <remarks/>
+        public event getPatientAttendanceLevelCompletedEventHandler getPatientAttendanceLevelCompleted;
+        
+        /// <remarks/>
+        public event setPatientCompletedEventHandler setPatientCompleted;
+        
+        /// <remarks/>
+        public event insertPatientCompletedEventHandler insertPatientCompleted;
+        
+        /// <remarks/>
+        public event getPatientConventionsCompletedEventHandler getPatientConventionsCompleted;
+        
+        /// <remarks/>
+        public event setPatientConventionsCompletedEventHandler setPatientConventionsCompleted;
+        
+        /// <remarks/>
+        public event insertPatientEpisodeCompletedEventHandler insertPatientEpisodeCompleted;
+        
+        /// <remarks/>
+        public event getPatientEpisodeCompletedEventHandler getPatientEpisodeCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsPlanCompletedEventHandler getPatientTreatmentsPlanCompleted;
+        
+        /// <remarks/>
+        public event setPatientTreatmentsPlanCompletedEventHandler setPatientTreatmentsPlanCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsCompletedEventHandler getPatientTreatmentsCompleted;
+        
+        /// <remarks/>
+        public event setPatientTreatmentsCompletedEventHandler setPatientTreatmentsCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoiceCompletedEventHandler getPatientTreatmentsInvoiceCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoiceListPNPCompletedEventHandler getPatientTreatmentsInvoiceListPNPCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoiceWebCompletedEventHandler getPatientTreatmentsInvoiceWebCompleted;
+        
+        /// <remarks/>
+        public event getTreatmentsInvoiceValuesCompletedEventHandler getTreatmentsInvoiceValuesCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoice4ReceiptCompletedEventHandler getPatientTreatmentsInvoice4ReceiptCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoiceFacturacaoConvencaoCompletedEventHandler getPatientTreatmentsInvoiceFacturacaoConvencaoCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoiceFacturacaoStaffCompletedEventHandler getPatientTreatmentsInvoiceFacturacaoStaffCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsFactConvencaoGetSequencialCompletedEventHandler getPatientTreatmentsFactConvencaoGetSequencialCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsFactConvencaoGetLotesCompletedEventHandler getPatientTreatmentsFactConvencaoGetLotesCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsFactConvencaoGetLotesFinalCompletedEventHandler getPatientTreatmentsFactConvencaoGetLotesFinalCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoiceByPatientDiaryIDCompletedEventHandler getPatientTreatmentsInvoiceByPatientDiaryIDCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoiceUpdateValueMedicCompletedEventHandler getPatientTreatmentsInvoiceUpdateValueMedicCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoice4OnlineCompletedEventHandler getPatientTreatmentsInvoice4OnlineCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoice4AwaitingReportCompletedEventHandler getPatientTreatmentsInvoice4AwaitingReportCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoiceOnlineCompletedEventHandler getPatientTreatmentsInvoiceOnlineCompleted;
+        
+        /// <remarks/>
+        public event setPatientTreatmentsInvoice_ValuesFromCurrentAccountCompletedEventHandler setPatientTreatmentsInvoice_ValuesFromCurrentAccountCompleted;
+        
+        /// <remarks/>
+        public event setPatientTreatmentsInvoice_ClearReceiptNoCompletedEventHandler setPatientTreatmentsInvoice_ClearReceiptNoCompleted;
+        
+        /// <remarks/>
+        public event setPatientTreatmentsInvoice_FactConvencaoCompletedEventHandler setPatientTreatmentsInvoice_FactConvencaoCompleted;
+        
+        /// <remarks/>
+        public event setPatientTreatmentsInvoice_FactStaffCompletedEventHandler setPatientTreatmentsInvoice_FactStaffCompleted;
+        
+        /// <remarks/>
+        public event setPatientTreatmentsInvoiceCompletedEventHandler setPatientTreatmentsInvoiceCompleted;
+        
+        /// <remarks/>
+        public event setPatientTreatmentsPlan_ValuesFromCurrentAccountCompletedEventHandler setPatientTreatmentsPlan_ValuesFromCurrentAccountCompleted;
+
+        /// <remarks/>
+        public event searchByClinicalReportsDestinationsCompletedEventHandler searchByClinicalReportsDestinationsCompleted;
+        
+        /// <remarks/>
+        public event updateClinicalReportsDestinationsByIdCompletedEventHandler updateClinicalReportsDestinationsByIdCompleted;
+        
+        /// <remarks/>
+        public event insertPatientTreatmentsInvoiceCompletedEventHandler insertPatientTreatmentsInvoiceCompleted;
+        
+        /// <remarks/>
+        public event updatePatientTreatmentsInvoiceStaffReportCompletedEventHandler updatePatientTreatmentsInvoiceStaffReportCompleted;
+        
+        /// <remarks/>
+        public event updatePatientTreatmentsInvoiceReportCompletedEventHandler updatePatientTreatmentsInvoiceReportCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoiceByNRequisicaoCompletedEventHandler getPatientTreatmentsInvoiceByNRequisicaoCompleted;
+        
+        /// <remarks/>
+        public event setPatientTreatmentsInvoiceObservationsCompletedEventHandler setPatientTreatmentsInvoiceObservationsCompleted;
+        
+        /// <remarks/>
+        public event getPatientTreatmentsInvoiceObservationsByPTIIDCompletedEventHandler getPatientTreatmentsInvoiceObservationsByPTIIDCompleted;
+        
+        /// <remarks/>
+        public event getPatientExternSoftwareCompletedEventHandler getPatientExternSoftwareCompleted;
+        
+        /// <remarks/>
+        public event setPatientExternSoftwareCompletedEventHandler setPatientExternSoftwareCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutenticationSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getTicketsAttachmentsTypeAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] getTicketsAttachmentsTypeAll(logInfo logInfo) {
+            // A synchronous round trip. Only logInfo is sent, together with the authentication
+            // SOAP header named on the attribute.
+            object[] results = this.Invoke("getTicketsAttachmentsTypeAll", new object[] {
+                        logInfo});
+            // The base64 payload arrives already decoded into a byte array.
+            return ((byte[])(results[0]));
+        }
+
         /// <summary>
-        /// Reads the endpoint from application settings, which defaults to a loopback address on
-        /// port 5501. The assignment goes through the Url setter below, so the credential rule
-        /// there also runs during construction.
+        /// A convenience overload that passes no userState.
         /// </summary>
-        public ServiceData() {
-            this.Url = global::Dordebex.Properties.Settings.Default.Dordebex_Data_ServicePortal_ServicePortal;
-            // Local and remote endpoints start with different credential behaviour. This decides
-            // whether later Url changes may still switch default credentials off on their own.
-            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
-                // Assigning through this.UseDefaultCredentials also sets the explicit flag to true
-                // as a side effect. So the flag must be cleared after this call, on the next line.
-                this.UseDefaultCredentials = true;
-                // Must come after the line above, or the setter's side effect would leave the flag
-                // true. A true flag would stop a later move to a non-local Url from switching
-                // default credentials off. False here means "still the automatic choice", not
-                // "chosen by the caller".
-                this.useDefaultCredentialsSetExplicitly = false;
-            }
-            else {
-                // For a non-local endpoint the credential setting counts as fixed from the start.
-                // Later Url changes on this instance then never touch UseDefaultCredentials unless
-                // a caller sets it directly.
-                this.useDefaultCredentialsSetExplicitly = true;
-            }
+        public void getTicketsAttachmentsTypeAllAsync(logInfo logInfo) {
+            this.getTicketsAttachmentsTypeAllAsync(logInfo, null);
         }
         
         /// <summary>
-        /// Plain holder with no checks. The value stays on this instance and is reused by every
-        /// later call until it is replaced. Set it before starting calls that need it.
+        /// Starts the request without blocking. The result comes back only through the
+        /// getTicketsAttachmentsTypeAllCompleted event.
         /// </summary>
-        public AutenticationSoapHeader AutenticationSoapHeaderValue {
-            get {
-                return this.autenticationSoapHeaderValueField;
+        public void getTicketsAttachmentsTypeAllAsync(logInfo logInfo, object userState) {
+            // The delegate is created once and then reused for later calls.
+            if ((this.getTicketsAttachmentsTypeAllOperationCompleted == null)) {
+                this.getTicketsAttachmentsTypeAllOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTicketsAttachmentsTypeAllOperationCompleted);
             }
-            set {
-                this.autenticationSoapHeaderValueField = value;
-            }
+
+            // Returns immediately. The callback runs later on the synchronization context captured
+            // here.
+            this.InvokeAsync("getTicketsAttachmentsTypeAll", new object[] {
+                        logInfo}, this.getTicketsAttachmentsTypeAllOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Hides the base Url so that changing the endpoint can also adjust credentials. Code that
-        /// holds this object through a base-class reference calls the base property instead and
-        /// skips the rule below.
+        /// Runs when the async operation ends, whether it succeeded, failed or was cancelled.
         /// </summary>
-        public new string Url {
-            get {
-                return base.Url;
-            }
-            set {
-                // All three conditions must hold. The current Url is reported as local, the caller
-                // never chose credentials, and the new Url is not reported as local. Only that
-                // move switches default credentials off. Moving from non-local to local leaves
-                // them as they were.
-                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
-                            && (this.useDefaultCredentialsSetExplicitly == false)) 
-                            && (this.IsLocalFileSystemWebService(value) == false))) {
-                    // Writes to base.UseDefaultCredentials directly, not through this class's
-                    // setter. That way the change is not recorded as an explicit choice, and the
-                    // automatic rule keeps applying to any later Url changes.
-                    base.UseDefaultCredentials = false;
-                }
-                // Stored only after the credential decision. A Url assigned to the same kind of
-                // endpoint, local or non-local, leaves the credentials untouched.
-                base.Url = value;
+        private void OngetTicketsAttachmentsTypeAllOperationCompleted(object arg) {
+            // With no subscriber the outcome is discarded, including any error.
+            if ((this.getTicketsAttachmentsTypeAllCompleted != null)) {
+                // The SOAP protocol always passes InvokeCompletedEventArgs here, so the cast is to
+                // that type.
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                // The sender is this proxy instance, and the user state is the one given to the
+                // Async call.
+                this.getTicketsAttachmentsTypeAllCompleted(this, new getTicketsAttachmentsTypeAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        /// <summary>
-        /// Hides the base property so that any direct assignment is remembered. After a caller sets
-        /// it, the Url setter no longer overrides the value, even when moving from a local to a
-        /// non-local endpoint.
-        /// </summary>
-        public new bool UseDefaultCredentials {
-            get {
-                return base.UseDefaultCredentials;
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutenticationSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/insertPack", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public long insertPack(logInfo logInfo, dbPacks.PacksDataTable dt) {
+            // Blocks until the service answers. A SOAP fault or transport failure is thrown here
+            // as an exception, not returned as a value.
+            object[] results = this.Invoke("insertPack", new object[] {
+                        logInfo,
+                        dt});
+            // The service answers with a single long. The cast assumes the response carries
+            // exactly that type in the first slot.
+            return ((long)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void insertPackAsync(logInfo logInfo, dbPacks.PacksDataTable dt) {
+            // A convenience overload with a null userState.
+            this.insertPackAsync(logInfo, dt, null);
+        }
+        
+        /// <remarks/>
+        public void insertPackAsync(logInfo logInfo, dbPacks.PacksDataTable dt, object userState) {
+            // The callback delegate is built only on first use and reused afterwards, so repeated
+            // calls share one delegate.
+            if ((this.insertPackOperationCompleted == null)) {
+                this.insertPackOperationCompleted = new System.Threading.SendOrPostCallback(this.OninsertPackOperationCompleted);
             }
-            set {
-                // The value goes to the base first and then the flag is set. Both happen on every
-                // assignment, including one that repeats the current value. That still marks the
-                // choice as explicit.
-                base.UseDefaultCredentials = value;
-                this.useDefaultCredentialsSetExplicitly = true;
-            }
+            // The pack table goes out serialized as a DataTable, so the schema and row states of
+            // dt at call time are what the service gets. Rows changed after this call are not part
+            // of the request.
+            this.InvokeAsync("insertPack", new object[] {
+                        logInfo,
+                        dt}, this.insertPackOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Each event below reports the end of the asynchronous form of the service operation with
-        /// the same name. Subscribe before starting the call, or the result is not observed. A
-        /// handler added after completion does not receive the earlier result. With no subscriber,
-        /// the result of that call is simply dropped.
+        /// Raised on the context captured when insertPackAsync started, so a UI handler can touch
+        /// controls directly. With no subscriber the result, including any error, is dropped
+        /// without notice.
         /// </summary>
-        public event getTicketsAttachmentsTypeAllCompletedEventHandler getTicketsAttachmentsTypeAllCompleted;
+        private void OninsertPackOperationCompleted(object arg) {
+            // This check skips building event args when nobody listens.
+            if ((this.insertPackCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.insertPackCompleted(this, new insertPackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutenticationSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/updatePack", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public long updatePack(logInfo logInfo, dbPacks.PacksDataTable dt) {
+            // Same wire shape as insertPack: the whole PacksDataTable goes out, and one long comes
+            // back.
+            object[] results = this.Invoke("updatePack", new object[] {
+                        logInfo,
+                        dt});
+            return ((long)(results[0]));
+        }
         
-        public event insertPackCompletedEventHandler insertPackCompleted;
+        /// <remarks/>
+        public void updatePackAsync(logInfo logInfo, dbPacks.PacksDataTable dt) {
+            // A convenience overload with a null userState.
+            this.updatePackAsync(logInfo, dt, null);
+        }
         
-        public event updatePackCompletedEventHandler updatePackCompleted;
-        
-        public event toggleActivePackCompletedEventHandler toggleActivePackCompleted;
-        
-        public event getPackByIDCompletedEventHandler getPackByIDCompleted;
-        
-        public event getPacksAllCompletedEventHandler getPacksAllCompleted;
-        
-        public event insertPacksProgramCompletedEventHandler insertPacksProgramCompleted;
-        
-        public event removePacksProgramCompletedEventHandler removePacksProgramCompleted;
-        
-        public event getPackProgramsByPackIDCompletedEventHandler getPackProgramsByPackIDCompleted;
-        
-        public event insertFaqCompletedEventHandler insertFaqCompleted;
-        
-        public event updateFaqCompletedEventHandler updateFaqCompleted;
-        
-        public event toggleActiveFaqCompletedEventHandler toggleActiveFaqCompleted;
-        
-        public event getFaqByIDCompletedEventHandler getFaqByIDCompleted;
-        
-        public event getFaqsAllCompletedEventHandler getFaqsAllCompleted;
-        
-        public event insertFaqsProgramCompletedEventHandler insertFaqsProgramCompleted;
-        
-        public event removeFaqsProgramCompletedEventHandler removeFaqsProgramCompleted;
-        
-        public event getFaqProgramsByFaqIDCompletedEventHandler getFaqProgramsByFaqIDCompleted;
-        
-        public event getLocalIdsCompletedEventHandler getLocalIdsCompleted;
-        
-        public event getErrorsCompletedEventHandler getErrorsCompleted;
-        
-        public event setErrorsCompletedEventHandler setErrorsCompleted;
-        
-        public event getLogCompletedEventHandler getLogCompleted;
-        
-        public event setLogCompletedEventHandler setLogCompleted;
-        
-        public event getLogTranslateDataCompletedEventHandler getLogTranslateDataCompleted;
-        
-        public event insertLogTimesCompletedEventHandler insertLogTimesCompleted;
-        
-        public event insertCodesClinicalReportsCompletedEventHandler insertCodesClinicalReportsCompleted;
-        
-        public event updateCodesClinicalReportsCompletedEventHandler updateCodesClinicalReportsCompleted;
-        
-        public event deleteCodesClinicalReportsCompletedEventHandler deleteCodesClinicalReportsCompleted;
-        
-        public event getCodesClinicalReportsByIdCompletedEventHandler getCodesClinicalReportsByIdCompleted;
-        
-        public event getCodesClinicalReportsByCodeCompletedEventHandler getCodesClinicalReportsByCodeCompleted;
-        
-        public event getCodesClinicalReportsListCompletedEventHandler getCodesClinicalReportsListCompleted;
-        
-        public event getCodesClinicalReportsGet4ListCompletedEventHandler getCodesClinicalReportsGet4ListCompleted;
-        
-        public event setCodesClinicalReportsCompletedEventHandler setCodesClinicalReportsCompleted;
-        
-        public event getObservationsByIdCompletedEventHandler getObservationsByIdCompleted;
-        
-        public event setObservationsCompletedEventHandler setObservationsCompleted;
-        
-        public event printClinicCompletedEventHandler printClinicCompleted;
-        
-        public event printPatientTreatmentsPlanCompletedEventHandler printPatientTreatmentsPlanCompleted;
-        
-        public event getReqHeaderCompletedEventHandler getReqHeaderCompleted;
-        
-        public event getReqHeaderByPatientDiaryCompletedEventHandler getReqHeaderByPatientDiaryCompleted;
-        
-        public event insertReqHeaderCompletedEventHandler insertReqHeaderCompleted;
-        
-        public event setReqHeaderCompletedEventHandler setReqHeaderCompleted;
-        
-        public event getReqBodyCompletedEventHandler getReqBodyCompleted;
-        
-        public event setReqBodyCompletedEventHandler setReqBodyCompleted;
-        
-        public event getReqICD9CompletedEventHandler getReqICD9Completed;
-        
-        public event setReqICD9CompletedEventHandler setReqICD9Completed;
-        
-        public event getReqExamsByProfileCompletedEventHandler getReqExamsByProfileCompleted;
-        
-        public event getReqExamsBySpecialityCompletedEventHandler getReqExamsBySpecialityCompleted;
-        
-        public event getReqExamsForTreeListCompletedEventHandler getReqExamsForTreeListCompleted;
-        
-        public event getReqExamsByIDCompletedEventHandler getReqExamsByIDCompleted;
-        
-        public event getReqExamsByReqHeaderCompletedEventHandler getReqExamsByReqHeaderCompleted;
-        
-        public event setReqExamsCompletedEventHandler setReqExamsCompleted;
-        
-        public event getReqProfileExamCompletedEventHandler getReqProfileExamCompleted;
-        
-        public event setReqProfileExamCompletedEventHandler setReqProfileExamCompleted;
-        
-        public event getReqProfilesCompletedEventHandler getReqProfilesCompleted;
-        
-        public event getReqProfilesForTreeListCompletedEventHandler getReqProfilesForTreeListCompleted;
-        
-        public event insertReqProfilesCompletedEventHandler insertReqProfilesCompleted;
-        
-        public event setReqProfilesCompletedEventHandler setReqProfilesCompleted;
-        
-        public event getReqSpecialityCompletedEventHandler getReqSpecialityCompleted;
-        
-        public event getReqTreeListCompletedEventHandler getReqTreeListCompleted;
-        
-        public event setReqSpecialityCompletedEventHandler setReqSpecialityCompleted;
+        /// <remarks/>
+        public void updatePackAsync(logInfo logInfo, dbPacks.PacksDataTable dt, object userState) {
+            // Built lazily once, like the other completion delegates. Clearing it would only cause
+            // a new delegate on the next call.
+            if ((this.updatePackOperationCompleted == null)) {
+                this.updatePackOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdatePackOperationCompleted);
+            }
+            // userState is passed through untouched and comes back in the completion event. A
+            // distinct value per call lets CancelAsync target a single pending update.
+            this.InvokeAsync("updatePack", new object[] {
+                        logInfo,
+                        dt}, this.updatePackOperationCompleted, userState);
+        }
         
         /// <summary>
-        /// Follows the same completion pattern as the other events. Its name uses different casing
-        /// from its neighbours. Keep it unchanged, because subscribers bind to the exact event
-        /// name.
+        /// Error and Cancelled are forwarded as given. A handler should check them before reading
+        /// the long result.
         /// </summary>
-        public event InformPDSCompletedEventHandler InformPDSCompleted;
+        private void OnupdatePackOperationCompleted(object arg) {
+            // Nothing is raised when no handler is attached.
+            if ((this.updatePackCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.updatePackCompleted(this, new updatePackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
         
-        public event getFinancialEntitiesAllCompletedEventHandler getFinancialEntitiesAllCompleted;
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutenticationSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/toggleActivePack", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public long toggleActivePack(logInfo logInfo, long PackID, bool Active) {
+            // The wire parameters are PackID and Active. Renaming these C# parameters does not
+            // change the request, but reordering the array does.
+            object[] results = this.Invoke("toggleActivePack", new object[] {
+                        logInfo,
+                        PackID,
+                        Active});
+            // The returned long is passed through exactly as the service sends it.
+            return ((long)(results[0]));
+        }
+            
+        /// <remarks/>
+        public void toggleActivePackAsync(logInfo logInfo, long PackID, bool Active) {
+            // A convenience overload with a null userState.
+            this.toggleActivePackAsync(logInfo, PackID, Active, null);
+        }
         
-        public event getPEMDiplomasUtentesByNUtenteCompletedEventHandler getPEMDiplomasUtentesByNUtenteCompleted;
-        
-        public event setPEMDiplomasCompletedEventHandler setPEMDiplomasCompleted;
-        
-        public event setPEMPrescriptionsCompletedEventHandler setPEMPrescriptionsCompleted;
-        
-        public event getPEMPrescriptionsByNIFCompletedEventHandler getPEMPrescriptionsByNIFCompleted;
-        
-        public event getPEMPrescriptionsByPatientIDCompletedEventHandler getPEMPrescriptionsByPatientIDCompleted;
-        
-        public event getPEMPrescriptionsByStaffIDCompletedEventHandler getPEMPrescriptionsByStaffIDCompleted;
-        
-        public event getPEMPrescriptionsByStaffIDWithDateCompletedEventHandler getPEMPrescriptionsByStaffIDWithDateCompleted;
-        
-        public event getPEMPrescriptionsByTokenCompletedEventHandler getPEMPrescriptionsByTokenCompleted;
-        
-        public event setPatientMedicamentosCompletedEventHandler setPatientMedicamentosCompleted;
-        
-        public event insertPatientMedicamentosCompletedEventHandler insertPatientMedicamentosCompleted;
-        
-        public event updatePatientMedicamentosCompletedEventHandler updatePatientMedicamentosCompleted;
-        
-        public event removePatientMedicamentosCompletedEventHandler removePatientMedicamentosCompleted;
-        
-        public event insertPatientMedicamentosRecorrenciasCompletedEventHandler insertPatientMedicamentosRecorrenciasCompleted;
-        
-        public event updatePatientMedicamentosRecorrenciasCompletedEventHandler updatePatientMedicamentosRecorrenciasCompleted;
-        
-        public event removePatientMedicamentosRecorrenciasCompletedEventHandler removePatientMedicamentosRecorrenciasCompleted;
-        
-        public event getPatientMedicamentosByPatientIDCompletedEventHandler getPatientMedicamentosByPatientIDCompleted;
-        
-        public event getPatientMedicamentosRecorrenciasByIDCompletedEventHandler getPatientMedicamentosRecorrenciasByIDCompleted;
-        
-        public event getPatientMedicamentosRecorrenciasByMedicamentoIDCompletedEventHandler getPatientMedicamentosRecorrenciasByMedicamentoIDCompleted;
-        
-        public event insertPEMBookPatientsCompletedEventHandler insertPEMBookPatientsCompleted;
-        
-        public event updatePEMBookPatientsCompletedEventHandler updatePEMBookPatientsCompleted;
-        
-        public event removePEMBookPatientsCompletedEventHandler removePEMBookPatientsCompleted;
-        
-        public event getPEMBookPatientsByStaffIDCompletedEventHandler getPEMBookPatientsByStaffIDCompleted;
-        
-        public event insertOtherDrugsCompletedEventHandler insertOtherDrugsCompleted;
-        
-        public event updateOtherDrugsCompletedEventHandler updateOtherDrugsCompleted;
-        
-        public event removeOtherDrugsCompletedEventHandler removeOtherDrugsCompleted;
-        
-        public event getAllOtherDrugsCompletedEventHandler getAllOtherDrugsCompleted;
-        
-        public event getByNameOtherDrugsCompletedEventHandler getByNameOtherDrugsCompleted;
-        
-        public event getEmailReportsAllCompletedEventHandler getEmailReportsAllCompleted;
-        
-        public event setEmailReportsCompletedEventHandler setEmailReportsCompleted;
-        
-        public event getEmailSettingsAllCompletedEventHandler getEmailSettingsAllCompleted;
-        
-        public event getEmailSettingsByIDCompletedEventHandler getEmailSettingsByIDCompleted;
-        
-        public event setEmailSettingsCompletedEventHandler setEmailSettingsCompleted;
-        
-        public event getCyvetroConnectionsCompletedEventHandler getCyvetroConnectionsCompleted;
-        
-        public event setCyvetroConnectionsCompletedEventHandler setCyvetroConnectionsCompleted;
-        
-        public event getAnalisesCompletedEventHandler getAnalisesCompleted;
-        
-        public event setAnalisesCompletedEventHandler setAnalisesCompleted;
-        
-        public event getCyvetroTiposUtenteCompletedEventHandler getCyvetroTiposUtenteCompleted;
-        
-        public event setTiposUtenteCompletedEventHandler setTiposUtenteCompleted;
-        
-        public event setErrorCompletedEventHandler setErrorCompleted;
-        
-        public event getNotificationsCompletedEventHandler getNotificationsCompleted;
-        
-        public event setNotificationsCompletedEventHandler setNotificationsCompleted;
-        
-        public event getSmsCompletedEventHandler getSmsCompleted;
-        
-        public event setSmsAddToQueueCompletedEventHandler setSmsAddToQueueCompleted;
-        
-        public event setSmsCompletedEventHandler setSmsCompleted;
-        
-        public event getClinics4ComboCompletedEventHandler getClinics4ComboCompleted;
-        
-        public event getOdontogramFacesCompletedEventHandler getOdontogramFacesCompleted;
-        
-        public event setOdontogramFacesCompletedEventHandler setOdontogramFacesCompleted;
-        
-        public event getCurrentAccountSeriesCompletedEventHandler getCurrentAccountSeriesCompleted;
+        /// <remarks/>
+        public void toggleActivePackAsync(logInfo logInfo, long PackID, bool Active, object userState) {
+            // Shares the lazy one-time delegate setup used by every async operation in this class.
+            if ((this.toggleActivePackOperationCompleted == null)) {
+                this.toggleActivePackOperationCompleted = new System.Threading.SendOrPostCallback(this.OntoggleActivePackOperationCompleted);
+            }
+            // The order logInfo, PackID, Active must match the parameter order in the service's
+            // WSDL.
+            this.InvokeAsync("toggleActivePack", new object[] {
+                        logInfo,
+                        PackID,
+                        Active}, this.toggleActivePackOperationCompleted, userState);
+        }
         
         /// <summary>
-        /// The numeric suffix marks a separate event from the one without it. Each event is raised
-        /// only for the call whose name it carries, so subscribing to one does not catch
-        /// completions of the other.
+        /// A null event means no handler is attached, and in that case the completion is ignored.
         /// </summary>
-        public event getCurrentAccountSeries2CompletedEventHandler getCurrentAccountSeries2Completed;
+        private void OntoggleActivePackOperationCompleted(object arg) {
+            // Nothing is raised when no handler is attached.
+            if ((this.toggleActivePackCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.toggleActivePackCompleted(this, new toggleActivePackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutenticationSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getPackByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] getPackByID(logInfo logInfo, long PackID) {
+            // The pack comes back as base64Binary, which the serializer decodes to a byte array.
+            // The caller has to turn those bytes back into data.
+            object[] results = this.Invoke("getPackByID", new object[] {
+                        logInfo,
+                        PackID});
+            // The byte array is returned as received, with no check on its length or content. A
+            // null or empty response passes straight through.
+            return ((byte[])(results[0]));
+        }
         
-        public event setCurrentAccountSeriesCompletedEventHandler setCurrentAccountSeriesCompleted;
+        /// <remarks/>
+        public void getPackByIDAsync(logInfo logInfo, long PackID) {
+            // A convenience overload with a null userState.
+            this.getPackByIDAsync(logInfo, PackID, null);
+        }
         
-        public event updateCurrentAccountSeriesCompletedEventHandler updateCurrentAccountSeriesCompleted;
-        
-        public event getTaxesCompletedEventHandler getTaxesCompleted;
-        
-        public event getClientsSuppliersFindByNameCompletedEventHandler getClientsSuppliersFindByNameCompleted;
-        
-        public event getClientsSuppliersFullRegisterCompletedEventHandler getClientsSuppliersFullRegisterCompleted;
-        
-        public event getItemsTypeCompletedEventHandler getItemsTypeCompleted;
-        
-        public event getItems4PlanCompletedEventHandler getItems4PlanCompleted;
-        
-        public event setItemsTypeCompletedEventHandler setItemsTypeCompleted;
-        
-        public event getCurrentAccountNextNumberCompletedEventHandler getCurrentAccountNextNumberCompleted;
-        
-        public event getCurrentAccountDocumentsCompletedEventHandler getCurrentAccountDocumentsCompleted;
-        
-        public event getCurrentAccountDocumentsByFilterCompletedEventHandler getCurrentAccountDocumentsByFilterCompleted;
-        
-        public event getCurrentAccountFacturaDocumentsCompletedEventHandler getCurrentAccountFacturaDocumentsCompleted;
-        
-        public event getCurrentAccountDocumentByRefGuIDCompletedEventHandler getCurrentAccountDocumentByRefGuIDCompleted;
-        
-        public event getCurrentAccountItemsIVAWeightCompletedEventHandler getCurrentAccountItemsIVAWeightCompleted;
-        
-        public event setCurrentAccount_StatusCompletedEventHandler setCurrentAccount_StatusCompleted;
-        
-        public event setCurrentAccountCompletedEventHandler setCurrentAccountCompleted;
+        /// <remarks/>
+        public void getPackByIDAsync(logInfo logInfo, long PackID, object userState) {
+            // The delegate is created once and then reused for every getPackByID async call.
+            if ((this.getPackByIDOperationCompleted == null)) {
+                this.getPackByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPackByIDOperationCompleted);
+            }
+            // Only the PackID and the log info are sent.
+            this.InvokeAsync("getPackByID", new object[] {
+                        logInfo,
+                        PackID}, this.getPackByIDOperationCompleted, userState);
+        }
         
         /// <summary>
-        /// A completion of setCurrentAccount does not raise this event, and completions of this
-        /// call do not raise setCurrentAccountCompleted. Subscribe to whichever matches the call
-        /// actually started.
+        /// The event args carry the raw Results array together with the error and cancel state.
         /// </summary>
-        public event setCurrentAccount1CompletedEventHandler setCurrentAccount1Completed;
+        private void OngetPackByIDOperationCompleted(object arg) {
+            // Nothing is raised when no handler is attached.
+            if ((this.getPackByIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getPackByIDCompleted(this, new getPackByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
         
-        public event setCurrentAccountItemsCompletedEventHandler setCurrentAccountItemsCompleted;
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutenticationSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getPacksAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] getPacksAll(logInfo logInfo, string StaffID) {
+            // StaffID is sent as a string, unlike the long IDs used by the other pack calls. A
+            // null StaffID is serialized as an absent or nil element, so how it filters depends on
+            // the service.
+            object[] results = this.Invoke("getPacksAll", new object[] {
+                        logInfo,
+                        StaffID});
+            // The result is a base64-decoded byte array, like getPackByID. It holds whatever the
+            // service encodes for the staff member's packs.
+            return ((byte[])(results[0]));
+        }
         
-        public event getSaftCustomersCompletedEventHandler getSaftCustomersCompleted;
+        /// <remarks/>
+        public void getPacksAllAsync(logInfo logInfo, string StaffID) {
+            // A convenience overload with a null userState.
+            this.getPacksAllAsync(logInfo, StaffID, null);
+        }
         
-        public event getSaftItemsCompletedEventHandler getSaftItemsCompleted;
-        
-        public event getCurrentAccountEDI_BrokersCompletedEventHandler getCurrentAccountEDI_BrokersCompleted;
+        /// <remarks/>
+        public void getPacksAllAsync(logInfo logInfo, string StaffID, object userState) {
+            // Lazy one-time creation of the completion delegate.
+            if ((this.getPacksAllOperationCompleted == null)) {
+                this.getPacksAllOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPacksAllOperationCompleted);
+            }
+            // StaffID is passed through unchanged, with no trimming or validation on this side.
+            this.InvokeAsync("getPacksAll", new object[] {
+                        logInfo,
+                        StaffID}, this.getPacksAllOperationCompleted, userState);
+        }
         
         /// <summary>
-        /// Kept apart from getCurrentAccountEDI_BrokersCompleted. A handler on one never sees
-        /// results of the other.
+        /// Raised on the context captured at the async call, and only when a handler is attached.
         /// </summary>
-        public event getCurrentAccountEDI_Brokers1CompletedEventHandler getCurrentAccountEDI_Brokers1Completed;
+        private void OngetPacksAllOperationCompleted(object arg) {
+            // Results are delivered only to an attached handler.
+            if ((this.getPacksAllCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getPacksAllCompleted(this, new getPacksAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutenticationSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/insertPacksProgram", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public long insertPacksProgram(logInfo logInfo, dbPacks.Packs_ProgramsDataTable dt) {
+            // This sends a Packs_ProgramsDataTable, not a PacksDataTable. Passing the wrong table
+            // type fails at compile time, because each operation has its own typed parameter.
+            object[] results = this.Invoke("insertPacksProgram", new object[] {
+                        logInfo,
+                        dt});
+            // The call returns the service's long result for the link insert.
+            return ((long)(results[0]));
+        }
+            
+        /// <remarks/>
+        public void insertPacksProgramAsync(logInfo logInfo, dbPacks.Packs_ProgramsDataTable dt) {
+            // A convenience overload with a null userState.
+            this.insertPacksProgramAsync(logInfo, dt, null);
+        }
         
-        public event setCurrentAccountEDI_BrokersCompletedEventHandler setCurrentAccountEDI_BrokersCompleted;
-        
-        public event getClientsSuppliersCompletedEventHandler getClientsSuppliersCompleted;
+        /// <remarks/>
+        public void insertPacksProgramAsync(logInfo logInfo, dbPacks.Packs_ProgramsDataTable dt, object userState) {
+            // The delegate is created on first use and reused after that.
+            if ((this.insertPacksProgramOperationCompleted == null)) {
+                this.insertPacksProgramOperationCompleted = new System.Threading.SendOrPostCallback(this.OninsertPacksProgramOperationCompleted);
+            }
+            // The link table is serialized at call time, in the same way as in insertPackAsync.
+            this.InvokeAsync("insertPacksProgram", new object[] {
+                        logInfo,
+                        dt}, this.insertPacksProgramOperationCompleted, userState);
+        }
         
         /// <summary>
-        /// Separate from getClientsSuppliersCompleted. Each is raised only for its own call.
+        /// Error and Cancelled are forwarded unchanged to the handler.
         /// </summary>
-        public event getClientsSuppliers1CompletedEventHandler getClientsSuppliers1Completed;
+        private void OninsertPacksProgramOperationCompleted(object arg) {
+            // Nothing is raised when no handler is attached.
+            if ((this.insertPacksProgramCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.insertPacksProgramCompleted(this, new insertPacksProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutenticationSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/removePacksProgram", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public long removePacksProgram(logInfo logInfo, long PackID) {
+            // This takes only PackID, so the request carries no program identifier, and which
+            // links get removed is decided by the service.
+            object[] results = this.Invoke("removePacksProgram", new object[] {
+                        logInfo,
+                        PackID});
+            // The long result from the service is returned as is.
+            return ((long)(results[0]));
+        }
         
-        public event getClientsSuppliersLastIDCompletedEventHandler getClientsSuppliersLastIDCompleted;
+        /// <remarks/>
+        public void removePacksProgramAsync(logInfo logInfo, long PackID) {
+            // A convenience overload with a null userState.
+            this.removePacksProgramAsync(logInfo, PackID, null);
+        }
         
-        public event setClientsSuppliersCompletedEventHandler setClientsSuppliersCompleted;
-        
-        public event getClientsSuppliersPaymentsCompletedEventHandler getClientsSuppliersPaymentsCompleted;
-        
-        public event setClientsSuppliersPaymentsCompletedEventHandler setClientsSuppliersPaymentsCompleted;
-        
-        public event getClientsSuppliersPatientCompletedEventHandler getClientsSuppliersPatientCompleted;
-        
-        public event setClientsSuppliersPatientCompletedEventHandler setClientsSuppliersPatientCompleted;
-        
-        public event getItemsCompletedEventHandler getItemsCompleted;
+        /// <remarks/>
+        public void removePacksProgramAsync(logInfo logInfo, long PackID, object userState) {
+            // The callback delegate is initialized lazily.
+            if ((this.removePacksProgramOperationCompleted == null)) {
+                this.removePacksProgramOperationCompleted = new System.Threading.SendOrPostCallback(this.OnremovePacksProgramOperationCompleted);
+            }
+            // The PackID is passed through together with the caller's userState.
+            this.InvokeAsync("removePacksProgram", new object[] {
+                        logInfo,
+                        PackID}, this.removePacksProgramOperationCompleted, userState);
+        }
         
         /// <summary>
-        /// Separate from getItemsCompleted. Each is raised only for its own call.
+        /// The completion event is raised only when a handler is attached.
         /// </summary>
-        public event getItems1CompletedEventHandler getItems1Completed;
-        
-        public event getItemsLastIDCompletedEventHandler getItemsLastIDCompleted;
-        
-        public event setItemsCompletedEventHandler setItemsCompleted;
-        
-        public event getStocksSuppliersCompletedEventHandler getStocksSuppliersCompleted;
-        
-        public event setStocksSuppliersCompletedEventHandler setStocksSuppliersCompleted;
-        
-        public event getStocksSuppliersItemsCompletedEventHandler getStocksSuppliersItemsCompleted;
-        
-        /// <summary>
-        /// Separate from getStocksSuppliersItemsCompleted. Each is raised only for its own call.
-        /// </summary>
-        public event getStocksSuppliersItems1CompletedEventHandler getStocksSuppliersItems1Completed;
-        
-        public event getStocksSuppliersItemsTransformationCompletedEventHandler getStocksSuppliersItemsTransformationCompleted;
-        
-        public event setStocksSuppliersItemsCompletedEventHandler setStocksSuppliersItemsCompleted;
-        
-        public event getStocksLocationsCompletedEventHandler getStocksLocationsCompleted;
-        
-        public event getStocksLocationsByLocationAndStaffCompletedEventHandler getStocksLocationsByLocationAndStaffCompleted;
-        
-        public event setStocksLocationsCompletedEventHandler setStocksLocationsCompleted;
-        
-        public event getStocksWarningsByLocationIdCompletedEventHandler getStocksWarningsByLocationIdCompleted;
-        
-        public event getStocksWarningsByIDCompletedEventHandler getStocksWarningsByIDCompleted;
-        
-        public event setStocksWarningsCompletedEventHandler setStocksWarningsCompleted;
-        
-        public event getStocksMovementsByLocationIdCompletedEventHandler getStocksMovementsByLocationIdCompleted;
-        
-        public event getStocksMovementsByItemIdCompletedEventHandler getStocksMovementsByItemIdCompleted;
-        
-        public event setStocksMovementsCompletedEventHandler setStocksMovementsCompleted;
-        
-        public event insertStocksShoppingCartCompletedEventHandler insertStocksShoppingCartCompleted;
-        
-        public event updateStocksShoppingCartCompletedEventHandler updateStocksShoppingCartCompleted;
-        
-        public event removeStocksShoppingCartCompletedEventHandler removeStocksShoppingCartCompleted;
-        
-        public event getStocksShoppingCartAllCompletedEventHandler getStocksShoppingCartAllCompleted;
-        
-        public event insertItemsPropertiesCompletedEventHandler insertItemsPropertiesCompleted;
-        
-        public event removeItemsPropertiesCompletedEventHandler removeItemsPropertiesCompleted;
-        
-        public event getItemsPropertiesByItemIDCompletedEventHandler getItemsPropertiesByItemIDCompleted;
-        
-        public event insertStocksSystemMapCompletedEventHandler insertStocksSystemMapCompleted;
-        
-        public event removeStocksSystemMapCompletedEventHandler removeStocksSystemMapCompleted;
-        
-        public event getStocksSystemMapByLocationIDCompletedEventHandler getStocksSystemMapByLocationIDCompleted;
-        
-        public event insertStocksSystemMapEnumsCompletedEventHandler insertStocksSystemMapEnumsCompleted;
-        
-        public event removeStocksSystemMapEnumsCompletedEventHandler removeStocksSystemMapEnumsCompleted;
-        
-        public event getStocksSystemMapEnumsByLocationIDCompletedEventHandler getStocksSystemMapEnumsByLocationIDCompleted;
-        
-        public event updateStocksBatchOpenDateUpdateCompletedEventHandler updateStocksBatchOpenDateUpdateCompleted;
-        
-        public event insertRequesterCompletedEventHandler insertRequesterCompleted;
-        
-        public event updateRequesterCompletedEventHandler updateRequesterCompleted;
-        
-        public event deleteRequesterCompletedEventHandler deleteRequesterCompleted;
-        
-        public event getRequestersAllCompletedEventHandler getRequestersAllCompleted;
-        
-        public event getRequestersByIdCompletedEventHandler getRequestersByIdCompleted;
-        
-        public event getRequestersByTypeCodeCompletedEventHandler getRequestersByTypeCodeCompleted;
-        
-        public event setRequestersCompletedEventHandler setRequestersCompleted;
-        
-        public event getLabWorkOrder4ComboCompletedEventHandler getLabWorkOrder4ComboCompleted;
-        
-        public event setLabWorkOrderCompletedEventHandler setLabWorkOrderCompleted;
-        
-        public event getLabWorkOrderDiaryByIdCompletedEventHandler getLabWorkOrderDiaryByIdCompleted;
-        
-        public event setLabWorkOrderDiaryCompletedEventHandler setLabWorkOrderDiaryCompleted;
-        
-        public event getLabWorkOrderToDoByIdCompletedEventHandler getLabWorkOrderToDoByIdCompleted;
-        
-        public event setLabWorkOrderToDoCompletedEventHandler setLabWorkOrderToDoCompleted;
-        
-        public event getLabWorkOrderToDoInquiryCompletedEventHandler getLabWorkOrderToDoInquiryCompleted;
-        
-        public event setLabWorkOrderToDoInquiryCompletedEventHandler setLabWorkOrderToDoInquiryCompleted;
-        
-        public event getPricesListCompletedEventHandler getPricesListCompleted;
-        
-        public event getPricesByIDCompletedEventHandler getPricesByIDCompleted;
-        
-        public event getPricesByTableIDCompletedEventHandler getPricesByTableIDCompleted;
-        
-        public event getPrices4MenuInvoiceCompletedEventHandler getPrices4MenuInvoiceCompleted;
-        
-        public event getPrices4MenuTreatmentsCompletedEventHandler getPrices4MenuTreatmentsCompleted;
-        
-        public event getPrices4StaffTableCompletedEventHandler getPrices4StaffTableCompleted;
-        
-        public event getPricesCompatibleByConvencaoIDCompletedEventHandler getPricesCompatibleByConvencaoIDCompleted;
-        
-        public event setPricesCompletedEventHandler setPricesCompleted;
-        
-        public event setPricesImportCompletedEventHandler setPricesImportCompleted;
-        
-        public event getStaffConventionsActsLimit4TreeCompletedEventHandler getStaffConventionsActsLimit4TreeCompleted;
-        
-        public event getStaffConventionsActsLimit4TreeWithParentInfoCompletedEventHandler getStaffConventionsActsLimit4TreeWithParentInfoCompleted;
-        
-        public event getStaffConventionsActsLimitGetLimitsCompletedEventHandler getStaffConventionsActsLimitGetLimitsCompleted;
-        
-        public event setStaffConventionsActsLimitCompletedEventHandler setStaffConventionsActsLimitCompleted;
-        
-        public event getZipCodeCompletedEventHandler getZipCodeCompleted;
-        
-        public event getACCCategoriasCompletedEventHandler getACCCategoriasCompleted;
-        
-        public event getACCDocumentosIdentificacaoCompletedEventHandler getACCDocumentosIdentificacaoCompleted;
-        
-        public event getACCExcecoesCategoriasRestricoesCompletedEventHandler getACCExcecoesCategoriasRestricoesCompleted;
-        
-        public event getACCRestricoesAdaptacoesCompletedEventHandler getACCRestricoesAdaptacoesCompleted;
-        
-        public event getACCRestricoesAdaptacoesCategoriaCompletedEventHandler getACCRestricoesAdaptacoesCategoriaCompleted;
-        
-        public event getZipFreguesiasByDistritoCompletedEventHandler getZipFreguesiasByDistritoCompleted;
-        
-        public event getZipCountriesCompletedEventHandler getZipCountriesCompleted;
-        
-        public event getACCHistoricoByIDCompletedEventHandler getACCHistoricoByIDCompleted;
-        
-        public event getACCHistoricoByPatientIDCompletedEventHandler getACCHistoricoByPatientIDCompleted;
-        
-        public event getACCHistoricoByStaffIDCompletedEventHandler getACCHistoricoByStaffIDCompleted;
-        
-        public event getACCHistoricoOfflineByStaffIDCompletedEventHandler getACCHistoricoOfflineByStaffIDCompleted;
-        
-        public event insertTicketCompletedEventHandler insertTicketCompleted;
-        
-        public event updateStatusTicketCompletedEventHandler updateStatusTicketCompleted;
-        
-        public event updateTypeTicketCompletedEventHandler updateTypeTicketCompleted;
-        
-        public event updateProgramTicketCompletedEventHandler updateProgramTicketCompleted;
-        
-        public event getTicketsByStaffIDCompletedEventHandler getTicketsByStaffIDCompleted;
-        
-        public event getTicketsByIDCompletedEventHandler getTicketsByIDCompleted;
-        
-        public event insertTicketBodyCompletedEventHandler insertTicketBodyCompleted;
-        
-        public event inactiveTicketBodyCompletedEventHandler inactiveTicketBodyCompleted;
-        
-        public event getTicketsBodyByTicketIDCompletedEventHandler getTicketsBodyByTicketIDCompleted;
-        
-        public event insertTicketAttachmentCompletedEventHandler insertTicketAttachmentCompleted;
-        
-        public event removeTicketAttachmentCompletedEventHandler removeTicketAttachmentCompleted;
-        
-        public event getTicketsAttachmentByTicketIDCompletedEventHandler getTicketsAttachmentByTicketIDCompleted;
-        
-        public event getTicketsTypesAllCompletedEventHandler getTicketsTypesAllCompleted;
-        
-        public event getTicketsStatusAllCompletedEventHandler getTicketsStatusAllCompleted;
-        
-        public event getPatientOdontogramExceptionsCompletedEventHandler getPatientOdontogramExceptionsCompleted;
-        
-        public event setPatientOdontogramExceptionsCompletedEventHandler setPatientOdontogramExceptionsCompleted;
-        
-        public event getPatientOdontogramFacesCompletedEventHandler getPatientOdontogramFacesCompleted;
-        
-        public event setPatientOdontogramFacesCompletedEventHandler setPatientOdontogramFacesCompleted;
-        
-        public event getPatientSPMSLogPNPByNumRequisicaoCompletedEventHandler getPatientSPMSLogPNPByNumRequisicaoCompleted;
-        
-        public event getPatientSPMSLogByPatientIdCompletedEventHandler getPatientSPMSLogByPatientIdCompleted;
-        
-        public event getPatientSPMSLogByNumRequisicaoCompletedEventHandler getPatientSPMSLogByNumRequisicaoCompleted;
-        
-        public event setPatientSPMSLogCompletedEventHandler setPatientSPMSLogCompleted;
-        
-        public event insertPatientSPMSLogCompletedEventHandler insertPatientSPMSLogCompleted;
-        
-        public event getPatientSPMSRequisicoesByPatientIdCompletedEventHandler getPatientSPMSRequisicoesByPatientIdCompleted;
-        
-        public event getPatientSPMSRequisicoesByNumRequisicaoCompletedEventHandler getPatientSPMSRequisicoesByNumRequisicaoCompleted;
-        
-        public event getPatientSPMSRequisicoesCompletedEventHandler getPatientSPMSRequisicoesCompleted;
-        
-        public event getPatientSPMSRequisicoesByFilterCompletedEventHandler getPatientSPMSRequisicoesByFilterCompleted;
-        
-        public event getPatientSPMSRequisicoes2SendCompletedEventHandler getPatientSPMSRequisicoes2SendCompleted;
-        
-        public event setPatientSPMSRequisicoesCompletedEventHandler setPatientSPMSRequisicoesCompleted;
-        
-        public event insertPatientSPMSRequisicoesCompletedEventHandler insertPatientSPMSRequisicoesCompleted;
-        
-        public event updatePatientSPMSRequisicoesCompletedEventHandler updatePatientSPMSRequisicoesCompleted;
-        
-        public event getPatientInquiryCompletedEventHandler getPatientInquiryCompleted;
-        
-        public event setPatientInquiryCompletedEventHandler setPatientInquiryCompleted;
-        
-        /// <summary>
-        /// Several diary queries below differ only by a Web or filter suffix. Each has its own
-        /// event, so a screen that switches between them must subscribe to each one it may start.
-        /// </summary>
-        public event getPatientDiaryCompletedEventHandler getPatientDiaryCompleted;
-        
-        public event getPatientDiaryWebCompletedEventHandler getPatientDiaryWebCompleted;
-        
-        public event getPatientDiaryByStatusCompletedEventHandler getPatientDiaryByStatusCompleted;
-        
-        public event getPatientDiaryByStatusWebCompletedEventHandler getPatientDiaryByStatusWebCompleted;
-        
-        public event getPatientDiaryByStatusDatesCompletedEventHandler getPatientDiaryByStatusDatesCompleted;
-        
-        public event setPatientDiaryCompletedEventHandler setPatientDiaryCompleted;
-        
-        public event insertPatientDiaryCompletedEventHandler insertPatientDiaryCompleted;
-        
-        public event getPatientDiaryTemplatesCompletedEventHandler getPatientDiaryTemplatesCompleted;
-        
-        public event getPatientDiaryTemplatesLastByPatientIDCompletedEventHandler getPatientDiaryTemplatesLastByPatientIDCompleted;
-        
-        public event setPatientDiaryTemplatesCompletedEventHandler setPatientDiaryTemplatesCompleted;
-        
-        public event getPatientDiaryTagsCompletedEventHandler getPatientDiaryTagsCompleted;
-        
-        public event setPatientDiaryTagsCompletedEventHandler setPatientDiaryTagsCompleted;
-        
-        public event getPatientDiaryByEpisodeCompletedEventHandler getPatientDiaryByEpisodeCompleted;
-        
-        public event getByDoctorAndStatusCompletedEventHandler getByDoctorAndStatusCompleted;
-        
-        public event getByStatusCompletedEventHandler getByStatusCompleted;
-        
-        public event getPatientDiaryByIDCompletedEventHandler getPatientDiaryByIDCompleted;
-        
-        public event getByPatientIdAndEventIDCompletedEventHandler getByPatientIdAndEventIDCompleted;
-        
-        public event insertPatientPinsCompletedEventHandler insertPatientPinsCompleted;
-        
-        public event getLastAvailablePinCompletedEventHandler getLastAvailablePinCompleted;
-        
-        public event getPatientMergeCountersCompletedEventHandler getPatientMergeCountersCompleted;
-        
-        public event setPatientMergeCompletedEventHandler setPatientMergeCompleted;
-        
-        public event getPatientTopCompletedEventHandler getPatientTopCompleted;
-        
-        public event getDiaryTemplatesByIDCompletedEventHandler getDiaryTemplatesByIDCompleted;
-        
-        public event getDiaryTemplatesCompletedEventHandler getDiaryTemplatesCompleted;
-        
-        public event getDiaryTemplates4ListCompletedEventHandler getDiaryTemplates4ListCompleted;
-        
-        public event setDiaryTemplatesCompletedEventHandler setDiaryTemplatesCompleted;
-        
-        public event getClinicalReportsFluxogramAllCompletedEventHandler getClinicalReportsFluxogramAllCompleted;
-        
-        public event getClinicalReportsDestinationsCompletedEventHandler getClinicalReportsDestinationsCompleted;
-        
-        public event getInquiryCompletedEventHandler getInquiryCompleted;
-        
-        public event getInquiryAnswersCompletedEventHandler getInquiryAnswersCompleted;
-        
-        public event getInquiryAnswersLabWorkCompletedEventHandler getInquiryAnswersLabWorkCompleted;
-        
-        public event setInquiryCompletedEventHandler setInquiryCompleted;
-        
-        public event getDocumentsCompletedEventHandler getDocumentsCompleted;
-        
-        public event getDocumentsByIdCompletedEventHandler getDocumentsByIdCompleted;
-        
-        public event getDocumentsLastCompletedEventHandler getDocumentsLastCompleted;
-        
-        public event getDocumentsFolderCountCompletedEventHandler getDocumentsFolderCountCompleted;
-        
-        public event setDocumentsCompletedEventHandler setDocumentsCompleted;
-        
-        public event getDocumentsFoldersCompletedEventHandler getDocumentsFoldersCompleted;
-        
-        public event setDocumentsFoldersCompletedEventHandler setDocumentsFoldersCompleted;
-        
-        /// <summary>
-        /// The singular and plural appointment events are distinct. A handler for one does not
-        /// receive completions of the other.
-        /// </summary>
-        public event getAppointmentCompletedEventHandler getAppointmentCompleted;
-        
-        public event getAppointmentsCompletedEventHandler getAppointmentsCompleted;
-        
-        public event getMonthAvailabilityCompletedEventHandler getMonthAvailabilityCompleted;
-        
-        public event getNextAvailableDateCompletedEventHandler getNextAvailableDateCompleted;
-        
-        public event getAvailableDatesByFiltersCompletedEventHandler getAvailableDatesByFiltersCompleted;
-        
-        public event getAppointmentsByFilterCompletedEventHandler getAppointmentsByFilterCompleted;
-        
-        public event getAppointments_GetPatientDayCompletedEventHandler getAppointments_GetPatientDayCompleted;
-        
-        public event setAppointmentsCompletedEventHandler setAppointmentsCompleted;
-        
-        public event setAppointmentsUpdateSlotsStaffCompletedEventHandler setAppointmentsUpdateSlotsStaffCompleted;
-        
-        public event insertAppointmentCompletedEventHandler insertAppointmentCompleted;
-        
-        public event checkAppointmentAvailabilityCompletedEventHandler checkAppointmentAvailabilityCompleted;
-        
-        public event getAppointmentSlotsStaffCompletedEventHandler getAppointmentSlotsStaffCompleted;
-        
-        public event getAppointmentsFindHeader_StaffByDayCompletedEventHandler getAppointmentsFindHeader_StaffByDayCompleted;
-        
-        public event insertAppointmentsFindHeaderCompletedEventHandler insertAppointmentsFindHeaderCompleted;
-        
-        public event getAppointmentsFindDetails_ListCompletedEventHandler getAppointmentsFindDetails_ListCompleted;
-        
-        public event insertAppointmentsFindDetailsCompletedEventHandler insertAppointmentsFindDetailsCompleted;
-        
-        public event getAppointmentsNotesByDayCompletedEventHandler getAppointmentsNotesByDayCompleted;
-        
-        public event setAppointmentsNotesCompletedEventHandler setAppointmentsNotesCompleted;
-        
-        public event getAppointmentsWaitingListByDayCompletedEventHandler getAppointmentsWaitingListByDayCompleted;
-        
-        public event setAppointmentsWaitingListCompletedEventHandler setAppointmentsWaitingListCompleted;
-        
-        public event getAppointmentsMotives4ComboCompletedEventHandler getAppointmentsMotives4ComboCompleted;
-        
-        public event getAppointmentsWorkFlowCompletedEventHandler getAppointmentsWorkFlowCompleted;
-        
-        public event setAppointmentsWorkFlowLogCompletedEventHandler setAppointmentsWorkFlowLogCompleted;
-        
-        public event getAppointmentsWorkFlowLogCompletedEventHandler getAppointmentsWorkFlowLogCompleted;
-        
-        /// <summary>
-        /// The reserve operations are separate calls with separate events. If a screen chains them,
-        /// for example checking availability before storing reserves, it must start the next call
-        /// from the previous call's completion handler. Starting both at once gives no ordering
-        /// between their completions.
-        /// </summary>
-        public event checkAppointmentsReservesAvailabilityCompletedEventHandler checkAppointmentsReservesAvailabilityCompleted;
-        
-        public event clearAppointmentsReservesCompletedEventHandler clearAppointmentsReservesCompleted;
-        
-        public event getAppointmentsReservesCompletedEventHandler getAppointmentsReservesCompleted;
-        
-        public event setAppointmentsReservesCompletedEventHandler setAppointmentsReservesCompleted;
-        
-        public event setAppointmentsSlotsStaffCompletedEventHandler setAppointmentsSlotsStaffCompleted;
-        
-        /// <summary>
-        /// Last completion event on this client. New operations added to the service need their own
-        /// event here before callers can observe their asynchronous results.
-        /// </summary>
-        public event getMonthEventsCompletedEventHandler getMonthEventsCompleted;
+        private void OnremovePacksProgramOperationCompleted(object arg) {
+            // Nothing is raised when no handler is attached.
+            if ((this.removePacksProgramCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.removePacksProgramCompleted(this, new removePacksProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutenticationSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getPackProgramsByPackID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] getPackProgramsByPackID(logInfo logInfo, long PackID) {
+            // The links come back as base64Binary bytes, in the same shape as the other read
+            // calls.
+            object[] results = this.Invoke("getPackProgramsByPackID", new object[] {
+                        logInfo,
+                        PackID});
+            // The returned byte array may be null or empty, and it is not inspected here.
+            return ((byte[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getPackProgramsByPackIDAsync(logInfo logInfo, long PackID) {
+            // A null userState means the call can't be singled out for cancellation later.
+            this.getPackProgramsByPackIDAsync(logInfo, PackID, null);
+        }
     }
 }
