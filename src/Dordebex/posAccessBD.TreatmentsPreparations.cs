@@ -912,7 +912,7 @@ namespace Dordebex
                     // Each row is saved in its own adapter call. Rows are applied in table order,
                     // and a conflict on one row stops the loop with earlier rows already saved.
                     // result holds the count from the last call only, not a sum.
-                    foreach (dbTITANIUM.TreatmentsPreparationRow tr in dt.Rows.Cast<dbTITANIUM.TreatmentsPreparationRow>().ToArray()) result = ta.Update(tr);
+                    foreach (dbTITANIUM.TreatmentsPreparationRow tr in dt.ToArray()) result = ta.Update(tr);
 
                     // The log is written once, after all rows are saved, using the copy taken
                     // before any of them were accepted.
