@@ -6,6 +6,9 @@ using SaftPT2010;
 using SaftPT2010.XSD_SaftPT2010;
 using Xunit;
 
+// Mono once crashed while classes of this suite loaded assemblies in parallel, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SaftPT2010.Tests
 {
     public class SaftPT2010Tests
