@@ -49,7 +49,7 @@ namespace Dordebex
                 if (t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime)
                     || t == typeof(TimeSpan) || t == typeof(Guid) || t == typeof(DBNull) || t == typeof(Version) || t == typeof(object)) return true;
                 Assembly a = t.Assembly;
-                return a == typeof(posAccessBD).Assembly || a == typeof(DataTable).Assembly || a == typeof(logInfo).Assembly
+                return a == typeof(posAccessBD).Assembly || a == typeof(DataTable).Assembly
                     || t.Namespace == "System.Collections";
             }
         }
