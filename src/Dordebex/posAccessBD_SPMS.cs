@@ -655,26 +655,33 @@ namespace Dordebex
                     // Starts at 1 so that a table holding only modified rows still reports
                     // success. _Update's own return value is never counted.
                     int result=1;
+                    bool updateTable = false;
                     foreach (dbTITANIUM.PatientDiaryRow read in dt)
                     {
                         // Rows marked Modified go through _Update field by field and carry the
-                        // current staff ID as the last argument. Null columns are replaced before
-                        // the call: DateReceived falls back to the row's Date, CountPrints and
-                        // PatientEpisode_ID fall back to 0, and the other nullable columns are
-                        // passed as null. Any row that is not Modified makes the whole table go
-                        // through adapt.Update, so result holds the count from the last such call.
-                        // If every row is Modified, result stays at 1.
+                        // current staff ID as the last argument, and are then accepted. Null
+                        // columns are replaced before the call: DateReceived falls back to the
+                        // row's Date, CountPrints and PatientEpisode_ID fall back to 0, and the
+                        // other nullable columns are passed as null. An added or deleted row makes
+                        // the whole table go through adapt.Update once, after the loop, and result
+                        // holds its count. If every changed row is Modified, result stays at 1.
                         if (read.RowState == System.Data.DataRowState.Modified)
+                        {
                             adapt._Update(read.ID, read.Patient_ID, read.DiaryTemplates_ID, read.Staff_ID, read.Date, read.Notes, read.Access, read.EventID, read.Status, read.IsStaff_ID_WriterNull() ? null : read.Staff_ID_Writer, read.IsStaff_ID_SignatureNull() ? null : read.Staff_ID_Signature, read.IsStatusReasonNull() ? null : read.StatusReason, read.IsStatusObsNull() ? null : read.StatusObs, read.IsDateReceivedNull() ? read.Date : read.DateReceived, read.IsNameReceivedNull() ? null : read.NameReceived, read.IsCountPrintsNull()?0:read.CountPrints, read.IsStaff_ID_AuxiliarNull() ? null : read.Staff_ID_Auxiliar, read.IsPatientEpisode_IDNull() ? 0 : read.PatientEpisode_ID, logInfo.staffRow[0].ID);
-                        else
-                            result = adapt.Update(dt);
+                            read.AcceptChanges();
+                        }
+                        else if (read.RowState != System.Data.DataRowState.Unchanged)
+                            updateTable = true;
                     }
+                    if (updateTable)
+                        result = adapt.Update(dt);
 
                     // Only the log copy is cut down, never the saved data. For EventID 7, notes
                     // longer than 500 characters are kept as their first 500 plus "...". A
-                    // 1200-character note, for example, is logged as 503 characters.
+                    // 1200-character note, for example, is logged as 503 characters. A deleted
+                    // row's values cannot be read, so it is logged as it is.
                     foreach (dbTITANIUM.PatientDiaryRow row in dtLog.Rows)
-                        if (row.EventID == 7 && row.Notes.Length > 500)
+                        if (row.RowState != System.Data.DataRowState.Deleted && row.EventID == 7 && row.Notes.Length > 500)
                             row.Notes = row.Notes.Substring(0, 500) + "...";
 
 

@@ -32,6 +32,12 @@ namespace Dordebex.Tests
             changed[0].Notes = "corrigido";
             posAccessBD.setPatientDiary(logInfo, changed);
             Assert.Equal(new[] { "corrigido ana" }, Query("SELECT Notes, LastModifiedStaff_ID FROM PatientDiary WHERE ID = @p0", entry));
+            // A changed and a deleted entry are saved together, each once.
+            var both = posAccessBD.getPatientDiary(logInfo, 5);
+            both.Single(d => d.Notes == "ana 2").Notes = "revisto";
+            both.Single(d => d.ID == entry).Delete();
+            Assert.Equal(1, posAccessBD.setPatientDiary(logInfo, both));
+            Assert.Equal(new[] { "revisto", "rui 1" }, Query("SELECT Notes FROM PatientDiary WHERE Patient_ID = 5 ORDER BY Notes"));
 
             var tags = new dbTITANIUM.PatientDiaryTagsDataTable();
             Row(tags, ("Patient_ID", 5L), ("Tag", "alergia"));
