@@ -1218,10 +1218,8 @@ namespace Dordebex
 				{
 					if (dtStaff[0].IsPhotoNull())
 						return null;
-					using (var ms = new MemoryStream(dtStaff[0].Photo))
-					{
-						return Image.FromStream(ms);
-					}
+					// The image reads its stream for as long as it lives, so the stream is not disposed.
+					return Image.FromStream(new MemoryStream(dtStaff[0].Photo));
 				}
 				return null;
 			}
