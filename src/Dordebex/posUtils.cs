@@ -189,7 +189,7 @@ namespace Dordebex
 
 		public static bool isValidURL(string url)
 		{
-			if (!url.Trim().StartsWith("http://"))
+			if (!url.Trim().StartsWith("http://") && !url.Trim().StartsWith("https://"))
 				url = "http://" + url.Trim();
 
 			var uri = new Uri(url);

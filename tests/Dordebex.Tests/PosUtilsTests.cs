@@ -74,6 +74,13 @@ namespace Dordebex.Tests
                 Assert.True(posUtils.isValidURL($"127.0.0.1:{port}/"));
             }
             Assert.False(posUtils.isValidURL($"http://127.0.0.1:{port}/"));
+            var secure = new System.Net.Sockets.TcpListener(IPAddress.Loopback, port);
+            secure.Start();
+            bool reached = false;
+            secure.BeginAcceptTcpClient(r => { reached = true; secure.EndAcceptTcpClient(r).Close(); }, null);
+            Assert.False(posUtils.isValidURL($"https://127.0.0.1:{port}/")); // the https address is asked; no TLS answers it here
+            secure.Stop();
+            Assert.True(reached);
 
             var settings = new dbTITANIUM.SettingsDataTable();
             Assert.True(posUtils.isValidPassword("x", settings)); // no policy
