@@ -510,7 +510,8 @@ namespace Dordebex
 				if (Select.EndsWith("OR "))
 					Select = Select.Remove(Select.Length - 3);
 				Select += InString;
-				Clipboard.SetText(Select);
+				if (Select != "")
+					Clipboard.SetText(Select);
 				dt.DefaultView.RowFilter = Select;
 			}
 		}

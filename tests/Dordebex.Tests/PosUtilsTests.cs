@@ -129,6 +129,8 @@ namespace Dordebex.Tests
             Assert.Equal(3, dt.DefaultView.Count);
             posUtils.herculePoirotFilter("maria ana", dt, new List<string> { "Name" }); // the tree: matches and their group
             Assert.Equal(new[] { "Utentes", "Ana Maria Sousa" }, dt.DefaultView.Cast<DataRowView>().Select(r => r["Name"]));
+            posUtils.herculePoirotFilter("ana", dt, new List<string> { "NIF" }); // no NIF group: nothing to filter by
+            Assert.Equal(3, dt.DefaultView.Count);
 
             var estado = new CheckedComboBoxEdit();
             estado.Properties.Items.Add(new CheckedListBoxItem("A", "ativo"));
