@@ -821,13 +821,19 @@ namespace Dordebex
 				hSuccess = SHGetFileInfo(path, 0, ref shinfo, Marshal.SizeOf(shinfo), SHGFI_ICON);
 
 				var ico = Icon.FromHandle(shinfo.hIcon);
-				return resizeImage(ico.ToBitmap(), s);
+				var image = resizeImage(ico.ToBitmap(), s);
+				// SHGetFileInfo hands over the icon's handle, which its caller destroys.
+				DestroyIcon(shinfo.hIcon);
+				return image;
 			}
 			catch (Exception)
 			{
 				return null;
 			}
 		}
+
+		[DllImport("user32.dll")]
+		public static extern bool DestroyIcon(IntPtr hIcon);
 
 		[DllImport("user32.dll")]
 		public static extern int SendMessage(IntPtr hWnd, // handle to destination window 
