@@ -779,9 +779,9 @@ namespace Dordebex
                 DataRow dr = ((DataRowView)gridView_search_owners.GetRow(rowIndex)).Row;
                 long clientSupplierID = Convert.ToInt64(dr[0]);
 
-                // The owner link is saved at once only in read-only mode and only for an animal
-                // already stored. Otherwise the pick just clears the search.
-                if (_isReadOnly == true && _AnimalID > 0)
+                // The owner link is saved at once only in edit mode, where the search shows, and
+                // only for an animal already stored. Otherwise the pick just clears the search.
+                if (_isReadOnly == false && _AnimalID > 0)
                     saveAddAnimalOwner(_AnimalID, clientSupplierID);
 
                 popupContainerEdit_search_owners.Text = string.Empty;

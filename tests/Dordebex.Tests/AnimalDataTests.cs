@@ -127,7 +127,7 @@ namespace Dordebex.Tests
         [Fact]
         public void AnOwnerFoundByTheSearchIsAddedToTheStoredAnimal()
         {
-            ucAnimalData uc = Open(40, true);
+            ucAnimalData uc = Open(40, false); // the search shows in edit mode
             Field<PopupContainerEdit>(uc, "popupContainerEdit_search_owners").Text = "Marc";
             var found = Field<GridView>(uc, "gridView_search_owners");
             Assert.Equal(1, found.DataRowCount);
