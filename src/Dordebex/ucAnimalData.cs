@@ -132,7 +132,9 @@ namespace Dordebex
             #endregion
 
             #region associar controlos dados às colunas da 1ª tabela
-            comboBoxEdit_Species.DataBindings.Add("EditValue", DtPatient, "Title");
+            // Title stores the species ID; the combo shows the species by its name.
+            comboBoxEdit_Species.DataBindings.Add("EditValue", DtPatient, "Title").Format += (s, e) =>
+                e.Value = _EnumsSpeciesType.Where(w => w["ID"].ToString() == e.Value.ToString()).Select(x => x["Value"]).FirstOrDefault() ?? e.Value;
             textEdit_Name.DataBindings.Add("EditValue", DtPatient, "Name");
             comboBoxEdit_Sex.DataBindings.Add("EditValue", DtPatient, "Sex");
             dateEdit_Birthday.DataBindings.Add("EditValue", DtPatient, "Birthday");
@@ -210,8 +212,8 @@ namespace Dordebex
             try
             {
                 // The species is saved as its enum ID, found by matching the displayed text. A
-                // selection with no match, such as "(Sem Espécie)", stores null.
-                string descEspecie = _EnumsSpeciesType.Where(w => w["Value"].ToString() == comboBoxEdit_Species.SelectedItem.ToString()).Select(x => x["ID"]?.ToString()).FirstOrDefault();
+                // selection with no match, such as "(Sem Espécie)", or no selection stores null.
+                string descEspecie = _EnumsSpeciesType.Where(w => w["Value"].ToString() == comboBoxEdit_Species.SelectedItem?.ToString()).Select(x => x["ID"]?.ToString()).FirstOrDefault();
                 step = "1";
 
                 patientNewRow.Active = true;

@@ -104,15 +104,21 @@ namespace Dordebex.Tests
         public void AStoredAnimalWhoseSpeciesIsNotChosenAgainIsSaved()
         {
             ucAnimalData uc = Open(40, false);
+            var species = Field<ComboBoxEdit>(uc, "comboBoxEdit_Species");
+            Assert.Equal("Cão", species.Text);
             Field<TextEdit>(uc, "textEdit_Name").Text = "Bobi II";
             var row = new dbTITANIUM.PatientDataTable().NewPatientRow();
+            var cleared = new dbTITANIUM.PatientDataTable().NewPatientRow();
             using (var dialogs = new Timer { Interval = 50 }) // a failure shows its "erro nº" box
             {
                 dialogs.Tick += (s, e) => { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) open.Close(); };
                 dialogs.Start();
                 Assert.Same(row, uc.preparaRowSaveAdd(7, ref row));
+                species.EditValue = null; // the species is optional
+                Assert.Same(cleared, uc.preparaRowSaveAdd(7, ref cleared));
             }
-            Assert.Equal("Bobi II", row.Name);
+            Assert.Equal(new[] { "Bobi II", "1" }, new[] { row.Name, row.Title });
+            Assert.True(cleared.IsTitleNull());
         }
 
         [Fact]
