@@ -103,9 +103,11 @@ namespace CartaoDeCidadao.Tests
         [Fact]
         public void NoCardShowsTheFormsMessageAndLeavesConfirmOff()
         {
-            Environment.SetEnvironmentVariable("EIDPT_CARD", null);
+            Card();
             var messages = Run(new string[0], f =>
             {
+                Click(f, "b_obterDadosCartao");
+                Environment.SetEnvironmentVariable("EIDPT_CARD", null); // the card is taken out and read again
                 Click(f, "b_obterDadosCartao");
                 Assert.Equal("", Text(f, "tb_nome"));
                 Assert.False(Find(f, "groupBox_morada").Visible);

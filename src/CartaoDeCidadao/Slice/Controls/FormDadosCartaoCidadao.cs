@@ -171,6 +171,8 @@ namespace Slice.Controls
                 tb_numUtenteSaude.Text = string.Empty;
                 tb_dataValidade.Text = string.Empty;
                 l_nrTentativas.Text = string.Empty;
+                // Confirm waits for this read, so a failed read cannot confirm an earlier card.
+                b_confirmar.Enabled = false;
 
                 // Clears the old photo with the placeholder before reading, so a failed read shows
                 // no stale data.
