@@ -213,23 +213,26 @@ namespace Dordebex
         }
         /// <summary>
         /// Runs on a worker thread and only creates the local search control and subscribes to
-        /// NodeSelected; adding it to the form waits for RunWorkerCompleted, which runs on the UI
-        /// thread.
+        /// NodeSelected, on the UI thread, which owns the form's controls and shows a failure;
+        /// adding it to the form waits for RunWorkerCompleted, which runs on the UI thread.
         /// </summary>
         private void bgGeral_DoWork(object sender, DoWorkEventArgs e)
         {
-            Int32 v_error_counter = 5;
-            String error_local = "0";
-            try
+            this.Invoke((MethodInvoker)delegate
             {
-                error_local = "1";
-                this.ucSearchPatient = new ucSearchPatient(LogInfo, true, false, dtSettings);
-                this.ucSearchPatient.NodeSelected += new EventHandler<ucSearchPatient.PatientIdArgs>(searchPatientReturnValue);
-            }
-            catch (Exception error)
-            {
-                posAccessBD.msgBox(LogInfo, Convert.ToInt64(this.programId.ToString() + v_error_counter.ToString().PadLeft(4, '0')), error.Message, error_local, System.Reflection.MethodBase.GetCurrentMethod().Name);
-            }
+                Int32 v_error_counter = 5;
+                String error_local = "0";
+                try
+                {
+                    error_local = "1";
+                    this.ucSearchPatient = new ucSearchPatient(LogInfo, true, false, dtSettings);
+                    this.ucSearchPatient.NodeSelected += new EventHandler<ucSearchPatient.PatientIdArgs>(searchPatientReturnValue);
+                }
+                catch (Exception error)
+                {
+                    posAccessBD.msgBox(LogInfo, Convert.ToInt64(this.programId.ToString() + v_error_counter.ToString().PadLeft(4, '0')), error.Message, error_local, "bgGeral_DoWork");
+                }
+            });
         }
         private void bgGeral_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -238,6 +241,9 @@ namespace Dordebex
             try
             {
                 error_local = "1";
+                // A search control that failed to be made was reported by DoWork.
+                if (this.ucSearchPatient == null)
+                    return;
                 // Clearing first keeps a single search control in the panel.
                 this.pC_SearchPatientControl.Controls.Clear();
 

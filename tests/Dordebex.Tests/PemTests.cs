@@ -105,6 +105,15 @@ namespace Dordebex.Tests
             Assert.Equal(new[] { "Maria da Conceição Ferreira", "João Pedro Antunes" }, found.Skip(1).Select(f => f.utenteRNU.Utente.Identificacao.NomeCompleto));
             Assert.All(found.Skip(1), f => Assert.True(f.isRNU));
             Assert.Equal(new[] { "Utente não encontrado no RNU." }, messages);
+
+            settings.RemoveSettingsRow(settings.FindByID(1111)); // the local search cannot be made: its failure is shown once
+            using (var host = Shown(new Form()))
+            {
+                var broken = new ucSearchUtentesPEM(logInfo, new posObjects.logIngoTables { dtClinicsLocations = locations }, settings, 77, null);
+                host.Controls.Add(broken);
+                Until(() => !Field<System.ComponentModel.BackgroundWorker>(broken, "bgGeral").IsBusy);
+            }
+            Assert.Equal(2, messages.Count);
         }
 
         [Fact]
