@@ -180,16 +180,17 @@ namespace Dordebex
 
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Setting 1018 "on" asks for confirmation first. Both exit paths kill the process at
-            // once, so no further closing events of the form run.
+            // Setting 1018 "on" asks for confirmation first. Both exit paths end the chat session
+            // (the ApplicationExit handler, which a killed process never raises) and kill the
+            // process at once, so no further closing events of the form run.
             if (dtSettings.FindByID(1018).Value == "on")
             {
                 DialogResult dr = XtraMessageBox.Show("Pretende sair da aplicação?", "Melnolia",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                 if (dr == DialogResult.No) e.Cancel = true;
-                else System.Diagnostics.Process.GetCurrentProcess().Kill();
+                else { OnApplicationExit(this, EventArgs.Empty); System.Diagnostics.Process.GetCurrentProcess().Kill(); }
             }
-            else System.Diagnostics.Process.GetCurrentProcess().Kill();
+            else { OnApplicationExit(this, EventArgs.Empty); System.Diagnostics.Process.GetCurrentProcess().Kill(); }
         }
 
         #region smartSearch
