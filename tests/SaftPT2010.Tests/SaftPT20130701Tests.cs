@@ -57,6 +57,8 @@ namespace SaftPT2010.Tests
         public void HashSignsTheDocumentString()
         {
             Keys.Verify(ClassSaftPT20130701.generateHash(Day, Entry, "FT A/1", 123.00m, "", Keys.Private), "2026-03-02;2026-03-02T10:20:30;FT A/1;123.00;", "Windows-1252");
+            // A gross total with a percentage tax's four decimals is signed with two.
+            Keys.Verify(ClassSaftPT20130701.generateHash(Day, Entry, "FT A/2", 100.00m + 100.00m * 0.23m, "", Keys.Private), "2026-03-02;2026-03-02T10:20:30;FT A/2;123.00;", "Windows-1252");
         }
     }
 }

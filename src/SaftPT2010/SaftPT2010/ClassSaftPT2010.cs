@@ -655,7 +655,7 @@ namespace SaftPT2010
                 invoiceDate.ToString("yyyy-MM-dd") + ";" +
                 systemEntryDate.ToString("yyyy-MM-ddTHH:mm:ss") + ";" +
                 invoiceNo + ";" +
-                grossTotal.ToString(System.Globalization.CultureInfo.InvariantCulture) + ";" +
+                grossTotal.ToString("F2", System.Globalization.CultureInfo.InvariantCulture) + ";" +
                 hash;
         }
 #endregion

@@ -502,11 +502,11 @@ namespace SaftPT20130701
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-PT", false);
 
             // Fields are joined by ";" in the order invoice date, entry time, invoice number,
-            // gross total, previous hash. grossTotal always uses the invariant culture so the
-            // decimal separator is a dot, for example 123.40m gives "123.40" and never "123,40".
+            // gross total, previous hash. grossTotal always uses the invariant culture and two
+            // decimals, for example 123.40m and 123.4000m give "123.40" and never "123,40".
             // The dates use fixed custom formats, so changing any format or the field order
             // changes every signature built from this string.
-            return invoiceDate.ToString("yyyy-MM-dd") + ";" + systemEntryDate.ToString("yyyy-MM-ddTHH:mm:ss") + ";" + invoiceNo + ";" + grossTotal.ToString(CultureInfo.InvariantCulture) + ";" + hash;
+            return invoiceDate.ToString("yyyy-MM-dd") + ";" + systemEntryDate.ToString("yyyy-MM-ddTHH:mm:ss") + ";" + invoiceNo + ";" + grossTotal.ToString("F2", CultureInfo.InvariantCulture) + ";" + hash;
         }
     }
 }

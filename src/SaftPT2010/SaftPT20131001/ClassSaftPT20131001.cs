@@ -551,10 +551,10 @@ namespace SaftPT20131001
 
             // Fields are joined with ';' in a fixed order, e.g. "2013-10-01;2013-10-01T10:15:30;FT
             // A/1;123.45;" followed by the previous document's hash. The gross total uses the
-            // invariant culture so the decimal separator is always a dot, whatever the thread
-            // culture is.
+            // invariant culture and two decimals, so the decimal separator is always a dot,
+            // whatever the thread culture is.
             return invoiceDate.ToString("yyyy-MM-dd") + ";" + systemEntryDate.ToString("yyyy-MM-ddTHH:mm:ss") +
-                ";" + invoiceNo + ";" + grossTotal.ToString(System.Globalization.CultureInfo.InvariantCulture) + ";" + hash;
+                ";" + invoiceNo + ";" + grossTotal.ToString("F2", System.Globalization.CultureInfo.InvariantCulture) + ";" + hash;
         }
     }
 }

@@ -573,8 +573,8 @@ namespace SaftPT20160302
 
         /// <summary>
         /// Fields are joined by ';' in this order: date, entry time to the second, number, total,
-        /// previous hash. The total uses the invariant culture, e.g. 1234.50m gives "1234.50",
-        /// keeping the scale the decimal already has. For a first document hash may be empty, which
+        /// previous hash. The total uses the invariant culture and two decimals, e.g. 1234.50m and
+        /// 1234.5000m give "1234.50". For a first document hash may be empty, which
         /// leaves the string ending in ';'.
         /// </summary>
         public static string getStringToEncode(DateTime invoiceDate, DateTime systemEntryDate, string invoiceNo, decimal grossTotal, string hash)
@@ -582,7 +582,7 @@ namespace SaftPT20160302
             // Sets the thread culture as a side effect; the date formats use '-' and ':' literally
             // and the total uses the invariant culture.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-PT", false);
-            return invoiceDate.ToString("yyyy-MM-dd") + ";" + systemEntryDate.ToString("yyyy-MM-ddTHH:mm:ss") + ";" + invoiceNo + ";" + grossTotal.ToString(CultureInfo.InvariantCulture) + ";" + hash;
+            return invoiceDate.ToString("yyyy-MM-dd") + ";" + systemEntryDate.ToString("yyyy-MM-ddTHH:mm:ss") + ";" + invoiceNo + ";" + grossTotal.ToString("F2", CultureInfo.InvariantCulture) + ";" + hash;
         }
         #endregion
     }
